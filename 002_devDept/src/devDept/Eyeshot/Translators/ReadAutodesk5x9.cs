@@ -1,0 +1,824 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Concurrent;
+using System.Text;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Teigha.TD;
+using Teigha.Core;
+using entity = devDept.Eyeshot.Entities;
+using geo = devDept.Geometry;
+
+namespace devDept.Eyeshot.Translators
+{
+    /// <summary>
+    /// Imports a DXF/DWG file.
+    /// </summary>
+    public partial class ReadAutodesk : ReadFileAsyncWithDrawings
+    {
+        #region static methods
+
+        static double[] VectorToArray(OdGeVector3d f)
+        {
+            return new double[]{f.x, f.y, f.z};
+        }
+
+        static Vector3D VectorToVector3D(OdGeVector3d f)
+        {
+            return new Vector3D(f.x, f.y, f.z);
+        }
+
+        internal static double[] PointToArray(OdGePoint3d f)
+        {
+            return new double[]{f.x, f.y, f.z};
+        }
+
+        internal static Point3D PointToPoint3D(OdGePoint3d f)
+        {
+            return new Point3D(f.x, f.y, f.z);
+        }
+
+        internal static geo.Plane PlaneToPlane(OdGePlane f)
+        {
+            OdGePoint3d o = new OdGePoint3d();
+            OdGeVector3d n = new OdGeVector3d(), m = new OdGeVector3d();
+            ((OdGePlanarEnt)f).getCoordSystem(o, n, m);
+
+            return new geo.Plane(new Point3D(PointToArray(o)), new Vector3D(VectorToArray(n)), new Vector3D(VectorToArray(m)));
+        }
+
+        static arrowheadType ParseArrowheadType(string f)
+        {
+            // Matching ignores case. Names that are not recognised map to None.
+            string code = f.ToUpper();
+            if (code == StringTable.bj(1585484414)) return arrowheadType.Solid;
+            if (code == StringTable.bj(1585484398)) return arrowheadType.BoxFilled;
+            if (code == StringTable.bj(1585484385)) return arrowheadType.Tick;
+            return arrowheadType.None;
+        }
+
+        internal static string FormatArrowheadType(arrowheadType f)
+        {
+            switch (f)
+            {
+                case arrowheadType.Solid: return StringTable.bj(1585484414); 
+                case arrowheadType.BoxFilled: return StringTable.bj(1585484398);
+                case arrowheadType.Tick: return StringTable.bj(1585484385); 
+                default: return string.Empty;
+            }
+        }
+
+        /// <summary>
+        /// Moves i along the plane's Y axis by the Y-distance from its projection on the line
+        /// through g to h. The result has the same Y offset relative to i's projection that h has.
+        /// </summary>
+        static geo.Point3D OffsetAlongAxisY(geo.Plane f, geo.Point3D g, geo.Point3D h, geo.Point3D i)
+        {
+            geo.Segment3D line = new Segment3D(g, g + f.AxisY);
+            geo.Point3D projToY = i.ProjectTo(line);
+
+            geo.Vector3D center_projToY = h - projToY;
+
+            return i + Vector3D.Dot(center_projToY, f.AxisY) * f.AxisY;
+        }
+        #endregion
+
+        #region GeCurveToDrawable
+
+        /// <summary>
+        /// Only when the default position is in use and reads exactly (0,0,0) is the dimension
+        /// block recomputed, so that textPosition() afterwards returns a real location.
+        /// </summary>
+        void RecomputeDefaultTextBlock(OdDbDimension f)
+        {
+            double[] pointArr = PointToArray(f.textPosition());
+            if(f.isUsingDefaultTextPosition())
+            {
+                // automatic text position still has not been calculated, forcing calculation:
+                if (Array.TrueForAll(pointArr, delegate(double x) { return x == 0; }))
+                {
+                    f.recomputeDimBlock(true);
+                }
+            }
+        }
+
+        entity.Entity ReadRadialDim(OdDbEntity f, ReadEntityData g)
+        {
+            OdDbRadialDimension dim = f as OdDbRadialDimension;
+
+            Entity entityToReplaceWith;
+            // An exploded replacement, when one is produced, is returned before any geometry is
+            // read.
+            if (TryExplodeDimension(g, out entityToReplaceWith, dim))
+                return entityToReplaceWith;
+
+            geo.Point3D tPoint3D = new geo.Point3D(PointToArray(dim.center()));
+            geo.Point3D cPoint3D = new geo.Point3D(PointToArray(dim.chordPoint()));
+
+            // Must run before textPosition() is read, or the text could be placed at the origin.
+            RecomputeDefaultTextBlock(dim);
+            geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)dim).textPosition()));
+
+            geo.Plane normal = CreatePlaneFromExtrusion(VectorToArray(((OdDbDimension)dim).normal()));
+            double radius = geo.Point3D.Distance(tPoint3D, cPoint3D);
+
+            // A zero-radius circle cannot be built, so the dimension is logged and skipped.
+            if (radius < 1e-12)
+            {
+                this.errorLog.AppendLine(string.Format(StringTable.bj(1585484304), GetHandleString(f)));
+                return null;
+            }
+
+            RadialDim toBeReturned = new RadialDim(new Circle(normal, tPoint3D, radius), textPosition, dim.dimtxt());
+
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, dim))
+            {
+                toBeReturned.Precision = (int)dimStyle.dimdec();
+                // A radial dimension has only one arrow, taken from the second arrow block.
+                toBeReturned.Arrowhead = ParseArrowheadType(GetObjectName(dimStyle.dimblk2()));
+                toBeReturned.LinearScale = dimStyle.dimlfac();
+            }
+
+            toBeReturned.ShowCenterMark = dim.dimcen() != 0;
+            // The sign of dimcen is dropped here; only zero turns the centre mark off.
+            toBeReturned.CenterMarkSize = Math.Abs(dim.dimcen());
+            toBeReturned.TrimLeader = dim.dimtmove() != 2; // "When text is moved away from the dimension line and arrows, AutoCAD creates a leader line to connect the text to the dimension." + idem for value 1: "When text is moved away from the dimension line and arrows, AutoCAD moves the dimension line with the text" => (dimtmove == 1)means no leader, (dimtmove == 2)means leader
+            ApplyDimensionText(toBeReturned, dim.dimensionText(), dim.dimpost());
+            ApplyEntityProperties(toBeReturned, dim, g);
+
+            return toBeReturned;
+        }
+
+        entity.Entity ReadDiametricDim(OdDbEntity f, ReadEntityData g)
+        {
+            OdDbDiametricDimension diam = f as OdDbDiametricDimension;
+
+            Entity entityToReplaceWith;
+            if (TryExplodeDimension(g, out entityToReplaceWith, diam))
+                return entityToReplaceWith;
+
+            geo.Point3D tPoint3D = new geo.Point3D(PointToArray(diam.chordPoint()));
+            geo.Point3D farTPoint = new geo.Point3D(PointToArray(diam.farChordPoint()));
+
+            geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)diam).textPosition()));
+
+            // The centre is the midpoint of the two chord points, and the radius is half their
+            // distance.
+            geo.Point3D center = (tPoint3D + farTPoint) / 2d;
+            geo.Plane normal = CreatePlaneFromExtrusion(VectorToArray(((OdDbDimension)diam).normal()));
+            double radius = geo.Point3D.Distance(center, tPoint3D);
+            if (radius < 1e-12)
+            {
+                this.errorLog.AppendLine(string.Format(StringTable.bj(1585484509), GetHandleString(f)));
+                return null;
+            }
+
+            DiametricDim toBeReturned = new DiametricDim(new Circle(normal, center, radius), textPosition, ((OdDbDimension)diam).dimtxt());
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, diam))
+            {
+                toBeReturned.Precision = (int)dimStyle.dimdec();
+                toBeReturned.LeftArrowhead = ParseArrowheadType(GetObjectName(dimStyle.dimblk2()));
+                toBeReturned.RightArrowhead = ParseArrowheadType(GetObjectName(dimStyle.dimblk1()));
+                toBeReturned.LinearScale = dimStyle.dimlfac();
+            }
+
+            toBeReturned.ShowCenterMark = diam.dimcen() != 0;
+            toBeReturned.CenterMarkSize = Math.Abs(diam.dimcen());
+            ApplyDimensionText(toBeReturned, diam.dimensionText(), diam.dimpost());
+            ApplyEntityProperties(toBeReturned, diam, g);
+
+            return toBeReturned;
+        }
+
+        entity.Entity ReadAngularDimThreePoint(OdDbEntity f, ReadEntityData g)
+        {
+            OdDb3PointAngularDimension angular = f as OdDb3PointAngularDimension;
+
+            Entity entityToReplaceWith;
+            if (TryExplodeDimension(g, out entityToReplaceWith, angular))
+                return entityToReplaceWith;
+
+            geo.Point3D center = new geo.Point3D(PointToArray(angular.centerPoint()));
+            geo.Point3D tPoint = new geo.Point3D(PointToArray(angular.xLine1Point()));
+            geo.Point3D tPoint2 = new geo.Point3D(PointToArray(angular.xLine2Point()));
+            geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)angular).textPosition()));
+
+            OdGePlane odPlane = new OdGePlane();
+	        Planarity planarity;
+            ((OdDbDimension)angular).getPlane(odPlane, out planarity);
+
+            AngularDim toBeReturned = new AngularDim(PlaneToPlane(odPlane), center, tPoint, tPoint2, textPosition, ((OdDbDimension)angular).dimtxt());
+
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, angular))
+            {
+                // Angular dimensions take their precision from the angular decimals setting, not
+                // from dimdec.
+                toBeReturned.Precision = (int)dimStyle.dimadec(); // dimadec
+                toBeReturned.LinearScale = dimStyle.dimlfac();
+            }
+
+            ApplyDimensionText(toBeReturned, angular.dimensionText(), angular.dimpost());
+            ApplyEntityProperties(toBeReturned, angular, g);
+
+            return toBeReturned;
+        }
+
+        entity.Entity ReadAngularDimTwoLine(OdDbEntity f, ReadEntityData g)
+        {
+            OdDb2LineAngularDimension angular = f as OdDb2LineAngularDimension;
+
+            Entity entityToReplaceWith;
+            if (TryExplodeDimension(g, out entityToReplaceWith, angular))
+                return entityToReplaceWith;
+
+            geo.Point3D arc = new geo.Point3D(PointToArray(angular.arcPoint()));
+            geo.Point3D firstLineStart = new geo.Point3D(PointToArray(angular.xLine1Start()));
+            geo.Point3D firstLineEnd = new geo.Point3D(PointToArray(angular.xLine1End()));
+            geo.Point3D secondLineStart = new geo.Point3D(PointToArray(angular.xLine2Start()));
+            geo.Point3D secondLineEnd = new geo.Point3D(PointToArray(angular.xLine2End()));
+
+            RecomputeDefaultTextBlock(angular);
+
+            geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)angular).textPosition()));
+
+            OdGePlane odPlane = new OdGePlane();
+            Planarity planarity;
+            ((OdDbDimension)angular).getPlane(odPlane, out planarity);
+
+            geo.Plane _normal = PlaneToPlane(odPlane);
+
+            Line firstLine = new Line(firstLineStart, firstLineEnd);
+            Line secondLine = new Line(secondLineStart, secondLineEnd);
+
+            AngularDim toBeReturned = new AngularDim(_normal, firstLine, secondLine, arc, textPosition, ((OdDbDimension)angular).dimtxt());
+            
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, angular))
+            {
+                toBeReturned.Precision = (int)dimStyle.dimadec(); // dimadec
+                toBeReturned.LinearScale = dimStyle.dimlfac();
+            }
+
+            ApplyDimensionText(toBeReturned, angular.dimensionText(), angular.dimpost());
+            ApplyEntityProperties(toBeReturned, angular, g);
+
+            return toBeReturned;
+        }
+
+        /// <summary>
+        /// Wraps the database entity in an adapter so that one overload handles every entity kind.
+        /// </summary>
+        internal void ApplyEntityProperties(IEntity f, OdDbEntity g, ReadEntityData h)
+        {
+            EntityAdapter i = new EntityAdapter(g);
+            ApplyEntityProperties(f, i, h);
+        }
+
+        internal void ApplyEntityProperties(IEntity f, EntityAdapter g, ReadEntityData h)
+        {
+            f.Visible = g.GetVisible();
+            // The layer name is also written to h.testLayer. If the layer is not among the
+            // imported layers, the entity falls back to the first layer, so Layers must not be
+            // empty.
+            f.LayerName = h.testLayer.Name = g.GetLayer();
+            if ( !this.Layers.Contains(f.LayerName))
+                f.LayerName = this.Layers[0].Name;
+
+            // -2 and -1 are the line weights that mean by block and by layer. Any other value is
+            // converted and stored on the entity.
+            if ((int)g.GetLineWeight() == -2)
+                f.LineWeightMethod = colorMethodType.byBlock;
+            else if ((int)g.GetLineWeight() == -1)
+                f.LineWeightMethod = colorMethodType.byLayer;
+            else
+            {
+                f.LineWeightMethod = colorMethodType.byEntity;
+                f.LineWeight = WriteDatabase.qn(g.GetLineWeight());
+            }
+
+            if (g.GetColor().isByBlock())
+            {
+                f.ColorMethod = colorMethodType.byBlock;
+            }
+            else if (g.GetColor().isByLayer())
+            {
+                f.ColorMethod = colorMethodType.byLayer;
+            }
+            else
+            {
+                f.ColorMethod = colorMethodType.byEntity;
+                OdCmColor color = g.GetColor();
+                // Only the RGB channels are copied; alpha is always opaque.
+                f.Color = System.Drawing.Color.FromArgb(color.red(), color.green(), color.blue());
+            }
+
+            string lType = g.GetLinetype().ToUpper();
+
+            if (lType == StringTable.bj(1585484517))
+            {
+                f.LineTypeMethod = colorMethodType.byBlock;
+            }
+            else if (lType == StringTable.bj(1585484443))
+            {
+                f.LineTypeMethod = colorMethodType.byLayer;
+            }
+            else if (lType == StringTable.bj(1585484425))
+            {
+                f.LineTypeMethod = colorMethodType.byEntity;
+                f.LineTypeName = null;
+            }
+            // existing line pattern
+            else if (h.importedLinetypes.Contains(g.GetLinetype()))
+            {
+                f.LineTypeMethod = colorMethodType.byEntity;
+                f.LineTypeName = g.GetLinetype();
+            }
+
+            f.LineTypeScale = (float)g.GetLinetypeScale();
+
+            // Each result buffer in the chain becomes one code/value pair. An empty chain leaves
+            // XData null instead of an empty list.
+            if(g.GetXData() != null) // xdata
+            {
+                OdResBuf xdata = g.GetXData(string.Empty);
+                f.XData = new List<KeyValuePair<short, object>>();
+                while (xdata != null)
+                {
+                    int resType = xdata.restype();
+                    f.XData.Add(new KeyValuePair<short, object>(Convert.ToInt16(resType), DimensionHelper.dt(xdata, resType)));
+                    xdata = xdata.next();
+                }
+                if (f.XData.Count == 0)
+                    f.XData = null;
+            }
+        }
+
+        /// <summary>
+        /// Keeps the first occurrence of each point, in order, using exact equality. It returns
+        /// false and leaves g null when no point was dropped. f must have at least one element.
+        /// </summary>
+        private bool RemoveDuplicatePoints(geo.Point3D[] f, out geo.Point3D[] g)
+        {
+            g = null;
+            List<geo.Point3D> newVertices = new List<geo.Point3D>(2) { f[0] };
+            for (int i = 1; i < f.Length; i++)
+            {
+                int count = 0;
+                for (int y = 0; y < newVertices.Count; y++)
+                {
+                    if (f[i] == newVertices[y])
+                        count++;
+                }
+                if (count == 0)
+                    newVertices.Add(f[i]);
+            }
+            if (newVertices.Count == f.Length)
+                return false;
+            g = newVertices.ToArray();
+            return true;
+        }
+
+        entity.Entity ReadSolid(OdDbEntity f, ReadEntityData g, StringBuilder h)
+        {
+            OdDbSolid solid = f as OdDbSolid;
+
+            Mesh retValue = new Mesh();
+            retValue.Vertices = new geo.Point3D[4];
+
+            #region Vertices
+
+            for (short i = 0; i < 4; ++i)
+            {
+                OdGePoint3d point = new OdGePoint3d();
+                solid.getPointAt(i, point);
+
+                retValue.Vertices[i] = new geo.Point3D(PointToArray(point));
+            }
+            geo.Point3D[] vertices;
+
+            // it's actually a line... don't trust autocad
+            if (RemoveDuplicatePoints(retValue.Vertices, out vertices) && vertices.Length == 2)
+            {
+                this.errorLog.AppendLine(string.Format(StringTable.bj(1585484474), GetHandleString(f)));
+
+                entity.Entity line = new Line(vertices[0], vertices[1]);
+                this.ApplyEntityProperties(line, solid, g);
+                return line;
+            }
+            #endregion
+
+            #region Calcs
+            geo.Vector3D _normal = new geo.Vector3D(VectorToArray(solid.normal())); // xs, ys and zs of 210 code
+            geo.Plane plane = new geo.Plane(retValue.Vertices[0], _normal);
+            // From here on, vertices holds the corners in the plane's own 2D frame, while
+            // retValue.Vertices still holds the original 3D corners.
+            vertices = retValue.Vertices;
+
+            // moving the problem to 2d
+            bool isZZero = true; // solution in plane of a solid is in 2D already.
+
+            // When the normal is parallel to world Z, the corners are used as they are and their Z
+            // is dropped by the 2D casts. In that case the intersection found below is rebuilt
+            // with Z = 0.
+            if (!geo.Vector3D.AreParallel(plane.AxisZ, geo.Vector3D.AxisZ))
+            {
+                isZZero = false;
+                Align3D align = new Align3D(plane, geo.Plane.XY);
+
+                vertices = new geo.Point3D[retValue.Vertices.Length];
+                for (int i = 0; i < retValue.Vertices.Length; i++)
+                {
+                    vertices[i] = align * retValue.Vertices[i];
+                }
+            }
+
+            // line-line in 2D
+            geo.Segment2D line1 = new geo.Segment2D((geo.Point2D)vertices[0], (geo.Point2D)vertices[2]);
+            geo.Segment2D line2 = new geo.Segment2D((geo.Point2D)vertices[1], (geo.Point2D)vertices[3]);
+            #endregion
+
+            geo.Point2D intersectionPoint;
+            if (geo.Segment2D.Intersection(line1, line2, out intersectionPoint))
+            {
+                // Starts from a corner so that the vertex list always has a value, even if mapping
+                // the intersection back to 3D throws.
+                geo.Point3D intersectionPoint3D = new geo.Point3D(line2.P0.X, line2.P0.Y, 0d);
+                try
+                {
+                    if (isZZero)
+                        intersectionPoint3D = new geo.Point3D(intersectionPoint.X, intersectionPoint.Y, 0d);
+                    else
+                        intersectionPoint3D = plane.PointAt(intersectionPoint);
+                }
+                catch (Exception)
+                { 
+                }
+
+                retValue.Vertices = new geo.Point3D[] { retValue.Vertices[0], retValue.Vertices[1], retValue.Vertices[2], retValue.Vertices[3], intersectionPoint3D };
+                retValue.Triangles = new geo.IndexTriangle[] { new IndexTriangle(0, 1, 4), new IndexTriangle(2, 3, 4) };
+            }
+            else
+            {
+                // When the diagonals do not cross, the sides 0-1 and 2-3 are tested, which covers
+                // the other self-crossing order of the corners.
+                line1 = new geo.Segment2D((geo.Point2D)vertices[0], (geo.Point2D)vertices[1]);
+                line2 = new geo.Segment2D((geo.Point2D)vertices[2], (geo.Point2D)vertices[3]);
+
+                if (geo.Segment2D.Intersection(line1, line2, out intersectionPoint))
+                {
+                    geo.Point3D intersectionPoint3D = isZZero ? new geo.Point3D(intersectionPoint.X, intersectionPoint.Y, 0d) : plane.PointAt(intersectionPoint);
+
+                    retValue.Vertices = new geo.Point3D[] { retValue.Vertices[0], retValue.Vertices[1], retValue.Vertices[2], retValue.Vertices[3], intersectionPoint3D };
+                    retValue.Triangles = new geo.IndexTriangle[] { new IndexTriangle(0, 2, 4), new IndexTriangle(1, 3, 4) };
+                }
+                else
+                {
+                    //"_-SOLID" multi-attribute options
+                    if (solid.thickness() > 0d)
+                    {
+                        #region Wide solid
+
+                        // Corners 3 and 2 are swapped because the corners are stored in zig-zag
+                        // order. Swapping them gives a closed outline that does not cross itself.
+                        Region reg 
+                            = new Region(new LinearPath(new Point3D[] { 
+                                    retValue.Vertices[0], 
+                                    retValue.Vertices[1], 
+                                    retValue.Vertices[3], 
+                                    retValue.Vertices[2], 
+                                    retValue.Vertices[0] }),
+                            plane);
+
+                        retValue = (Mesh)reg.ExtrudeAsMesh(solid.thickness(), 0d, Mesh.natureType.RichPlain);
+                        #endregion
+                    }
+                    else
+                    {
+                        #region New solid
+                        // they can simply be a line. 
+                        bool pointIsInsideTriangle = false;
+                        // Every corner, including the triangle's own corners, is tested against
+                        // the two triangles of the 0-1-3 / 0-3-2 split. A hit selects the other
+                        // split, 1-3-2 / 0-1-2.
+                        foreach (geo.Point3D pt in vertices)
+                        {
+                            if (Utility.PointInTriangle(pt.X, pt.Y, vertices[0].X, vertices[0].Y, vertices[1].X, vertices[1].Y, vertices[3].X, vertices[3].Y) ||
+                                Utility.PointInTriangle(pt.X, pt.Y, vertices[0].X, vertices[0].Y, vertices[3].X, vertices[3].Y, vertices[2].X, vertices[2].Y))
+                            {                            
+                                pointIsInsideTriangle = true;
+                                break;
+                            }
+                        }
+
+                        if (!pointIsInsideTriangle)
+                            retValue.Triangles = new geo.IndexTriangle[] { new IndexTriangle(0, 1, 3), new IndexTriangle(0, 3, 2) };
+                        else
+                            retValue.Triangles = new geo.IndexTriangle[] { new IndexTriangle(1, 3, 2), new IndexTriangle(0, 1, 2) };
+                        #endregion
+                    }
+                }
+            }
+
+            this.ApplyEntityProperties(retValue, solid, g);
+
+            return retValue;
+        }
+
+        internal static void ApplyDimensionText(Dimension f, string g, string h)
+        {
+            string prefix = string.Empty, suffix = string.Empty;
+
+            // Only the first occurrence of the separator splits the text, because the split is
+            // limited to two parts. Everything after it, including any more separators, becomes
+            // the suffix.
+            if (!string.IsNullOrEmpty(h) && h.Contains(StringTable.bj(1585484138)))
+            {
+                string[] array = h.Split( new string[]{StringTable.bj(1585484138)}, 2, StringSplitOptions.None);
+                prefix = array[0];
+                suffix = array[1];
+            }
+            
+            if (prefix.Length > 0)
+                f.TextPrefix = CleanDimensionText(prefix);
+
+            // g must not be null here, because g.Length is read without a null check. Empty text
+            // leaves TextOverride unset.
+            if (g.Length > 0)
+            {
+                double[] widthFactors;
+                List<string> OUT;
+                ParseMTextFormatting(g, out OUT, out widthFactors);
+                // The override keeps only the text with formatting codes removed, and only the
+                // first width factor found is applied.
+                if (OUT != null && OUT.Count > 0)
+                    g = OUT[0];
+                if (widthFactors != null && widthFactors.Length > 0)
+                    f.WidthFactor = widthFactors[0];
+
+                f.TextOverride = CleanDimensionText(g);
+            }
+
+            if (suffix.Length > 0)
+                f.TextSuffix = CleanDimensionText(suffix);
+        }
+
+        /// <summary>
+        /// The replacements run in a fixed order. Each one works on the result of the one before,
+        /// so reordering them can change the output.
+        /// </summary>
+        internal static string CleanDimensionText(string f)
+        {
+            if (f.Contains(StringTable.bj(1585484131))) f = f.Replace(StringTable.bj(1585484131), StringTable.bj(1585484053));
+            if (f.Contains(StringTable.bj(1585484045))) f = f.Replace(StringTable.bj(1585484045), StringTable.bj(1585484053));
+            if (f.Contains(StringTable.bj(1585484039))) f = f.Replace(StringTable.bj(1585484039), StringTable.bj(1585484089));
+            if (f.Contains(StringTable.bj(1585484081))) f = f.Replace(StringTable.bj(1585484081), StringTable.bj(1585484089));
+            if (f.Contains(StringTable.bj(1585484075))) f = f.Replace(StringTable.bj(1585484075), StringTable.bj(1585484253));
+            if (f.Contains(StringTable.bj(1585484245))) f = f.Replace(StringTable.bj(1585484245), StringTable.bj(1585484253));
+            if (f.Contains(StringTable.bj(1585484239))) f = f.Replace(StringTable.bj(1585484239), StringTable.bj(1585484225));
+
+            // Removal runs after the replacements above, so text produced by those replacements is
+            // also checked here.
+            if (f.Contains(StringTable.bj(1585484281))) f = f.Replace(StringTable.bj(1585484281), string.Empty);
+            if (f.Contains(StringTable.bj(1585484275))) f = f.Replace(StringTable.bj(1585484275), string.Empty);
+            if (f.Contains(StringTable.bj(1585484261))) f = f.Replace(StringTable.bj(1585484261), string.Empty);
+            if (f.Contains(StringTable.bj(1585484191))) f = f.Replace(StringTable.bj(1585484191), string.Empty);
+            
+            int codeIndex;
+            // Requires at least five characters from the marker on, so the three-digit code read
+            // below is always inside the string.
+            if ((codeIndex = f.IndexOf(StringTable.bj(1585484177))) != -1 && f.Length > codeIndex+4)
+            {
+                // Reads the three characters after the two-character marker as a decimal code.
+                // Only 131 and 223 are replaced; any other code, and any text that does not parse,
+                // is left as it is.
+                string codeValueString = f.Substring(codeIndex+2, 3);
+                int codeValue;
+                if(int.TryParse(codeValueString, out codeValue))
+                {
+                    switch (codeValue)
+                    {
+                        case 131:
+                            f = f.Replace(StringTable.bj(1585484177) + codeValueString, StringTable.bj(1585484170)); 
+                            break;
+                        case 223:
+                            f = f.Replace(StringTable.bj(1585484177) + codeValueString, StringTable.bj(1585484162));
+                            break;
+                    }
+                }
+            }
+            
+            return f;
+        }
+        internal static void ParseMTextFormatting(string f, out List<string> g, out double[] h)
+        {
+            g = new List<string>();
+            List<double> widthFactors = new List<double>();
+
+            int i, rIndex;
+            char letter;
+            bool IGNORE = false;
+            bool newparagraph = true;
+            // Starts at 1 so the text before any width code counts as one line still awaiting a
+            // width factor.
+            int newLines = 1; // we start with a new line
+            string s1 = String.Empty;
+
+            // Scans character by character; a backslash looks at the next character to choose a
+            // formatting code, and IGNORE then hides every character up to the next ';' that
+            // closes that code.
+            for (i = 0; i < f.Length; i++)
+            {
+                letter = f[i];
+                switch (letter)
+                {
+                    case '{':
+                        continue; // No action to take, continue scanning;
+                    case '}':
+                        continue; // No action to take, continue scanning;
+                    case '\\':
+                        if (i < f.Length - 1)
+                        {
+                            letter = f[i + 1];
+                            switch (letter)
+                            {
+                                // 'L' and 'l' share a case through goto. Both skip the code letter
+                                // and copy neither the backslash nor the letter.
+                                case 'L':
+                                    goto case 'l';
+                                case 'l':
+                                    i++;
+                                    continue; // No action to take besides ignoring the letter, continue scanning
+                                case 'O':
+                                    goto case 'o';
+                                case 'o':
+                                    i++;
+                                    continue; // No action to take besides ignoring the letter, continue scanning
+                                case 'F':
+                                    goto case 'f';
+                                case 'f':
+                                    IGNORE = true;
+                                    break;
+                                case 'H':
+                                    IGNORE = true;
+                                    break;
+                                case 'W':
+                                    IGNORE = true;
+                                    rIndex = i + 2;
+                                    if (rIndex < f.Length)
+                                    {
+                                        // The ratio text runs from just after the code letter up
+                                        // to the next ';'.
+                                        string ratioString = f.Substring(rIndex, (f.IndexOf(';', rIndex) - rIndex));
+                                        // Before the first width code, newparagraph is still true
+                                        // and nothing is padded. After it, the paragraph that this
+                                        // code starts is dropped from the count, because the ratio
+                                        // added below covers it.
+                                        if (!newparagraph)
+                                        {
+                                            newLines--;
+                                            PadLastValue(widthFactors, newLines);
+                                        }
+                                        // The line count restarts here, so only paragraph marks
+                                        // seen after this code ask for padding with this ratio.
+                                        newLines = 0;
+                                        newparagraph = false;
+
+                                        #region temporary ratio guard
+                                        // ratios over some arbitrary not-so-rational 10 fold will be replaced by that 10 fold:
+                                        if(ratioString[ratioString.Length-1] == 'x')
+                                            ratioString = ratioString.Substring(0, ratioString.Length-1);
+                                        // A trailing 'x' is stripped before parsing, so "2x" and
+                                        // "2" both give 2. Ratios above 10 are stored as 10; for
+                                        // example "25" is stored as 10.
+                                        double ratio = Utility.DoubleParse(ratioString);
+                                        if(ratio > 10d)
+                                            widthFactors.Add(10d);
+                                        else
+                                            widthFactors.Add(ratio);
+                                        #endregion
+                                    }
+                                    break;
+                                case 'T':
+                                    IGNORE = true;
+                                    break;
+                                case 'C':
+                                    IGNORE = true;
+                                    break;
+                                case 'S':
+                                    IGNORE = true;
+                                    break;
+                                case 'Q':
+                                    IGNORE = true;
+                                    break;
+                                case 'A':
+                                    IGNORE = true;
+                                    break;
+                                // A paragraph mark adds one line that will need a width factor.
+                                // The mark itself is not ignored, so its characters stay in the
+                                // output.
+                                case 'P':
+                                    newparagraph = false;
+                                    newLines++;
+                                    break;
+                                case 'p': // custom list format
+                                    
+                                    // A backslash right before this one means the pair was an
+                                    // escaped backslash followed by a literal 'p', so it is not
+                                    // treated as a code.
+                                    if(i != 0 && f[i-1] == '\\')
+                                        continue; // it's a \\p custom list format, not a paragraph mark
+
+                                    // Moves i so the loop's increment lands on the closing ';'.
+                                    // The ';' branch then sees IGNORE and clears it without
+                                    // copying the ';'.
+                                    int key = f.IndexOf(';', i) - (i + 1);
+                                    i += key;
+                                    IGNORE = true;
+                                    continue;
+                                default:
+                                    break;
+                            }
+                            // Codes not listed here leave IGNORE false, so the backslash is copied
+                            // to the output like plain text.
+                            break;
+                        }
+                        break;
+                    case ';':
+                        if (IGNORE)
+                        {
+                            IGNORE = false;
+                            continue; // that character has been substituted by an acceptable representation, continue scanning
+                        }
+                        break;
+                    default:
+                        break;
+                }
+
+                if (!IGNORE)
+                {
+                    // The backslash before '~' is trimmed and the pair is replaced with a fixed
+                    // string; every other visible character is copied unchanged.
+                    if (f[i] == '~')
+                    {
+                        s1 = s1.TrimEnd(new char[] { '\\' }) + StringTable.bj(1585484219);
+                    }
+                    else
+                        s1 += f[i];
+                }
+
+            }
+
+            // Runs once after the scan so that paragraphs counted after the last width code still
+            // get a width entry.
+            PadLastValue(widthFactors, newLines);
+            // Only one string is ever added, so callers reading the first element get the whole
+            // cleaned text.
+            g.Add(s1);
+
+            // Null rather than an empty array when no width code was seen, so callers can skip
+            // setting a width factor.
+            if (widthFactors.Count > 0)
+                h = widthFactors.ToArray();
+            else
+                h = null;
+            return;
+        }
+
+        #region temporal MTEXT parsing methods
+        /// <summary>
+        /// True only when the expression matches at the index and at least one character follows
+        /// the match, because of the strict length test.
+        /// </summary>
+        static bool MatchesAt(int index, string foobar, string expression)
+        {
+            if (foobar.Length - index <= expression.Length)
+                return false;
+
+            for (int i = 0; i < expression.Length; i++)
+            {
+                if (foobar[index + i] != expression[i])
+                    return false;
+            }
+
+            return true;
+        }
+
+        /// <summary>
+        /// Adds newLines copies of the last width factor, or -1 when there is none yet. For
+        /// example, with [0.8] and newLines = 2 the list becomes [0.8, 0.8, 0.8].
+        /// </summary>
+        private static void PadLastValue(List<double> widthFactors, int newLines)
+        {
+            if (newLines > 0)
+            {
+                double prevWidthFactor = -1;
+                if (widthFactors.Count > 0) // previous
+                    prevWidthFactor = widthFactors[widthFactors.Count - 1];
+
+                for (int i = 0; i < newLines; i++)
+                    widthFactors.Add(prevWidthFactor);
+            }
+        }
+        #endregion
+        #endregion
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Teigha.TD {
+public class SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdDbGeoCoordinateSystem_t_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdDbGeoCoordinateSystem_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdDbGeoCoordinateSystem_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// A null wrapper maps to a zero pointer, so passing null yields a native null instead of
+  /// throwing.
+  /// </summary>
+  internal static HandleRef getCPtr(SWIGTYPE_p_OdArrayT_OdSmartPtrT_OdDbGeoCoordinateSystem_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

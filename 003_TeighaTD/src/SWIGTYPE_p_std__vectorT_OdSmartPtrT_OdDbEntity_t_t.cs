@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Teigha.TD {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_std__vectorT_OdSmartPtrT_OdDbEntity_t_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_std__vectorT_OdSmartPtrT_OdDbEntity_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Derived classes start with a zero pointer and no wrapper reference, the same handle getCPtr
+  /// returns for null.
+  /// </summary>
+  protected SWIGTYPE_p_std__vectorT_OdSmartPtrT_OdDbEntity_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_OdSmartPtrT_OdDbEntity_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
