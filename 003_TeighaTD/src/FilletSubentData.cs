@@ -56,7 +56,7 @@ public class FilletSubentData : IDisposable {
   }
 
   public SubentType getSubentType() {
-    SubentType ret = TD_DbPINVOKE.FilletSubentData_getSubentType(swigCPtr);
+    SubentType ret = (SubentType)TD_DbPINVOKE.FilletSubentData_getSubentType(swigCPtr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

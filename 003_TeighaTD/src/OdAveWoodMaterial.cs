@@ -92,12 +92,12 @@ public class OdAveWoodMaterial : OdAveMaterial {
     return result;
   }
 
-  public override OdAveMaterial.MaterialType type() {
+  public override MaterialType type() {
     int ret = TD_DbPINVOKE.OdAveWoodMaterial_type(swigCPtr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     // The native integer is cast without a range check, so a value outside MaterialType passes
     // through unchanged.
-    return (OdAveMaterial.MaterialType)ret;
+    return (MaterialType)ret;
   }
 
   public UInt32 lightColor() {

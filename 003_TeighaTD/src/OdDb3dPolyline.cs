@@ -588,7 +588,7 @@ public class OdDb3dPolyline : OdDbCurve {
   }
   
   public Teigha.TD.Visibility vb_visibility() {
-    return this.visibility();
+    return (Teigha.TD.Visibility)this.visibility();
   }
 
   public string vb_material() {

@@ -158,9 +158,7 @@ public class OdDbBlockIterator : Teigha.Core.OdRxObject {
 
   public static OdDbBlockIterator newCompositeIterator(OdDbBlockTableRecord pBtr, OdDbFilterArray filters) {
     Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    // The filter array is passed as is rather than through getCPtr, so its marshalling depends on
-    // the P/Invoke declaration.
-    IntPtr ret = TD_DbPINVOKE.OdDbBlockIterator_newCompositeIterator(OdDbBlockTableRecord.getCPtr(pBtr), filters);
+    IntPtr ret = TD_DbPINVOKE.OdDbBlockIterator_newCompositeIterator(OdDbBlockTableRecord.getCPtr(pBtr), OdDbFilterArray.getCPtr(filters));
     OdDbBlockIterator obj = null;
     if(mt != null) {
       mt.AddObject((OdDbBlockIterator)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockIterator), ret, true));

@@ -154,7 +154,7 @@ public class OdDbLayerStateProperties : IDisposable {
   }
 
   public virtual Teigha.Core.OdResult setLineWeight(string layerName, Teigha.Core.LineWeight lweight) {
-    Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbLayerStateProperties_setLineWeight(swigCPtr, layerName, lweight);
+    Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbLayerStateProperties_setLineWeight(swigCPtr, layerName, (int)lweight);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -161,6 +161,43 @@ if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingExc
 
   }
 
+
+  public class BreakInfoArray : IDisposable {
+    private HandleRef swigCPtr;
+    protected bool swigCMemOwn;
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public BreakInfoArray(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public static HandleRef getCPtr(BreakInfoArray obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+
+    ~BreakInfoArray() {
+      Dispose(false);
+    }
+
+    public void Dispose() {
+      Dispose(true);
+      GC.SuppressFinalize(this);
+    }
+
+    protected virtual void Dispose(bool disposing) {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            TD_DbPINVOKE.delete_OdDbMLeaderBreaks_BreakInfoArray(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+      }
+    }
+  }
 }
 
 }

@@ -443,7 +443,7 @@ public class OdDbPolygonMesh : OdDbEntity {
   }
 
   public Teigha.TD.Visibility vb_visibility() {
-    return visibility();
+    return (Teigha.TD.Visibility)visibility();
   }
 
   public string vb_material() {
@@ -451,7 +451,7 @@ public class OdDbPolygonMesh : OdDbEntity {
   }
 
   public virtual Teigha.TD.CollisionType vb_collisionType() {
-    return collisionType();
+    return (Teigha.TD.CollisionType)collisionType();
   }
 
   public string vb_linetype() {

@@ -3,7 +3,6 @@ namespace Teigha.TD {
   using System.Runtime.InteropServices;
   
   using System.ComponentModel;
-  using Helpers = Teigha.Core.Helpers;
 
   /// <summary>
   /// Managed wrapper for a native trace entity. Every member forwards to native code through
@@ -283,7 +282,7 @@ namespace Teigha.TD {
     }
 
     public Teigha.TD.Visibility vb_visibility() {
-      Teigha.TD.Visibility retval = this.visibility();
+      Teigha.TD.Visibility retval = (Teigha.TD.Visibility)this.visibility();
       return retval;
     }
     
@@ -293,7 +292,7 @@ namespace Teigha.TD {
     }
 		
     public virtual Teigha.TD.CollisionType vb_collisionType() {
-      Teigha.TD.CollisionType retval = this.collisionType();
+      Teigha.TD.CollisionType retval = (Teigha.TD.CollisionType)this.collisionType();
       return retval;
     }
 		

@@ -3,7 +3,6 @@ namespace Teigha.TD {
   using System.Runtime.InteropServices;
   
   using System.ComponentModel;
-  using Helpers = Teigha.Core.Helpers;
 
   /// <summary>
   /// Managed wrapper for the native trace store object. It follows the same ownership and

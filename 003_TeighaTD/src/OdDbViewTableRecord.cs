@@ -322,7 +322,7 @@ public class OdDbViewTableRecord : OdDbAbstractViewTableRecord {
   /// <summary>
   /// Forwards to the inherited member under a distinct name, with the same result.
   /// </summary>
-  public Teigha.Core.RenderMode vb_renderMode() {
+  public Teigha.TD.RenderMode vb_renderMode() {
     return this.renderMode();
   }
 

@@ -1892,9 +1892,7 @@ if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingExc
   }
 
   private static global::Teigha.Core.OdRxValue rxvalue_create_DRAWING_70(OdDbRenderGlobal.Procedure from) {
-    // The enum is passed as its own type rather than cast to int, because that is the parameter
-    // type this entry point takes. The same holds for index 71.
-    global::System.IntPtr cPtr = TD_DbPINVOKE.OdRxValueHelpers_DRAWING_rxvalue_create_DRAWING_70(from);
+    global::System.IntPtr cPtr = TD_DbPINVOKE.OdRxValueHelpers_DRAWING_rxvalue_create_DRAWING_70((int)from);
     global::Teigha.Core.OdRxValue ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Teigha.Core.OdRxValue(cPtr, false);
 if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
@@ -1916,8 +1914,7 @@ if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingExc
   }
 
   private static global::Teigha.Core.OdRxValue rxvalue_create_DRAWING_71(OdDbRenderGlobal.Destination from) {
-    // Like index 70, the argument goes through uncast, matching this entry point's parameter type.
-    global::System.IntPtr cPtr = TD_DbPINVOKE.OdRxValueHelpers_DRAWING_rxvalue_create_DRAWING_71(from);
+    global::System.IntPtr cPtr = TD_DbPINVOKE.OdRxValueHelpers_DRAWING_rxvalue_create_DRAWING_71((int)from);
     global::Teigha.Core.OdRxValue ret = (cPtr == global::System.IntPtr.Zero) ? null : new global::Teigha.Core.OdRxValue(cPtr, false);
 if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;

@@ -36,7 +36,7 @@ public class OdSmEnumCustomPropertyValue : Teigha.Core.OdRxObject {
     IntPtr propnamePtr = Marshal.StringToCoTaskMemUni(propname); 
     IntPtr propnamePtr_initial = propnamePtr; 
     try {
-      bool ret = TD_DbPINVOKE.OdSmEnumCustomPropertyValue_next(swigCPtr, ref propnamePtr, ppValue);
+      bool ret = TD_DbPINVOKE.OdSmEnumCustomPropertyValue_next(swigCPtr, ref propnamePtr, OdSmCustomPropertyValue.getCPtr(ppValue));
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } finally {

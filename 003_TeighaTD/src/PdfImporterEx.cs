@@ -1,5 +1,4 @@
 namespace Teigha.TD {
-using Helpers = Teigha.Core.Helpers;
 using MemoryTransaction = Teigha.Core.MemoryTransaction;
 using MemoryManager = Teigha.Core.MemoryManager;
 using OdRxDictionary = Teigha.Core.OdRxDictionary;

@@ -318,7 +318,7 @@ public class RText : OdDbEntity {
   }
 
   public new Teigha.TD.Visibility vb_visibility() {
-    return visibility();
+    return (Teigha.TD.Visibility)visibility();
 }
 
   public new string vb_material() {
@@ -326,7 +326,7 @@ public class RText : OdDbEntity {
   }
 
   public new virtual Teigha.TD.CollisionType vb_collisionType() {
-    return collisionType();
+    return (Teigha.TD.CollisionType)collisionType();
   }
 
   public new string vb_linetype() {

@@ -40,7 +40,7 @@ public class HatchGradientColors {
     }
 }
 
-public class Helpers {
+public class Helpers : Teigha.Core.Helpers {
 
   /// <summary>
   /// Reads a 4-byte count, then that many bytes, then frees the block. A zero pointer gives null,

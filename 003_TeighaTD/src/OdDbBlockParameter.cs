@@ -1,0 +1,96 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace Teigha.TD {
+
+/// <summary>
+/// Managed wrapper over a native object. Each member forwards swigCPtr to the native library and rethrows a pending native error.
+/// </summary>
+public class OdDbBlockParameter : OdDbBlockElement {
+  private HandleRef swigCPtr;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDbBlockParameter(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbPINVOKE.OdDbBlockParameter_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbBlockParameter obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbPINVOKE.delete_OdDbBlockParameter(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static OdDbBlockParameter cast(OdRxObject pObj) {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbBlockParameter_cast(OdRxObject.getCPtr(pObj));
+    OdDbBlockParameter ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbBlockParameter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockParameter), cPtr, true));
+      ret = (OdDbBlockParameter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockParameter), cPtr, false);
+    }
+    else
+      ret = (OdDbBlockParameter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockParameter), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbBlockParameter_desc(), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxClass isA() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbBlockParameter_isA(swigCPtr), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_DbPINVOKE.OdDbBlockParameter_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  public static OdDbBlockParameter createObject() {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbBlockParameter_createObject();
+    OdDbBlockParameter ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbBlockParameter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockParameter), cPtr, true));
+      ret = (OdDbBlockParameter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockParameter), cPtr, false);
+    }
+    else
+      ret = (OdDbBlockParameter)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockParameter), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  protected static string getRealClassName(IntPtr ptr) {
+    string result = TD_DbPINVOKE.OdDbBlockParameter_getRealClassName(ptr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return result;
+  }
+
+
+  public enum ParameterComponent {
+  }
+}
+
+}

@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace Teigha.TD {
+
+/// <summary>
+/// Managed wrapper over a native object. Each member forwards swigCPtr to the native library and rethrows a pending native error.
+/// </summary>
+public class OdDbDictionaryIterator : OdRxObject {
+  private HandleRef swigCPtr;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDbDictionaryIterator(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbPINVOKE.OdDbDictionaryIterator_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbDictionaryIterator obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbPINVOKE.delete_OdDbDictionaryIterator(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static OdDbDictionaryIterator cast(OdRxObject pObj) {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbDictionaryIterator_cast(OdRxObject.getCPtr(pObj));
+    OdDbDictionaryIterator ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbDictionaryIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryIterator), cPtr, true));
+      ret = (OdDbDictionaryIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryIterator), cPtr, false);
+    }
+    else
+      ret = (OdDbDictionaryIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryIterator), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbDictionaryIterator_desc(), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxClass isA() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbDictionaryIterator_isA(swigCPtr), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_DbPINVOKE.OdDbDictionaryIterator_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  public static OdDbDictionaryIterator createObject() {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbDictionaryIterator_createObject();
+    OdDbDictionaryIterator ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbDictionaryIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryIterator), cPtr, true));
+      ret = (OdDbDictionaryIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryIterator), cPtr, false);
+    }
+    else
+      ret = (OdDbDictionaryIterator)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDictionaryIterator), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  protected static string getRealClassName(IntPtr ptr) {
+    string result = TD_DbPINVOKE.OdDbDictionaryIterator_getRealClassName(ptr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return result;
+  }
+
+}
+
+}

@@ -1,0 +1,96 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace Teigha.TD {
+
+/// <summary>
+/// Managed wrapper over a native object. Each member forwards swigCPtr to the native library and rethrows a pending native error.
+/// </summary>
+public class OdDbFiler : OdRxObject {
+  private HandleRef swigCPtr;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDbFiler(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbPINVOKE.OdDbFiler_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbFiler obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbPINVOKE.delete_OdDbFiler(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static OdDbFiler cast(OdRxObject pObj) {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbFiler_cast(OdRxObject.getCPtr(pObj));
+    OdDbFiler ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), cPtr, true));
+      ret = (OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), cPtr, false);
+    }
+    else
+      ret = (OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbFiler_desc(), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxClass isA() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbFiler_isA(swigCPtr), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_DbPINVOKE.OdDbFiler_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  public static OdDbFiler createObject() {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbFiler_createObject();
+    OdDbFiler ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), cPtr, true));
+      ret = (OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), cPtr, false);
+    }
+    else
+      ret = (OdDbFiler)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbFiler), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  protected static string getRealClassName(IntPtr ptr) {
+    string result = TD_DbPINVOKE.OdDbFiler_getRealClassName(ptr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return result;
+  }
+
+
+  public enum FilerType {
+  }
+}
+
+}

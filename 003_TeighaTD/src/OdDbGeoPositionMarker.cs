@@ -1,0 +1,96 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace Teigha.TD {
+
+/// <summary>
+/// Managed wrapper over a native object. Each member forwards swigCPtr to the native library and rethrows a pending native error.
+/// </summary>
+public class OdDbGeoPositionMarker : OdDbEntity {
+  private HandleRef swigCPtr;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDbGeoPositionMarker(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbPINVOKE.OdDbGeoPositionMarker_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbGeoPositionMarker obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbPINVOKE.delete_OdDbGeoPositionMarker(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static OdDbGeoPositionMarker cast(OdRxObject pObj) {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbGeoPositionMarker_cast(OdRxObject.getCPtr(pObj));
+    OdDbGeoPositionMarker ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbGeoPositionMarker)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbGeoPositionMarker), cPtr, true));
+      ret = (OdDbGeoPositionMarker)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbGeoPositionMarker), cPtr, false);
+    }
+    else
+      ret = (OdDbGeoPositionMarker)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbGeoPositionMarker), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbGeoPositionMarker_desc(), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxClass isA() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdDbGeoPositionMarker_isA(swigCPtr), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_DbPINVOKE.OdDbGeoPositionMarker_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  public static OdDbGeoPositionMarker createObject() {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdDbGeoPositionMarker_createObject();
+    OdDbGeoPositionMarker ret = null;
+    if(mt != null){
+      mt.AddObject((OdDbGeoPositionMarker)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbGeoPositionMarker), cPtr, true));
+      ret = (OdDbGeoPositionMarker)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbGeoPositionMarker), cPtr, false);
+    }
+    else
+      ret = (OdDbGeoPositionMarker)Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbGeoPositionMarker), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  protected static string getRealClassName(IntPtr ptr) {
+    string result = TD_DbPINVOKE.OdDbGeoPositionMarker_getRealClassName(ptr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return result;
+  }
+
+
+  public enum OdTextAlignmentType {
+  }
+}
+
+}

@@ -1,0 +1,59 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace Teigha.TD {
+
+/// <summary>
+/// Managed wrapper over a native object. Each member forwards swigCPtr to the native library and rethrows a pending native error.
+/// </summary>
+public class OdDbSweepOptions : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdDbSweepOptions(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdDbSweepOptions obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~OdDbSweepOptions() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbPINVOKE.delete_OdDbSweepOptions(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public OdDbSweepOptions() : this(TD_DbPINVOKE.new_OdDbSweepOptions(), true) {
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double draftAngle() {
+    double ret = TD_DbPINVOKE.OdDbSweepOptions_draftAngle(swigCPtr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+}
+
+}

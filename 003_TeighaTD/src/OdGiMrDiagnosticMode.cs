@@ -1,0 +1,9 @@
+namespace Teigha.TD {
+
+/// <summary>
+/// Native enumeration, passed to and from the native side as its integer value.
+/// </summary>
+public enum OdGiMrDiagnosticMode {
+  kNone = 0
+}
+}

@@ -1,0 +1,93 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace Teigha.TD {
+
+/// <summary>
+/// Managed wrapper over a native object. Each member forwards swigCPtr to the native library and rethrows a pending native error.
+/// </summary>
+public class OdSmViewCategories : OdSmComponent {
+  private HandleRef swigCPtr;
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public OdSmViewCategories(IntPtr cPtr, bool cMemoryOwn) : base(TD_DbPINVOKE.OdSmViewCategories_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  [EditorBrowsable(EditorBrowsableState.Never)]
+  public static HandleRef getCPtr(OdSmViewCategories obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          TD_DbPINVOKE.delete_OdSmViewCategories(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public static OdSmViewCategories cast(OdRxObject pObj) {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdSmViewCategories_cast(OdRxObject.getCPtr(pObj));
+    OdSmViewCategories ret = null;
+    if(mt != null){
+      mt.AddObject((OdSmViewCategories)Helpers.odrxCreateObjectInternalUniversal(typeof(OdSmViewCategories), cPtr, true));
+      ret = (OdSmViewCategories)Helpers.odrxCreateObjectInternalUniversal(typeof(OdSmViewCategories), cPtr, false);
+    }
+    else
+      ret = (OdSmViewCategories)Helpers.odrxCreateObjectInternalUniversal(typeof(OdSmViewCategories), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static OdRxClass desc() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdSmViewCategories_desc(), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxClass isA() {
+    OdRxClass ret = (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), TD_DbPINVOKE.OdSmViewCategories_isA(swigCPtr), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override OdRxObject queryX(OdRxClass protocolClass) {
+    OdRxObject ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), TD_DbPINVOKE.OdSmViewCategories_queryX(swigCPtr, OdRxClass.getCPtr(protocolClass)), false);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  public static OdSmViewCategories createObject() {
+    MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    IntPtr cPtr = TD_DbPINVOKE.OdSmViewCategories_createObject();
+    OdSmViewCategories ret = null;
+    if(mt != null){
+      mt.AddObject((OdSmViewCategories)Helpers.odrxCreateObjectInternalUniversal(typeof(OdSmViewCategories), cPtr, true));
+      ret = (OdSmViewCategories)Helpers.odrxCreateObjectInternalUniversal(typeof(OdSmViewCategories), cPtr, false);
+    }
+    else
+      ret = (OdSmViewCategories)Helpers.odrxCreateObjectInternalUniversal(typeof(OdSmViewCategories), cPtr, true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+
+  protected static string getRealClassName(IntPtr ptr) {
+    string result = TD_DbPINVOKE.OdSmViewCategories_getRealClassName(ptr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return result;
+  }
+
+}
+
+}

@@ -1,0 +1,22 @@
+namespace Teigha.TD {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_OdGeomConstraintPtrList {
+  internal SWIGTYPE_p_OdGeomConstraintPtrList(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_OdGeomConstraintPtrList() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_OdGeomConstraintPtrList obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  private HandleRef swigCPtr;
+}
+
+}

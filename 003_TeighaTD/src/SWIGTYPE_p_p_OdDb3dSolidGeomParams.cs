@@ -1,0 +1,22 @@
+namespace Teigha.TD {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SWIGTYPE_p_p_OdDb3dSolidGeomParams {
+  internal SWIGTYPE_p_p_OdDb3dSolidGeomParams(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_p_OdDb3dSolidGeomParams() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_p_OdDb3dSolidGeomParams obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  private HandleRef swigCPtr;
+}
+
+}

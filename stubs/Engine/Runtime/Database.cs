@@ -1,0 +1,768 @@
+// Stand-in for the native drawing-database engine's database behaviour: a new database with its
+// tables, dictionaries and header defaults; object ids and opening; symbol tables, block table
+// records, dictionaries, iterators, layers on entities, block references with attributes, xdata
+// chains, class records, modules, and the two callbacks (MText fragments, PDF import fonts).
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Teigha.Core;
+
+namespace EngineStandIn
+{
+  public static class Database
+  {
+    static void On(string member, Dispatcher.Handler h) => Dispatcher.Register(member, h);
+    static readonly object No = Dispatcher.NotHandled;
+
+    static bool IsId(Record r) => r != null && r.IsValue && (r.ClassName.EndsWith("ObjectId") || r.ClassName.EndsWith("PointerId") || r.ClassName.EndsWith("OwnershipId") || r.Values.ContainsKey("object"));
+    static bool Is(Record r, string baseName) => r != null && !r.IsValue && TypeMap.Derives(r.ClassName, baseName);
+    static bool IsTable(Record r) => r != null && !r.IsValue && (Is(r, "OdDbSymbolTable") || (r.ClassName.StartsWith("OdDb") && r.ClassName.EndsWith("Table")));
+    static bool IsDict(Record r) => Is(r, "OdDbDictionary");
+    static bool IsIter(Record r) => r != null && r.Values.ContainsKey("iter");
+    static bool IsDb(Record r) => r != null && !r.IsValue && Is(r, "OdDbDatabase");
+
+    public static Record Target(Record id) => id != null && id.Values.TryGetValue("object", out var o) ? o as Record : null;
+
+    // A fresh id of the object (null id for null).
+    public static Record NewId(Record obj)
+    {
+      Record id = new Record("OdDbObjectId", true);
+      id.Values["object"] = obj;
+      return id;
+    }
+
+    // Object or id argument to the object it names.
+    static Record Obj(Record r) => IsId(r) ? Target(r) : r;
+
+    public static List<object> Items(Record r, string key = "items")
+    {
+      if (!(r.Values.TryGetValue(key, out var l) && l is List<object> list))
+        r.Values[key] = list = new List<object>();
+      return list;
+    }
+
+    static string NameOf(Record r) => r != null && r.Values.TryGetValue("name", out var n) ? n as string : null;
+
+    // Things records of some classes start with.
+    internal static void Init(Record r)
+    {
+      if (r.ClassName == "OdResBuf")
+        r.Values["restype"] = (int)0;
+    }
+
+    // ---- database ----
+
+    public static Record NewObject(string cls, Record db, Record owner)
+    {
+      Record r = new Record(cls);
+      Handles.Add(r);
+      AddToDb(r, db, owner);
+      return r;
+    }
+
+    public static void AddToDb(Record r, Record db, Record owner)
+    {
+      if (owner != null && owner != r.Owner)
+        r.Owner = owner;
+      if (db == null || r.Database == db)
+        return;
+      r.Database = db;
+      ulong seed = db.Values.TryGetValue("handseed", out var h) ? (ulong)Native.ToLong(h) : 1UL;
+      r.Values["handle"] = seed;
+      db.Values["handseed"] = seed + 1;
+      foreach (string key in new[] { "attributes", "items" })
+        if (r.Values.TryGetValue(key, out var l) && l is List<object> list)
+          foreach (object o in list)
+            if (o is Record sub && !sub.IsValue)
+              AddToDb(sub, db, r);
+    }
+
+    static Record Table(Record db, string key) => Target(db.Values.TryGetValue(key, out var v) ? v as Record : null);
+
+    static Record AddRecord(Record table, string cls, string name)
+    {
+      Record r = NewObject(cls, table.Database, table);
+      r.Values["name"] = name;
+      Items(table).Add(r);
+      return r;
+    }
+
+    static Record Point(double x, double y, double z)
+    {
+      Record p = new Record("OdGePoint3d", true);
+      p.Values["x"] = x; p.Values["y"] = y; p.Values["z"] = z;
+      return p;
+    }
+
+    public static Record CreateDatabase(bool defaultContent, int measurement)
+    {
+      Record db = new Record("OdDbDatabase");
+      Handles.Add(db);
+      db.Values["handseed"] = 1UL;
+      var tables = new[]
+      {
+        new[] { "blocktableid", "OdDbBlockTable" }, new[] { "layertableid", "OdDbLayerTable" },
+        new[] { "textstyletableid", "OdDbTextStyleTable" }, new[] { "linetypetableid", "OdDbLinetypeTable" },
+        new[] { "viewtableid", "OdDbViewTable" }, new[] { "ucstableid", "OdDbUCSTable" },
+        new[] { "viewporttableid", "OdDbViewportTable" }, new[] { "regapptableid", "OdDbRegAppTable" },
+        new[] { "dimstyletableid", "OdDbDimStyleTable" },
+      };
+      foreach (var t in tables)
+        db.Values[t[0]] = NewId(NewObject(t[1], db, db));
+      Record nod = NewObject("OdDbDictionary", db, db);
+      db.Values["namedobjectsdictionaryid"] = NewId(nod);
+      var dicts = new[]
+      {
+        new[] { "ACAD_GROUP", "groupdictionaryid" }, new[] { "ACAD_LAYOUT", "layoutdictionaryid" },
+        new[] { "ACAD_MATERIAL", "materialdictionaryid" }, new[] { "ACAD_MLINESTYLE", "mlinestyledictionaryid" },
+        new[] { "ACAD_PLOTSETTINGS", "plotsettingsdictionaryid" }, new[] { "ACAD_PLOTSTYLENAME", "plotstylenamedictionaryid" },
+        new[] { "ACAD_TABLESTYLE", "tablestyledictionaryid" }, new[] { "ACAD_VISUALSTYLE", "visualstyledictionaryid" },
+        new[] { "ACAD_MLEADERSTYLE", "mleaderstyledictionaryid" }, new[] { "ACAD_COLOR", "colordictionaryid" },
+        new[] { "ACAD_SCALELIST", "scalelistdictionaryid" },
+      };
+      foreach (var d in dicts)
+      {
+        Record dict = NewObject(d[0] == "ACAD_PLOTSTYLENAME" ? "OdDbDictionaryWithDefault" : "OdDbDictionary", db, nod);
+        DictSet(nod, d[0], dict);
+        db.Values[d[1]] = NewId(dict);
+      }
+      Record ms = AddRecord(Table(db, "blocktableid"), "OdDbBlockTableRecord", "*Model_Space");
+      Record ps = AddRecord(Table(db, "blocktableid"), "OdDbBlockTableRecord", "*Paper_Space");
+      foreach (Record b in new[] { ms, ps })
+        b.Values["origin"] = Point(0, 0, 0);
+      db.Values["modelspaceid"] = NewId(ms);
+      db.Values["paperspaceid"] = NewId(ps);
+      Record layouts = Target((Record)db.Values["layoutdictionaryid"]);
+      foreach (var l in new[] { new object[] { "Model", ms, 0 }, new object[] { "Layout1", ps, 1 } })
+      {
+        Record layout = NewObject("OdDbLayout", db, layouts);
+        layout.Values["name"] = l[0];
+        layout.Values["layoutname"] = l[0];
+        layout.Values["taborder"] = l[2];
+        layout.Values["blocktablerecordid"] = NewId((Record)l[1]);
+        ((Record)l[1]).Values["layoutid"] = NewId(layout);
+        DictSet(layouts, (string)l[0], layout);
+      }
+      db.Values["activelayoutbtrid"] = NewId(ms);
+      Record layer0 = AddRecord(Table(db, "layertableid"), "OdDbLayerTableRecord", "0");
+      Record ltByBlock = AddRecord(Table(db, "linetypetableid"), "OdDbLinetypeTableRecord", "ByBlock");
+      Record ltByLayer = AddRecord(Table(db, "linetypetableid"), "OdDbLinetypeTableRecord", "ByLayer");
+      Record ltCont = AddRecord(Table(db, "linetypetableid"), "OdDbLinetypeTableRecord", "Continuous");
+      ltCont.Values["comments"] = "Solid line";
+      layer0.Values["linetypeobjectid"] = NewId(ltCont);
+      layer0.Values["colorindex"] = (short)7;
+      Record standard = AddRecord(Table(db, "textstyletableid"), "OdDbTextStyleTableRecord", "Standard");
+      standard.Values["filename"] = "txt";
+      standard.Values["xscale"] = 1.0;
+      standard.Values["textsize"] = 0.0;
+      AddRecord(Table(db, "regapptableid"), "OdDbRegAppTableRecord", "ACAD");
+      Record dimStandard = AddRecord(Table(db, "dimstyletableid"), "OdDbDimStyleTableRecord", "Standard");
+      Record active = AddRecord(Table(db, "viewporttableid"), "OdDbViewportTableRecord", "*Active");
+      active.Values["centerpoint"] = Point2(0, 0);
+      active.Values["height"] = 10.0;
+      active.Values["width"] = 10.0;
+      active.Values["viewdirection"] = Vector(0, 0, 1);
+      active.Values["target"] = Point(0, 0, 0);
+      Table(db, "viewporttableid").Values["activeviewportid"] = NewId(active);
+      Record vsDict = Target((Record)db.Values["visualstyledictionaryid"]);
+      foreach (string vs in new[] { "2D Wireframe", "Conceptual", "Hidden", "Realistic", "Shades of Gray", "Shaded", "Wireframe" })
+      {
+        Record v = NewObject("OdDbVisualStyle", db, vsDict);
+        v.Values["description"] = vs;
+        DictSet(vsDict, vs, v);
+      }
+      Record psDict = Target((Record)db.Values["plotstylenamedictionaryid"]);
+      Record normal = NewObject("OdDbPlaceHolder", db, psDict);
+      DictSet(psDict, "Normal", normal);
+      Record mlDict = Target((Record)db.Values["mlinestyledictionaryid"]);
+      DictSet(mlDict, "Standard", NewObject("OdDbMlineStyle", db, mlDict));
+      Record tsDict = Target((Record)db.Values["tablestyledictionaryid"]);
+      DictSet(tsDict, "Standard", NewObject("OdDbTableStyle", db, tsDict));
+      Record mlsDict = Target((Record)db.Values["mleaderstyledictionaryid"]);
+      DictSet(mlsDict, "Standard", NewObject("OdDbMLeaderStyle", db, mlsDict));
+      // header variables
+      bool metric = measurement != 0;
+      db.Values["clayer"] = NewId(layer0);
+      db.Values["celtype"] = NewId(ltByLayer);
+      db.Values["textstyle"] = NewId(standard);
+      db.Values["dimstyle"] = NewId(dimStandard);
+      db.Values["cmlstyle"] = NewId(Target(DictGetId(mlDict, "Standard")));
+      db.Values["attmode"] = (short)1;
+      db.Values["insbase"] = Point(0, 0, 0);
+      db.Values["insunits"] = metric ? 4 : 1;
+      db.Values["measurement"] = metric ? 1 : 0;
+      db.Values["ltscale"] = 1.0;
+      db.Values["celtscale"] = 1.0;
+      db.Values["psltscale"] = true;
+      db.Values["dimscale"] = 1.0;
+      db.Values["textsize"] = metric ? 2.5 : 0.2;
+      db.Values["lunits"] = (short)2;
+      db.Values["luprec"] = (short)4;
+      db.Values["aunits"] = (short)0;
+      db.Values["auprec"] = (short)0;
+      db.Values["pdmode"] = (short)0;
+      db.Values["pdsize"] = 0.0;
+      db.Values["tilemode"] = true;
+      db.Values["lwdisplay"] = false;
+      db.Values["celweight"] = -1;
+      db.Values["cecolor"] = null;
+      db.Values.Remove("cecolor");
+      db.Values["extmin"] = Point(1e20, 1e20, 1e20);
+      db.Values["extmax"] = Point(-1e20, -1e20, -1e20);
+      db.Values["limmin"] = Point2(0, 0);
+      db.Values["limmax"] = Point2(metric ? 420 : 12, metric ? 297 : 9);
+      db.Values["filletrad"] = 0.0;
+      db.Values["isolines"] = (short)4;
+      db.Values["mirrtext"] = false;
+      db.Values["dwgcodepage"] = 30;
+      return db;
+    }
+
+    static Record Point2(double x, double y)
+    {
+      Record p = new Record("OdGePoint2d", true);
+      p.Values["x"] = x; p.Values["y"] = y;
+      return p;
+    }
+
+    static Record Vector(double x, double y, double z)
+    {
+      Record p = new Record("OdGeVector3d", true);
+      p.Values["x"] = x; p.Values["y"] = y; p.Values["z"] = z;
+      return p;
+    }
+
+    // ---- dictionaries ----
+
+    static int DictIndex(Record dict, string name)
+    {
+      List<object> keys = Items(dict, "keys");
+      for (int i = 0; i < keys.Count; i++)
+        if (string.Equals(keys[i] as string, name, StringComparison.OrdinalIgnoreCase))
+          return i;
+      return -1;
+    }
+
+    public static void DictSet(Record dict, string name, Record obj)
+    {
+      int i = DictIndex(dict, name);
+      List<object> keys = Items(dict, "keys"), items = Items(dict);
+      if (i >= 0)
+      {
+        if (items[i] is Record old) old.Refs--;
+        items[i] = obj;
+      }
+      else
+      {
+        keys.Add(name);
+        items.Add(obj);
+      }
+      obj.Refs++;
+      AddToDb(obj, dict.Database, dict);
+    }
+
+    static Record DictGetId(Record dict, string name)
+    {
+      int i = DictIndex(dict, name);
+      return NewId(i >= 0 ? Items(dict)[i] as Record : null);
+    }
+
+    // ---- tables ----
+
+    static Record FindInTable(Record table, string name)
+    {
+      if (table == null || name == null) return null;
+      foreach (object o in Items(table))
+        if (o is Record r && !Erased(r) && string.Equals(NameOf(r), name, StringComparison.OrdinalIgnoreCase))
+          return r;
+      return null;
+    }
+
+    static bool Erased(Record r) => r != null && r.Values.TryGetValue("erased", out var e) && e is bool b && b;
+
+    static Record NewIterator(string cls, IEnumerable<object> items, List<object> keys = null)
+    {
+      Record it = new Record(cls);
+      List<object> snapshot = new List<object>(items);
+      it.Values["iter"] = snapshot;
+      if (keys != null) it.Values["iterkeys"] = new List<object>(keys);
+      it.Values["pos"] = 0;
+      it.Values["skip"] = true;
+      Skip(it, 1);
+      Handles.Add(it);
+      return it;
+    }
+
+    static List<object> IterItems(Record it) => (List<object>)it.Values["iter"];
+    static int Pos(Record it) => (int)it.Values["pos"];
+
+    static void Skip(Record it, int dir)
+    {
+      List<object> l = IterItems(it);
+      int p = Pos(it);
+      bool skip = it.Values.TryGetValue("skip", out var s) && s is bool b && b;
+      while (skip && p >= 0 && p < l.Count && Erased(l[p] as Record))
+        p += dir;
+      it.Values["pos"] = p;
+    }
+
+    static Record Current(Record it)
+    {
+      List<object> l = IterItems(it);
+      int p = Pos(it);
+      return p >= 0 && p < l.Count ? l[p] as Record : null;
+    }
+
+    static object Open(Record obj, bool openErased)
+    {
+      if (obj == null)
+        throw new OdError(OdResult.eNullObjectId, "Null object id: there is no object to open.");
+      if (Erased(obj) && !openErased)
+        throw new OdError(OdResult.eWasErased, "The object was erased.");
+      if (Handles.Get(obj.Ptr) != obj)
+        Handles.Add(obj);
+      return obj;
+    }
+
+    // ---- entity layer / linetype ----
+
+    static void SetNamed(Record ent, string key, string tableKey, Call c)
+    {
+      object v;
+      if (c.IsStr(1))
+      {
+        string name = c.Str(1);
+        Record db = ent.Database;
+        Record found = db != null ? FindInTable(Table(db, tableKey), name) : null;
+        if (db != null && found == null)
+          throw new OdError(OdResult.eKeyNotFound, "No record named '" + name + "' in the table.");
+        v = found != null ? (object)found : name;
+      }
+      else
+        v = Obj(c.Rec(1));
+      Dispatcher.Store(ent, key, v);
+    }
+
+    static object GetNamed(Record ent, string key, string tableKey, Call c, bool wantId)
+    {
+      ent.Values.TryGetValue(key, out var v);
+      if (v is string s && ent.Database != null)
+      {
+        Record found = FindInTable(Table(ent.Database, tableKey), s);
+        if (found != null) { Dispatcher.Store(ent, key, found); v = found; }
+      }
+      if (wantId)
+        return NewId(v as Record);
+      return v is Record r ? NameOf(r) ?? "" : v as string ?? "";
+    }
+
+    static void Defaults(Record ent, Record db)
+    {
+      if (db == null) return;
+      if (!ent.Values.ContainsKey("layer"))
+        ent.Values["layer"] = Target(db.Values["clayer"] as Record) ?? FindInTable(Table(db, "layertableid"), "0");
+      if (!ent.Values.ContainsKey("linetype"))
+        ent.Values["linetype"] = Target(db.Values["celtype"] as Record);
+      foreach (string k in new[] { "layer", "linetype" })
+        if (ent.Values.TryGetValue(k, out var v) && v is string s)
+        {
+          Record f = FindInTable(Table(db, k == "layer" ? "layertableid" : "linetypetableid"), s);
+          if (f != null) ent.Values[k] = f;
+        }
+    }
+
+    // ---- xdata ----
+
+    static Record CopyChain(Record rb, Func<Record, bool> stop)
+    {
+      Record head = null, tail = null;
+      for (Record r = rb; r != null; r = r.Values.TryGetValue("next", out var n) ? n as Record : null)
+      {
+        if (head != null && stop != null && stop(r)) break;
+        Record c = new Record(r.ClassName);
+        foreach (var kv in r.Values)
+          if (kv.Key != "next")
+            c.Values[kv.Key] = Handles.CloneValue(kv.Value);
+        Handles.Add(c);
+        if (tail == null) head = c; else Dispatcher.Store(tail, "next", c);
+        tail = c;
+      }
+      return head;
+    }
+
+    static int Restype(Record rb) => rb != null && rb.Values.TryGetValue("restype", out var t) ? (int)Native.ToLong(t) : 0;
+    static string RbString(Record rb) => rb != null && rb.Values.TryGetValue("string", out var s) ? s as string : null;
+
+    // ---- registration ----
+
+    internal static void RegisterAll()
+    {
+      On("createDatabase", c => CreateDatabase(c.Bool(1, true), (int)c.Int(2, 0)));
+
+      On("readFile", c =>
+      {
+        if (!IsDb(c.Self)) return No;
+        if (c.IsStr(1)) DbFile.ReadFile(c.Self, c.Str(1));
+        else DbFile.ReadStream(c.Self, Streams.Of(Dispatcher.PtrOf(c.Args[1])), null);
+        return null;
+      });
+      On("writeFile", c =>
+      {
+        if (!IsDb(c.Self)) return No;
+        if (c.IsStr(1)) DbFile.WriteFile(c.Self, c.Str(1));
+        else DbFile.WriteStream(c.Self, Streams.Of(Dispatcher.PtrOf(c.Args[1])));
+        return null;
+      });
+
+      // ids
+      On("kNull_get", c => NewId(null));
+      On("isNull", c => c.Self == null ? true : IsId(c.Self) ? Target(c.Self) == null : No);
+      On("isValid", c => c.Self == null ? false : IsId(c.Self) ? Target(c.Self) != null && !Erased(Target(c.Self)) : No);
+      On("isErased", c => IsId(c.Self) ? Erased(Target(c.Self)) : No);
+      On("setNull", c => { if (!IsId(c.Self)) return No; c.Self.Values["object"] = null; return null; });
+      Dispatcher.Handler open = c =>
+      {
+        if (c.Self == null && c.N > 0 && c.Args[0] is HandleRef)
+          throw new OdError(OdResult.eNullObjectId, "Null object id: there is no object to open.");
+        if (!IsId(c.Self)) return No;
+        bool openErased = c.N > 2 ? c.Bool(2, false) : c.Bool(1, false) && !c.IsInt(1);
+        return Open(Target(c.Self), openErased);
+      };
+      On("openObject", open);
+      On("safeOpenObject", open);
+      foreach (string eq in new[] { "isEqual", "Equals", "equals", "op_Equal", "IsEqual", "isEqualTo", "operatorEqual" })
+        On(eq, c =>
+        {
+          if (!IsId(c.Self) && !(c.Self == null && IsId(c.Rec(1)))) return No;
+          return Target(c.Self) == Target(c.Rec(1));
+        });
+      On("database", c =>
+      {
+        if (IsId(c.Self)) return Target(c.Self)?.Database;
+        if (c.Self != null && !c.Self.IsValue) return c.Self.Database;
+        return No;
+      });
+      Dispatcher.Handler handle = c =>
+      {
+        Record o = IsId(c.Self) ? Target(c.Self) : c.Self;
+        if (o == null || o.IsValue && !IsId(c.Self)) return c.Self == null && c.Ret == typeof(IntPtr) ? NewHandle(0) : No;
+        return NewHandle(o.Values.TryGetValue("handle", out var h) ? (ulong)Native.ToLong(h) : 0);
+      };
+      On("getHandle", handle);
+      On("handle", handle);
+      On("getDbHandle", handle);
+      On("objectId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : c.Self != null && !c.Self.IsValue ? NewId(c.Self) : No);
+      On("id", c => c.Self != null && !c.Self.IsValue && !IsIter(c.Self) ? NewId(c.Self) : No);
+      On("ownerId", c => c.Self != null && !c.Self.IsValue ? NewId(c.Self.Owner) : No);
+      On("setOwnerId", c => { if (c.Self == null || c.Self.IsValue) return No; c.Self.Owner = Obj(c.Rec(1)); return null; });
+      On("erase", c =>
+      {
+        if (c.Self == null || c.Self.IsValue) return No;
+        c.Self.Values["erased"] = c.Bool(1, true);
+        return null;
+      });
+      On("getHandseed", c => IsDb(c.Self) ? NewHandle((ulong)Native.ToLong(c.Self.Values["handseed"])) : No);
+      On("getOdDbObjectId", c =>
+      {
+        if (!IsDb(c.Self)) return No;
+        Record h = c.Rec(1);
+        ulong want = h != null && h.Values.TryGetValue("value", out var hv) ? (ulong)Native.ToLong(hv) : 0;
+        return NewId(DbFile.FindByHandle(c.Self, want));
+      });
+
+      // entities
+      On("setLayer", c => { if (c.Self == null || c.Self.IsValue) return No; SetNamed(c.Self, "layer", "layertableid", c); return null; });
+      On("layer", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "layer", "layertableid", c, false) : No);
+      On("layerId", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "layer", "layertableid", c, true) : No);
+      On("setLinetype", c => { if (c.Self == null || c.Self.IsValue || IsTable(c.Self)) return No; SetNamed(c.Self, "linetype", "linetypetableid", c); return null; });
+      On("linetype", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "linetype", "linetypetableid", c, false) : No);
+      On("linetypeId", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "linetype", "linetypetableid", c, true) : No);
+      On("setDatabaseDefaults", c =>
+      {
+        if (c.Self == null || c.Self.IsValue) return No;
+        Defaults(c.Self, Obj(c.Rec(1)) ?? c.Self.Database);
+        return null;
+      });
+
+      // symbol tables and dictionaries
+      On("add", c =>
+      {
+        if (!IsTable(c.Self)) return No;
+        Record rec = Obj(c.Rec(1));
+        if (rec == null) throw new OdError(OdResult.eNullPtr, "No record to add.");
+        string name = NameOf(rec);
+        if (name != null && FindInTable(c.Self, name) != null)
+          throw new OdError(OdResult.eDuplicateKey, "A record named '" + name + "' is already in the table.");
+        Items(c.Self).Add(rec);
+        rec.Refs++;
+        AddToDb(rec, c.Self.Database, c.Self);
+        return NewId(rec);
+      });
+      On("getAt", c =>
+      {
+        if (IsTable(c.Self))
+        {
+          Record r = FindInTable(c.Self, c.Str(1));
+          if (c.IsInt(2)) return r != null ? Open(r, c.Bool(3, false)) : null;
+          return NewId(r);
+        }
+        if (IsDict(c.Self))
+        {
+          int i = DictIndex(c.Self, c.Str(1));
+          Record r = i >= 0 ? Items(c.Self)[i] as Record : null;
+          if (c.N > 2 && c.Args[2] is Enum st)
+            c.Args[2] = Enum.ToObject(st.GetType(), (int)(r == null ? OdResult.eKeyNotFound : OdResult.eOk));
+          if (c.IsInt(2)) return r != null ? Open(r, false) : null;
+          return NewId(r);
+        }
+        if (c.Self != null && c.Self.ClassName == "OdRxDictionary" && c.IsStr(1))
+        {
+          if (c.Self.Values.TryGetValue("entry:" + c.Str(1), out var e)) return e;
+          return string.IsNullOrEmpty(c.Str(1)) ? null : Rx.ClassRecord(c.Str(1));
+        }
+        return No;
+      });
+      On("putAt", c =>
+      {
+        if (c.Self == null || c.Self.ClassName != "OdRxDictionary") return No;
+        Dispatcher.Store(c.Self, "entry:" + c.Str(1), c.Rec(2));
+        return c.Rec(2);
+      });
+      On("has", c =>
+      {
+        if (IsTable(c.Self))
+          return c.IsStr(1) ? FindInTable(c.Self, c.Str(1)) != null : Items(c.Self).Contains(Obj(c.Rec(1)));
+        if (IsDict(c.Self))
+          return c.IsStr(1) ? DictIndex(c.Self, c.Str(1)) >= 0 : Items(c.Self).Contains(Obj(c.Rec(1)));
+        if (c.Self != null && c.Self.ClassName == "OdRxDictionary")
+          return c.Self.Values.ContainsKey("entry:" + c.Str(1)) || TypeMap.Has(c.Str(1));
+        return No;
+      });
+      On("setAt", c =>
+      {
+        if (!IsDict(c.Self)) return No;
+        Record obj = Obj(c.Rec(2));
+        if (obj == null) throw new OdError(OdResult.eNullPtr, "No object to put in the dictionary.");
+        DictSet(c.Self, c.Str(1), obj);
+        return NewId(obj);
+      });
+      On("remove", c =>
+      {
+        if (!IsDict(c.Self)) return No;
+        int i = c.IsStr(1) ? DictIndex(c.Self, c.Str(1)) : Items(c.Self).IndexOf(Obj(c.Rec(1)));
+        if (i < 0) return c.Ret == typeof(IntPtr) ? NewId(null) : (object)null;
+        Record r = Items(c.Self)[i] as Record;
+        Items(c.Self).RemoveAt(i);
+        Items(c.Self, "keys").RemoveAt(i);
+        if (r != null) { r.Refs--; r.Owner = null; }
+        return c.Ret == typeof(IntPtr) ? NewId(r) : (object)null;
+      });
+      On("nameAt", c =>
+      {
+        if (!IsDict(c.Self)) return No;
+        int i = Items(c.Self).IndexOf(Obj(c.Rec(1)));
+        return i >= 0 ? Items(c.Self, "keys")[i] : "";
+      });
+      On("numEntries", c => IsDict(c.Self) ? Items(c.Self).Count : No);
+      On("newIterator", c =>
+      {
+        Record s = c.Self;
+        if (IsTable(s))
+        {
+          Record it = NewIterator("OdDbSymbolTableIterator", Items(s));
+          if (!c.Bool(1, true)) { it.Values["pos"] = IterItems(it).Count - 1; Skip(it, -1); }
+          return it;
+        }
+        if (IsDict(s))
+          return NewIterator("OdDbDictionaryIterator", Items(s), Items(s, "keys"));
+        if (Is(s, "OdDbBlockTableRecord") || (s != null && !s.IsValue && s.ClassName.EndsWith("BlockTableRecord")))
+        {
+          Record it = NewIterator("OdDbObjectIterator", Items(s));
+          if (!c.Bool(1, true)) { it.Values["pos"] = IterItems(it).Count - 1; Skip(it, -1); }
+          return it;
+        }
+        return No;
+      });
+
+      // block table records, layouts, references
+      On("appendOdDbEntity", c =>
+      {
+        if (c.Self == null || c.Self.IsValue) return No;
+        Record ent = Obj(c.Rec(1));
+        if (ent == null) throw new OdError(OdResult.eNullPtr, "No entity to append.");
+        if (ent.Owner != null && ent.Owner != c.Self)
+          throw new OdError(OdResult.eInvalidInput, "The entity is already owned by another record.");
+        Items(c.Self).Add(ent);
+        ent.Refs++;
+        AddToDb(ent, c.Self.Database, c.Self);
+        Defaults(ent, c.Self.Database);
+        return NewId(ent);
+      });
+      On("isLayout", c => c.Self != null && !c.Self.IsValue && Is(c.Self, "OdDbBlockTableRecord") ? Target(c.Self.Values.TryGetValue("layoutid", out var l) ? l as Record : null) != null : No);
+      On("appendAttribute", c =>
+      {
+        if (c.Self == null || c.Self.IsValue) return No;
+        Record att = Obj(c.Rec(1));
+        if (att == null) throw new OdError(OdResult.eNullPtr, "No attribute to append.");
+        Items(c.Self, "attributes").Add(att);
+        att.Refs++;
+        AddToDb(att, c.Self.Database, c.Self);
+        Defaults(att, c.Self.Database);
+        return NewId(att);
+      });
+      On("attributeIterator", c => c.Self != null && !c.Self.IsValue ? NewIterator("OdDbObjectIterator", Items(c.Self, "attributes")) : No);
+
+      // iterators
+      On("start", c =>
+      {
+        if (!IsIter(c.Self)) return No;
+        bool atBeginning = c.Bool(1, true);
+        c.Self.Values["skip"] = c.Bool(2, true);
+        c.Self.Values["pos"] = atBeginning ? 0 : IterItems(c.Self).Count - 1;
+        Skip(c.Self, atBeginning ? 1 : -1);
+        return null;
+      });
+      On("done", c => IsIter(c.Self) ? Current(c.Self) == null : No);
+      Dispatcher.Handler step = c =>
+      {
+        if (!IsIter(c.Self)) return No;
+        bool forward = c.Bool(1, true);
+        if (c.IsBool(2)) c.Self.Values["skip"] = c.Bool(2, true);
+        c.Self.Values["pos"] = Pos(c.Self) + (forward ? 1 : -1);
+        Skip(c.Self, forward ? 1 : -1);
+        return c.Ret == typeof(bool) ? Current(c.Self) != null : (object)null;
+      };
+      On("step", step);
+      On("next", c => IsIter(c.Self) ? step(new Call { Entry = c.Entry, Cls = c.Cls, Member = c.Member, Ret = c.Ret, Args = new object[] { c.Args[0] }, Self = c.Self }) : No);
+      On("getRecordId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : No);
+      Dispatcher.Handler current = c =>
+      {
+        if (!IsIter(c.Self)) return No;
+        Record r = Current(c.Self);
+        if (r == null) throw new OdError(OdResult.eNullObjectId, "The iterator is done: there is no object to open.");
+        return Open(r, true);
+      };
+      On("entity", current);
+      On("getRecord", current);
+      On("getObject", c =>
+      {
+        if (IsIter(c.Self)) return current(c);
+        if (c.Self != null && c.Self.ClassName == "OdDbObjectId") return Open(Target(c.Self), c.Bool(2, false));
+        return No;
+      });
+      On("objectAt", current);
+      On("name", c =>
+      {
+        if (!IsIter(c.Self) || !c.Self.Values.ContainsKey("iterkeys")) return No;
+        List<object> keys = (List<object>)c.Self.Values["iterkeys"];
+        int p = Pos(c.Self);
+        return p >= 0 && p < keys.Count ? keys[p] : "";
+      });
+      On("seek", c =>
+      {
+        if (!IsIter(c.Self)) return No;
+        Record want = Obj(c.Rec(1));
+        int i = IterItems(c.Self).IndexOf(want);
+        if (i >= 0) c.Self.Values["pos"] = i;
+        return c.Ret == typeof(bool) ? i >= 0 : (object)null;
+      });
+
+      // xdata
+      On("setXData", c =>
+      {
+        if (c.Self == null || c.Self.IsValue) return No;
+        Record rb = c.Rec(1);
+        List<object> chains = Items(c.Self, "xdata");
+        // One chain per application (a 1001 item names it); a new chain for an application
+        // replaces the old one.
+        for (Record r = rb; r != null;)
+        {
+          string app = Restype(r) == 1001 ? RbString(r) : null;
+          Record chain = CopyChain(r, x => Restype(x) == 1001);
+          if (app != null)
+            for (int i = chains.Count - 1; i >= 0; i--)
+              if (string.Equals(RbString(chains[i] as Record), app, StringComparison.OrdinalIgnoreCase))
+                chains.RemoveAt(i);
+          chain.Refs++;
+          // A chain of the application name alone removes the application's data.
+          if (app == null || chain.Values.ContainsKey("next"))
+            chains.Add(chain);
+          Record n = r;
+          do n = n.Values.TryGetValue("next", out var nx) ? nx as Record : null; while (n != null && Restype(n) != 1001);
+          r = n;
+        }
+        return null;
+      });
+      On("xData", c =>
+      {
+        if (c.Self == null || c.Self.IsValue) return No;
+        string app = c.Str(1);
+        Record head = null, tail = null;
+        foreach (object o in Items(c.Self, "xdata"))
+        {
+          Record chain = o as Record;
+          if (!string.IsNullOrEmpty(app) && !string.Equals(RbString(chain), app, StringComparison.OrdinalIgnoreCase))
+            continue;
+          Record copy = CopyChain(chain, null);
+          if (tail == null) head = copy; else Dispatcher.Store(tail, "next", copy);
+          for (tail = copy; tail.Values.TryGetValue("next", out var n) && n is Record nr; tail = nr) { }
+        }
+        return head;
+      });
+      On("newRb", c =>
+      {
+        Record rb = Dispatcher.NewRecord("OdResBuf", null);
+        rb.Values["restype"] = (int)c.Int(0, 0);
+        if (c.N > 1)
+        {
+          object v = c.Args[1];
+          string key = v is string ? "string" : v is double ? "double" : v is short ? "int16" : v is int ? "int32" : v is bool ? "bool" : v is byte ? "int8" : v is long ? "int64" : null;
+          if (key != null) rb.Values[key] = v;
+        }
+        return rb;
+      });
+      On("last", c =>
+      {
+        if (c.Self == null || c.Self.ClassName != "OdResBuf") return No;
+        Record r = c.Self;
+        while (r.Values.TryGetValue("next", out var n) && n is Record nr) r = nr;
+        return r;
+      });
+      On("insert", c =>
+      {
+        if (c.Self == null || c.Self.ClassName != "OdResBuf") return No;
+        Record rb = c.Rec(1);
+        if (rb == null) return null;
+        c.Self.Values.TryGetValue("next", out var old);
+        Dispatcher.Store(rb, "next", old);
+        Dispatcher.Store(c.Self, "next", rb);
+        return rb;
+      });
+
+      // classes, modules, linker
+      On("create", c => c.Self != null && c.Self.ClassName == "OdRxClass" ? Dispatcher.NewRecord(NameOf(c.Self), null) : No);
+      On("isDerivedFrom", c => c.Self != null && c.Self.ClassName == "OdRxClass" ? TypeMap.Derives(NameOf(c.Self), NameOf(c.Rec(1))) : No);
+      On("loadApp", c => Rx.Module(c.Str(1) ?? ""));
+      On("loadModule", c => Rx.Module(c.Str(1) ?? ""));
+      On("unloadModule", c => true);
+
+      // callbacks
+      On("explodeFragments", c => { Callbacks.ExplodeFragments(c); return null; });
+      On("setPreferableFontCallback", c =>
+      {
+        if (c.Self == null) return No;
+        c.Self.Values["fontcallback"] = c.N > 1 ? Dispatcher.PtrOf(c.Args[1]) : IntPtr.Zero;
+        return null;
+      });
+      On("import", c => c.Self != null && c.Self.Values.ContainsKey("fontcallback") ? Callbacks.Import(c) : No);
+    }
+
+    // A handle value (an OdDbHandle record holding the number as "value").
+    public static Record NewHandle(ulong h)
+    {
+      Record r = new Record("OdDbHandle", true);
+      r.Values["value"] = h;
+      return r;
+    }
+  }
+}

@@ -1,0 +1,219 @@
+// Stand-in for the native drawing-database engine's vertex lists (polylines, leaders, meshes),
+// hatch loops and entity extents: kept in the entity's record and read back.
+using System;
+using System.Collections.Generic;
+using Teigha.Core;
+
+namespace EngineStandIn
+{
+  public static class Geometry
+  {
+    static void On(string member, Dispatcher.Handler h) => Dispatcher.Register(member, h);
+    static readonly object No = Dispatcher.NotHandled;
+
+    static bool Obj(Record r) => r != null && !r.IsValue;
+    static List<object> Verts(Record r) => Database.Items(r, "vertices");
+    static bool HasVerts(Record r) => Obj(r) && r.Values.ContainsKey("vertices");
+
+    static Record Vertex(Call c, int i)
+    {
+      List<object> l = Verts(c.Self);
+      if (i < 0 || i >= l.Count)
+        throw new OdError(OdResult.eInvalidInput, "vertex index " + i + " out of range");
+      return (Record)l[i];
+    }
+
+    static void Fill(Record target, Record src)
+    {
+      if (target == null || src == null) return;
+      foreach (var kv in src.Values)
+        target.Values[kv.Key] = Handles.CloneValue(kv.Value);
+    }
+
+    static double D(Record r, string k) => r != null && r.Values.TryGetValue(k, out var v) ? Native.ToDouble(v) : 0;
+
+    internal static void RegisterAll()
+    {
+      On("addVertexAt", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        Record v = new Record("vertex", true);
+        v.Values["point"] = Dispatcher.In(c.Args[2]);
+        v.Values["bulge"] = c.N > 3 ? Native.ToDouble(c.Args[3]) : 0.0;
+        v.Values["startwidth"] = c.N > 4 ? Native.ToDouble(c.Args[4]) : 0.0;
+        v.Values["endwidth"] = c.N > 5 ? Native.ToDouble(c.Args[5]) : 0.0;
+        List<object> l = Verts(c.Self);
+        int i = (int)Math.Min(Math.Max(0, c.Int(1, l.Count)), l.Count);
+        l.Insert(i, v);
+        return null;
+      });
+      On("removeVertexAt", c =>
+      {
+        if (!HasVerts(c.Self)) return No;
+        Verts(c.Self).RemoveAt((int)c.Int(1, 0));
+        return null;
+      });
+      On("numVerts", c => HasVerts(c.Self) ? Verts(c.Self).Count : Obj(c.Self) ? 0 : No);
+      On("numVertices", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        if (HasVerts(c.Self)) return Verts(c.Self).Count;
+        int n = 0;
+        foreach (object o in Database.Items(c.Self))
+          if (o is Record r && r.ClassName.Contains("Vertex")) n++;
+        return n;
+      });
+      On("getPointAt", c =>
+      {
+        if (!HasVerts(c.Self)) return No;
+        Record p = Vertex(c, (int)c.Int(1, 0)).Values["point"] as Record;
+        Record t = c.Rec(c.N - 1);
+        if (t != null && t.IsValue && p != null)
+        {
+          t.Values["x"] = D(p, "x");
+          t.Values["y"] = D(p, "y");
+          if (t.ClassName.EndsWith("3d"))
+            t.Values["z"] = p.Values.ContainsKey("z") ? D(p, "z") : D(c.Self, "elevation");
+          return null;
+        }
+        return p;
+      });
+      On("setPointAt", c => { if (!HasVerts(c.Self)) return No; Vertex(c, (int)c.Int(1, 0)).Values["point"] = Dispatcher.In(c.Args[2]); return null; });
+      On("getBulgeAt", c => HasVerts(c.Self) ? D(Vertex(c, (int)c.Int(1, 0)), "bulge") : No);
+      On("setBulgeAt", c => { if (!HasVerts(c.Self)) return No; Vertex(c, (int)c.Int(1, 0)).Values["bulge"] = Native.ToDouble(c.Args[2]); return null; });
+      On("setWidthsAt", c =>
+      {
+        if (!HasVerts(c.Self)) return No;
+        Record v = Vertex(c, (int)c.Int(1, 0));
+        v.Values["startwidth"] = Native.ToDouble(c.Args[2]);
+        v.Values["endwidth"] = Native.ToDouble(c.Args[3]);
+        return null;
+      });
+      On("getWidthsAt", c =>
+      {
+        if (!HasVerts(c.Self)) return No;
+        Record v = Vertex(c, (int)c.Int(1, 0));
+        if (c.N > 3)
+        {
+          c.Args[2] = Native.Convert(D(v, "startwidth"), c.Args[2]?.GetType() ?? typeof(double));
+          c.Args[3] = Native.Convert(D(v, "endwidth"), c.Args[3]?.GetType() ?? typeof(double));
+        }
+        return null;
+      });
+      On("vertexAt", c => HasVerts(c.Self) ? Vertex(c, (int)c.Int(1, 0)).Values["point"] : No);
+      On("appendVertex", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        Record x = c.Rec(1);
+        if (x != null && x.IsValue)
+        {
+          Record v = new Record("vertex", true);
+          v.Values["point"] = Handles.Clone(x);
+          Verts(c.Self).Add(v);
+          return c.Ret == typeof(bool) ? (object)true : null;
+        }
+        if (x == null) throw new OdError(OdResult.eNullPtr, "No vertex to append.");
+        Database.Items(c.Self).Add(x);
+        x.Refs++;
+        Database.AddToDb(x, c.Self.Database, c.Self);
+        return c.Ret == typeof(IntPtr) ? Database.NewId(x) : null;
+      });
+      On("appendFaceRecord", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        Record x = c.Rec(1);
+        if (x == null) throw new OdError(OdResult.eNullPtr, "No face record to append.");
+        Database.Items(c.Self).Add(x);
+        x.Refs++;
+        Database.AddToDb(x, c.Self.Database, c.Self);
+        return c.Ret == typeof(IntPtr) ? Database.NewId(x) : null;
+      });
+      On("vertexIterator", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        Record it = new Record("OdDbObjectIterator");
+        it.Values["iter"] = new List<object>(Database.Items(c.Self));
+        it.Values["pos"] = 0;
+        it.Values["skip"] = true;
+        Handles.Add(it);
+        return it;
+      });
+
+      // hatch loops: (type, edges) or (type, vertices, bulges)
+      On("appendLoop", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        Record loop = new Record("loop", true);
+        loop.Values["type"] = (int)c.Int(1, 0);
+        loop.Values["a"] = Dispatcher.In(c.Args[2]);
+        if (c.N > 3) loop.Values["b"] = Dispatcher.In(c.Args[3]);
+        Database.Items(c.Self, "loops").Add(loop);
+        return null;
+      });
+      On("numLoops", c => Obj(c.Self) ? Database.Items(c.Self, "loops").Count : No);
+      On("loopTypeAt", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        List<object> l = Database.Items(c.Self, "loops");
+        int i = (int)c.Int(1, 0);
+        return i >= 0 && i < l.Count ? ((Record)l[i]).Values["type"] : 0;
+      });
+      On("getLoopAt", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        List<object> l = Database.Items(c.Self, "loops");
+        int i = (int)c.Int(1, 0);
+        if (i < 0 || i >= l.Count) throw new OdError(OdResult.eInvalidInput, "loop index " + i + " out of range");
+        Record loop = (Record)l[i];
+        int slot = c.IsInt(2) ? 3 : 2;
+        Fill(c.Rec(slot), loop.Values["a"] as Record);
+        if (loop.Values.TryGetValue("b", out var b)) Fill(c.Rec(slot + 1), b as Record);
+        return null;
+      });
+
+      // extents from the points the entity keeps (centre +- radius for circles and arcs)
+      On("getGeomExtents", c =>
+      {
+        if (!Obj(c.Self)) return No;
+        Record t = c.Rec(1);
+        if (t == null || !t.IsValue) return No;
+        double[] min = { double.MaxValue, double.MaxValue, double.MaxValue }, max = { double.MinValue, double.MinValue, double.MinValue };
+        bool any = false;
+        void Add(double x, double y, double z)
+        {
+          any = true;
+          min[0] = Math.Min(min[0], x); min[1] = Math.Min(min[1], y); min[2] = Math.Min(min[2], z);
+          max[0] = Math.Max(max[0], x); max[1] = Math.Max(max[1], y); max[2] = Math.Max(max[2], z);
+        }
+        void Visit(object v, int depth)
+        {
+          if (depth > 3) return;
+          if (v is Record r && r.IsValue && !r.ClassName.Contains("Vector") && !r.ClassName.Contains("Scale") && r.Values.ContainsKey("x") && r.Values.ContainsKey("y"))
+            Add(D(r, "x"), D(r, "y"), D(r, "z") + (r.Values.ContainsKey("z") ? 0 : D(c.Self, "elevation")));
+          else if (v is Record rv && rv.IsValue)
+            foreach (object o in rv.Values.Values) Visit(o, depth + 1);
+          else if (v is List<object> l)
+            foreach (object o in l) Visit(o, depth + 1);
+        }
+        foreach (var kv in c.Self.Values)
+          if (kv.Key != "normal" && kv.Key != "direction")
+            Visit(kv.Value, 0);
+        if (c.Self.Values.TryGetValue("center", out var ce) && ce is Record cr && c.Self.Values.ContainsKey("radius"))
+        {
+          double rad = D(c.Self, "radius");
+          Add(D(cr, "x") - rad, D(cr, "y") - rad, D(cr, "z"));
+          Add(D(cr, "x") + rad, D(cr, "y") + rad, D(cr, "z"));
+        }
+        // Nothing to measure: the extents are the origin, so the entity is still read.
+        if (!any)
+        {
+          min = new double[3];
+          max = new double[3];
+        }
+        t.Values["min"] = min;
+        t.Values["max"] = max;
+        return 0;
+      });
+    }
+  }
+}
