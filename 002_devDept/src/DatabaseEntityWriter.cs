@@ -131,6 +131,21 @@ internal sealed partial class DatabaseEntityWriter
 		}
 	}
 
+	private static void ReplaceItemNames<T, Q>(Dictionary<string, string> nameMap, IList<Entity> entities, BlockKeyedCollection blocks, ReferenceNameUpdater updater, ref T items) where T : EyeshotKeyedCollection<Q>, new() where Q : IKeyedCollectionItem<Q>
+	{
+		ReplaceItemNames<T, Q>(nameMap, entities, blocks, updater);
+		// The items are renamed too, into a new collection keyed by the new names.
+		T renamed = new T();
+		foreach (Q item in items)
+		{
+			string newName;
+			if (nameMap.TryGetValue(item.GetKey(), out newName))
+				item.SetKey(newName);
+			renamed.Add(item);
+		}
+		items = renamed;
+	}
+
 	private delegate void ReferenceNameUpdater(Dictionary<string, string> nameMap, IList<Entity> entities);
 
 	#endregion

@@ -1157,7 +1157,7 @@ internal sealed partial class DatabaseEntityWriter
 
 			odDbTable.setPosition(OdGePoint3d.kOrigin);
 			odDbTable.transformBy(DimensionHelper.GetOdGeMatrix3d(e));
-			odDbTable.setFlowDirection(e.Direction == Table.flowDirection.Down ? FlowDirection.kTtoB : FlowDirection.kBtoT);
+			odDbTable.setFlowDirection(e.Direction == Table.flowDirection.verticalDown ? FlowDirection.kTtoB : FlowDirection.kBtoT);
 
 			for (uint i = 0; i < e.RowsNum; ++i)
 				odDbTable.setRowHeight(i, e.RowsHeights[(int)i]);
@@ -1216,7 +1216,7 @@ internal sealed partial class DatabaseEntityWriter
 			else
 				odDbFace.makeEdgeInvisibleAt(2);
 
-			if ((e.VisibleEdgeFlag >> 2 & 0x1) != 0)
+			if ((e.VisibleEdgeFlag >> 3 & 0x1) != 0)
 				odDbFace.makeEdgeVisibleAt(3);
 			else
 				odDbFace.makeEdgeInvisibleAt(3);

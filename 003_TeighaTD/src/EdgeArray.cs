@@ -53,8 +53,22 @@ public class EdgeArray : IDisposable {
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public double Count() {
-    double ret = TD_DbPINVOKE.EdgeArray_Count(swigCPtr);
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
+  public OdGeCurve2d this[int index] {
+    get {
+      OdGeCurve2d ret = new OdGeCurve2d(TD_DbPINVOKE.EdgeArray_getitem(swigCPtr, index), false);
+      if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public uint size() {
+    uint ret = TD_DbPINVOKE.EdgeArray_size(swigCPtr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -92,6 +92,12 @@ public class OdDbDatabase : OdRxObject {
     return ret;
   }
 
+  public OdDbObjectId newRegApp(string regAppName) {
+    OdDbObjectId ret = new OdDbObjectId(TD_DbPINVOKE.OdDbDatabase_newRegApp(swigCPtr, regAppName), true);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public OdDbObjectId getBlockTableId() {
     OdDbObjectId ret = new OdDbObjectId(TD_DbPINVOKE.OdDbDatabase_getBlockTableId(swigCPtr), true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

@@ -134,6 +134,31 @@ public class OdDbDimension : OdDbEntity {
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void getDimstyleData(OdDbDimStyleTableRecord pRes) {
+    TD_DbPINVOKE.OdDbDimension_getDimstyleData(swigCPtr, OdDbDimStyleTableRecord.getCPtr(pRes));
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void setDimblk1(string arg0) {
+    TD_DbPINVOKE.OdDbDimension_setDimblk1(swigCPtr, arg0);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void setDimblk2(string arg0) {
+    TD_DbPINVOKE.OdDbDimension_setDimblk2(swigCPtr, arg0);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void setDimlfac(double arg0) {
+    TD_DbPINVOKE.OdDbDimension_setDimlfac(swigCPtr, arg0);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void setDimsah(bool arg0) {
+    TD_DbPINVOKE.OdDbDimension_setDimsah(swigCPtr, arg0);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public void setDimadec(short arg0) {
     TD_DbPINVOKE.OdDbDimension_setDimadec(swigCPtr, arg0);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

@@ -412,6 +412,11 @@ public class OdDbEntity : OdDbObject {
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void setVisibility(OdDbEntity.Visibility arg0) {
+    TD_DbPINVOKE.OdDbEntity_setVisibility(swigCPtr, (int)arg0);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public OdDbEntity.Visibility visibility() {
     OdDbEntity.Visibility ret = (OdDbEntity.Visibility)TD_DbPINVOKE.OdDbEntity_visibility(swigCPtr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

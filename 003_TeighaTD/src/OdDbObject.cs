@@ -279,6 +279,12 @@ public class OdDbObject : OdGiDrawable {
     return ret;
   }
 
+  public OdResult setXData(OdResBuf xdata) {
+    OdResult ret = (OdResult)TD_DbPINVOKE.OdDbObject_setXData(swigCPtr, OdResBuf.getCPtr(xdata));
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public OdResBuf xData() {
     MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = TD_DbPINVOKE.OdDbObject_xData__SWIG_0(swigCPtr);

@@ -414,6 +414,15 @@ namespace EngineStandIn
         return null;
       });
 
+      On("newRegApp", c =>
+      {
+        if (!IsDb(c.Self)) return No;
+        Record table = Table(c.Self, "regapptableid");
+        if (table == null || string.IsNullOrEmpty(c.Str(1)) || FindInTable(table, c.Str(1)) != null) return false;
+        AddRecord(table, "OdDbRegAppTableRecord", c.Str(1));
+        return true;
+      });
+
       // ids
       On("kNull_get", c => NewId(null));
       On("isNull", c => c.Self == null ? true : IsId(c.Self) ? Target(c.Self) == null : No);

@@ -213,7 +213,7 @@ namespace devDept.Eyeshot.Translators
 
 							// This runs only after a successful read. If the read fails, units
 							// keeps its earlier value.
-							units = WriteDatabase.FromlinearUnitsType(inputDB.getINSUNITS());
+							units = WriteDatabase.ToLinearUnitsType(inputDB.getINSUNITS());
                         }
                         catch (Exception ex)
                         {

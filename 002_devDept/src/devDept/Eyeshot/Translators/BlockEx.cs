@@ -113,6 +113,11 @@ namespace devDept.Eyeshot.Translators
 
         public blockSourceType BlockSource { get; set; }
 
+        /// <summary>
+        /// Whether the external reference was found and read. Set by the reader; not serialized.
+        /// </summary>
+        internal bool IsResolved { get; set; }
+
         public override BlockSurrogate ConvertToSurrogate()
         {
             return new BlockExSurrogate(this);

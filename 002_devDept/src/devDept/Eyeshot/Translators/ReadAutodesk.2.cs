@@ -190,7 +190,7 @@ namespace devDept.Eyeshot.Translators
 			if (italic) fontstyle |= FontStyle.Italic;
 			// The font file name is used only when the style has no typeface.
 			var importedTextstyle = new TextStyleEx(tableRecord.getName(), typeFace, fontstyle, tableRecord.xScale(), string.IsNullOrEmpty(typeFace) ? tableRecord.fileName() : null);
-			importedTextstyle.SetFontRootPath(fontRootPath);
+			importedTextstyle.AssignXRefName(fontRootPath);
 			return importedTextstyle;
 		}
 
@@ -410,7 +410,7 @@ namespace devDept.Eyeshot.Translators
 
 					block._xRefPath = acadBlock.pathName ();
 					if (!string.IsNullOrEmpty (data.xrefPrefix))
-						block.SetXRefPrefix(data.xrefPrefix.Substring(0, data.xrefPrefix.Length - 1));
+						block.SetXRefName(data.xrefPrefix.Substring(0, data.xrefPrefix.Length - 1));
 
 					foreach (var xBlock in _localXrefBlocksDictionary)
 					{
@@ -420,9 +420,9 @@ namespace devDept.Eyeshot.Translators
 							// Nested blocks with no xref name are tagged with this reference's
 							// key. Otherwise they get the full chained prefix.
 							if (string.IsNullOrEmpty (xBlock.XRefName))
-								xBlock.SetXRefPrefix (key);
+								xBlock.SetXRefName (key);
 							else
-								xBlock.SetXRefPrefix (xrefPrefix + xBlock.XRefName);
+								xBlock.SetXRefName (xrefPrefix + xBlock.XRefName);
 						}
 					}
 
@@ -557,7 +557,7 @@ namespace devDept.Eyeshot.Translators
 				}
 				else if (acadEnt is OdDbHatch)
 				{
-					if (data.hatchImportMode != ReadDatabase.HatchImportMode.Skip)
+					if (data.hatchImportMode != hatchImportType.Skip)
 						nestedList = ReadHatch (acadEnt, data);
 				}
 				else if (acadEnt is OdDbProxyEntity)

@@ -236,7 +236,7 @@ namespace devDept.Eyeshot.Translators {
 			// If the stored path does not exist, the file name alone is tried, relative to the
 			// current directory. If neither exists the image is skipped without a log entry.
 			if (!File.Exists(path)) {
-				path = Path.GetFileName(path);
+				path = System.IO.Path.GetFileName(path);
 				if (!File.Exists(path))
 					return null;
 			}

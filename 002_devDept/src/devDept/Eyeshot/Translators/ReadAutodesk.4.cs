@@ -175,7 +175,7 @@ namespace devDept.Eyeshot.Translators
                                     {
                                         if (cur is Entities.Line && Point3D.Distance(cur.StartPoint, newLine.StartPoint) < 1e-12 && Point3D.Distance(cur.EndPoint, newLine.EndPoint) < 1e-12)
                                         {
-                                            errorLog.AppendLine(string.Format(StringTable.bj(1585484636), GetHandleString(hatch), crv2.ToString()));
+                                            errorLog.AppendLine(string.Format(StringTable.Get(1585484636), GetHandleString(hatch), crv2.ToString()));
                                             return null;
                                         }
                                     }
@@ -187,7 +187,7 @@ namespace devDept.Eyeshot.Translators
                                 // Any edge type other than a line, circular arc or elliptical arc
                                 // is logged and the whole hatch is dropped with a null result.
                                 default:
-                                    errorLog.AppendLine(string.Format(StringTable.bj(1585484571), GetHandleString(hatch), crv2.ToString()));
+                                    errorLog.AppendLine(string.Format(StringTable.Get(1585484571), GetHandleString(hatch), crv2.ToString()));
 
                                     return null;
                             }
@@ -221,7 +221,7 @@ namespace devDept.Eyeshot.Translators
 
         private Entity ReadExploded(OdDbEntity e, ReadAutodesk.ReadEntityData data)
         {
-            return ReadExplodedBlock(data, e, StringTable.bj(1585484761), new ReadAutodesk.ExplodeCallback(e.explodeGeometry), true);
+            return ReadExplodedBlock(data, e, StringTable.Get(1585484761), new ReadAutodesk.ExplodeCallback(e.explodeGeometry), true);
         }
         private Entity ReadPoint(OdDbEntity e, ReadAutodesk.ReadEntityData data)
         {
@@ -348,7 +348,7 @@ namespace devDept.Eyeshot.Translators
 
             OdDbMText.AttachmentPoint attachPt = WriteDatabase.qu(text.horizontalMode(), text.verticalMode());
 
-            Text.alignmentType ydalign = WriteDatabase.qs(attachPt);
+            Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
 
             Plane pl = CreatePlaneFromExtrusion(VectorToArray(text.normal()));
             pl.Rotate(text.rotation(), pl.AxisZ, Point3D.Origin);
@@ -396,7 +396,7 @@ namespace devDept.Eyeshot.Translators
             // marker comes back unchanged.
             while (true)
             {
-                string subStr = StringTable.bj(1585484749);
+                string subStr = StringTable.Get(1585484749);
                 int subStrInd = textString.IndexOf(subStr);
 
                 if (subStrInd < 0)
@@ -407,7 +407,7 @@ namespace devDept.Eyeshot.Translators
                 string str1 = textString.Substring(0, subStrInd);
                 string str2 = textString.Substring(subStrInd + 2, textString.Length - subStrInd - 2);
 
-                textString = (str1 + Environment.NewLine + str2);
+                textString = (str1 + System.Environment.NewLine + str2);
             }
 
             return textString;
@@ -419,7 +419,7 @@ namespace devDept.Eyeshot.Translators
 
             OdDbMText.AttachmentPoint attachPt = WriteDatabase.qu(attRef.horizontalMode(), attRef.verticalMode());
 
-            Text.alignmentType ydalign = WriteDatabase.qs(attachPt);
+            Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
 
             Plane pl = CreatePlaneFromExtrusion(VectorToArray(attRef.normal()));
             pl.Rotate(attRef.rotation(), pl.AxisZ, Point3D.Origin);
@@ -467,7 +467,7 @@ namespace devDept.Eyeshot.Translators
 
             OdDbMText.AttachmentPoint attachPt = WriteDatabase.qu(attdef.horizontalMode(), attdef.verticalMode());
 
-            Text.alignmentType ydalign = WriteDatabase.qs(attachPt);
+            Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
 
             Plane pl = CreatePlaneFromExtrusion(VectorToArray(attdef.normal()));
             pl.Rotate(attdef.rotation(), pl.AxisZ, Point3D.Origin);
@@ -547,7 +547,7 @@ namespace devDept.Eyeshot.Translators
             // Only straight-segment 2D polylines are handled; any bulge throws an exception before
             // any vertex is read.
             if (HasBulges(pl, ref n))
-                throw new EyeshotException(StringTable.bj(1585484742));
+                throw new EyeshotException(StringTable.Get(1585484742));
 
             // Create the linear path
             iter = pl.vertexIterator();

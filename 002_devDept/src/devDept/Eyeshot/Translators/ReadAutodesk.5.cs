@@ -397,7 +397,7 @@ namespace devDept.Eyeshot.Translators
             Teigha.TD.OdDbDynBlockReference dynamicReference = new Teigha.TD.OdDbDynBlockReference(blockReference.objectId());
             if (dynamicReference.isDynamicBlock())
             {
-                blockRef.CustomProperties = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, object>>();
+                blockRef.SetCustomProperties(new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, object>>());
                 Teigha.TD.OdDbDynBlockReferencePropertyArray properties = new Teigha.TD.OdDbDynBlockReferencePropertyArray();
                 dynamicReference.getBlockProperties(properties);
                 foreach (Teigha.TD.OdDbDynBlockReferenceProperty property in properties)
@@ -451,7 +451,7 @@ namespace devDept.Eyeshot.Translators
         {
             // Suffixes start at 1 and count up until a free key is found.
             int index = 1;
-            string prefix = tag + global::StringTable.bj(1585484781);
+            string prefix = tag + global::StringTable.Get(1585484781);
             while (((System.Collections.Generic.Dictionary<string, devDept.Eyeshot.AttributeReference>)attributes).ContainsKey(prefix + index))
             {
                 index++;
@@ -506,7 +506,7 @@ namespace devDept.Eyeshot.Translators
             // may be null.
             if (ExplodeDimensions)
             {
-                exploded = ReadExplodedBlock(data, entity, global::StringTable.bj(1585484773), new ReadAutodesk.ExplodeCallback(entity.explodeGeometry), false);
+                exploded = ReadExplodedBlock(data, entity, global::StringTable.Get(1585484773), new ReadAutodesk.ExplodeCallback(entity.explodeGeometry), false);
                 return true;
             }
             exploded = null;
@@ -584,12 +584,12 @@ namespace devDept.Eyeshot.Translators
 
         private devDept.Eyeshot.Entities.Entity ReadExplodedEntities(Teigha.TD.OdDbEntity entity, ReadAutodesk.ReadEntityData data)
         {
-            return ReadExplodedBlock(data, entity, global::StringTable.bj(1585484693), new ReadAutodesk.ExplodeCallback(entity.explodeGeometry), false);
+            return ReadExplodedBlock(data, entity, global::StringTable.Get(1585484693), new ReadAutodesk.ExplodeCallback(entity.explodeGeometry), false);
         }
 
         private devDept.Eyeshot.Entities.Entity ReadExplodedGeometry(Teigha.TD.OdDbEntity entity, ReadAutodesk.ReadEntityData data)
         {
-            return ReadExplodedBlock(data, entity, global::StringTable.bj(1585484735), new ReadAutodesk.ExplodeCallback(entity.explodeGeometry), false);
+            return ReadExplodedBlock(data, entity, global::StringTable.Get(1585484735), new ReadAutodesk.ExplodeCallback(entity.explodeGeometry), false);
         }
 
         private devDept.Eyeshot.Entities.Entity ReadLeader(Teigha.TD.OdDbEntity entity, ReadAutodesk.ReadEntityData data)
@@ -629,7 +629,7 @@ namespace devDept.Eyeshot.Translators
             // error.
             if (vertexCount < 2)
             {
-                throw new System.Exception(global::StringTable.bj(1585484717));
+                throw new System.Exception(global::StringTable.Get(1585484717));
             }
             for (int i = 0; i < vertexCount; i++)
             {

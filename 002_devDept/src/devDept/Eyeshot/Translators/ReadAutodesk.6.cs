@@ -352,11 +352,11 @@ namespace devDept.Eyeshot.Translators
 				// without one are assigned this block.
 				if (String.IsNullOrEmpty(layer.XRefName))
 				{
-					layer.SetXRefName(blockName);
+					layer.AssignXRefName(blockName);
 				}
 				else
 				{
-					layer.SetXRefName(prefix + layer.XRefName);
+					layer.AssignXRefName(prefix + layer.XRefName);
 				}
 
 				var newLayerName = prefix + layer.Name;
@@ -621,7 +621,7 @@ namespace devDept.Eyeshot.Translators
 			{
 				if (entity == null)
 					return visibleOverride;
-				return entity.visibility() == Visibility.kVisible;
+				return entity.visibility() == OdDbEntity.Visibility.kVisible;
 			}
 
 			public void SetVisible(bool visibility)
@@ -717,7 +717,16 @@ namespace devDept.Eyeshot.Translators
 		{
 			public RuntimeServices()
 			{
-				Teigha.Core.Globals.odActivate("YOUR_ACTIVATION_USER_INFO", "YOUR_ACTIVATION_USER_SIGNATURE");
+				try
+				{
+					Teigha.Core.Globals.odActivate(ActivationData.userInfo, ActivationData.userSignature);
+				}
+				catch
+				{
+					// A refused activation leaves no half-made services for the finalizer below.
+					GC.SuppressFinalize(this);
+					throw;
+				}
 			}
 
 			/// <summary>

@@ -143,9 +143,9 @@ namespace devDept.Eyeshot.Translators {
         public bool SkipHatches
         {
             get { return HatchImportMode == hatchImportType.Skip; }
-            // Setting false switches to FastImport, so reading the value back shows the hatch mode
+            // Setting false switches to ByPatternName, so reading the value back shows the hatch mode
             // rather than the last value that was set.
-            set { HatchImportMode = value ? hatchImportType.Skip : hatchImportType.FastImport; }
+            set { HatchImportMode = value ? hatchImportType.Skip : hatchImportType.ByPatternName; }
         }
 
         hatchImportType hatchImportMode2;
@@ -446,8 +446,17 @@ namespace devDept.Eyeshot.Translators {
             {
                 if (runtimeServices == null)
                 {
-                    runtimeServices = new RuntimeServices();
-                    Teigha.TD.TD_Db.odInitialize(runtimeServices);
+                    try
+                    {
+                        runtimeServices = new RuntimeServices();
+                        Teigha.TD.TD_Db.odInitialize(runtimeServices);
+                    }
+                    catch
+                    {
+                        // A failed start leaves nothing behind, so the next call starts again.
+                        DisposeRuntime();
+                        throw;
+                    }
 
                     runtimeInitialized = true;
 
@@ -940,7 +949,7 @@ namespace devDept.Eyeshot.Translators {
                             }
 
                             LayerEx layerLocal = new LayerEx(record.getName(), cFromTD, ltName, WriteDatabase.GetLengthUnits(record.lineWeight()), isVisible, record.isLocked());
-                            if (xref) layerLocal.gy(xrefName);
+                            if (xref) layerLocal.AssignXRefName(xrefName);
 
                             // Layers is shared across the main drawing and its external
                             // references, so a layer that is already present keeps its first

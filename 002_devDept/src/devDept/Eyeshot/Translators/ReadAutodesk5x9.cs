@@ -51,9 +51,9 @@ namespace devDept.Eyeshot.Translators
         {
             // Matching ignores case. Names that are not recognised map to None.
             string code = f.ToUpper();
-            if (code == StringTable.bj(1585484414)) return arrowheadType.Solid;
-            if (code == StringTable.bj(1585484398)) return arrowheadType.BoxFilled;
-            if (code == StringTable.bj(1585484385)) return arrowheadType.Tick;
+            if (code == StringTable.Get(1585484414)) return arrowheadType.Solid;
+            if (code == StringTable.Get(1585484398)) return arrowheadType.BoxFilled;
+            if (code == StringTable.Get(1585484385)) return arrowheadType.Tick;
             return arrowheadType.None;
         }
 
@@ -61,9 +61,9 @@ namespace devDept.Eyeshot.Translators
         {
             switch (f)
             {
-                case arrowheadType.Solid: return StringTable.bj(1585484414); 
-                case arrowheadType.BoxFilled: return StringTable.bj(1585484398);
-                case arrowheadType.Tick: return StringTable.bj(1585484385); 
+                case arrowheadType.Solid: return StringTable.Get(1585484414); 
+                case arrowheadType.BoxFilled: return StringTable.Get(1585484398);
+                case arrowheadType.Tick: return StringTable.Get(1585484385); 
                 default: return string.Empty;
             }
         }
@@ -125,7 +125,7 @@ namespace devDept.Eyeshot.Translators
             // A zero-radius circle cannot be built, so the dimension is logged and skipped.
             if (radius < 1e-12)
             {
-                this.errorLog.AppendLine(string.Format(StringTable.bj(1585484304), GetHandleString(f)));
+                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484304), GetHandleString(f)));
                 return null;
             }
 
@@ -169,7 +169,7 @@ namespace devDept.Eyeshot.Translators
             double radius = geo.Point3D.Distance(center, tPoint3D);
             if (radius < 1e-12)
             {
-                this.errorLog.AppendLine(string.Format(StringTable.bj(1585484509), GetHandleString(f)));
+                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484509), GetHandleString(f)));
                 return null;
             }
 
@@ -292,7 +292,7 @@ namespace devDept.Eyeshot.Translators
             else
             {
                 f.LineWeightMethod = colorMethodType.byEntity;
-                f.LineWeight = WriteDatabase.qn(g.GetLineWeight());
+                f.LineWeight = WriteDatabase.GetLengthUnits(g.GetLineWeight());
             }
 
             if (g.GetColor().isByBlock())
@@ -313,15 +313,15 @@ namespace devDept.Eyeshot.Translators
 
             string lType = g.GetLinetype().ToUpper();
 
-            if (lType == StringTable.bj(1585484517))
+            if (lType == StringTable.Get(1585484517))
             {
                 f.LineTypeMethod = colorMethodType.byBlock;
             }
-            else if (lType == StringTable.bj(1585484443))
+            else if (lType == StringTable.Get(1585484443))
             {
                 f.LineTypeMethod = colorMethodType.byLayer;
             }
-            else if (lType == StringTable.bj(1585484425))
+            else if (lType == StringTable.Get(1585484425))
             {
                 f.LineTypeMethod = colorMethodType.byEntity;
                 f.LineTypeName = null;
@@ -344,7 +344,7 @@ namespace devDept.Eyeshot.Translators
                 while (xdata != null)
                 {
                     int resType = xdata.restype();
-                    f.XData.Add(new KeyValuePair<short, object>(Convert.ToInt16(resType), DimensionHelper.dt(xdata, resType)));
+                    f.XData.Add(new KeyValuePair<short, object>(Convert.ToInt16(resType), DimensionHelper.Odresbuf_2_TypedValue(xdata, resType)));
                     xdata = xdata.next();
                 }
                 if (f.XData.Count == 0)
@@ -398,7 +398,7 @@ namespace devDept.Eyeshot.Translators
             // it's actually a line... don't trust autocad
             if (RemoveDuplicatePoints(retValue.Vertices, out vertices) && vertices.Length == 2)
             {
-                this.errorLog.AppendLine(string.Format(StringTable.bj(1585484474), GetHandleString(f)));
+                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484474), GetHandleString(f)));
 
                 entity.Entity line = new Line(vertices[0], vertices[1]);
                 this.ApplyEntityProperties(line, solid, g);
@@ -530,9 +530,9 @@ namespace devDept.Eyeshot.Translators
             // Only the first occurrence of the separator splits the text, because the split is
             // limited to two parts. Everything after it, including any more separators, becomes
             // the suffix.
-            if (!string.IsNullOrEmpty(h) && h.Contains(StringTable.bj(1585484138)))
+            if (!string.IsNullOrEmpty(h) && h.Contains(StringTable.Get(1585484138)))
             {
-                string[] array = h.Split( new string[]{StringTable.bj(1585484138)}, 2, StringSplitOptions.None);
+                string[] array = h.Split( new string[]{StringTable.Get(1585484138)}, 2, StringSplitOptions.None);
                 prefix = array[0];
                 suffix = array[1];
             }
@@ -567,25 +567,25 @@ namespace devDept.Eyeshot.Translators
         /// </summary>
         internal static string CleanDimensionText(string f)
         {
-            if (f.Contains(StringTable.bj(1585484131))) f = f.Replace(StringTable.bj(1585484131), StringTable.bj(1585484053));
-            if (f.Contains(StringTable.bj(1585484045))) f = f.Replace(StringTable.bj(1585484045), StringTable.bj(1585484053));
-            if (f.Contains(StringTable.bj(1585484039))) f = f.Replace(StringTable.bj(1585484039), StringTable.bj(1585484089));
-            if (f.Contains(StringTable.bj(1585484081))) f = f.Replace(StringTable.bj(1585484081), StringTable.bj(1585484089));
-            if (f.Contains(StringTable.bj(1585484075))) f = f.Replace(StringTable.bj(1585484075), StringTable.bj(1585484253));
-            if (f.Contains(StringTable.bj(1585484245))) f = f.Replace(StringTable.bj(1585484245), StringTable.bj(1585484253));
-            if (f.Contains(StringTable.bj(1585484239))) f = f.Replace(StringTable.bj(1585484239), StringTable.bj(1585484225));
+            if (f.Contains(StringTable.Get(1585484131))) f = f.Replace(StringTable.Get(1585484131), StringTable.Get(1585484053));
+            if (f.Contains(StringTable.Get(1585484045))) f = f.Replace(StringTable.Get(1585484045), StringTable.Get(1585484053));
+            if (f.Contains(StringTable.Get(1585484039))) f = f.Replace(StringTable.Get(1585484039), StringTable.Get(1585484089));
+            if (f.Contains(StringTable.Get(1585484081))) f = f.Replace(StringTable.Get(1585484081), StringTable.Get(1585484089));
+            if (f.Contains(StringTable.Get(1585484075))) f = f.Replace(StringTable.Get(1585484075), StringTable.Get(1585484253));
+            if (f.Contains(StringTable.Get(1585484245))) f = f.Replace(StringTable.Get(1585484245), StringTable.Get(1585484253));
+            if (f.Contains(StringTable.Get(1585484239))) f = f.Replace(StringTable.Get(1585484239), StringTable.Get(1585484225));
 
             // Removal runs after the replacements above, so text produced by those replacements is
             // also checked here.
-            if (f.Contains(StringTable.bj(1585484281))) f = f.Replace(StringTable.bj(1585484281), string.Empty);
-            if (f.Contains(StringTable.bj(1585484275))) f = f.Replace(StringTable.bj(1585484275), string.Empty);
-            if (f.Contains(StringTable.bj(1585484261))) f = f.Replace(StringTable.bj(1585484261), string.Empty);
-            if (f.Contains(StringTable.bj(1585484191))) f = f.Replace(StringTable.bj(1585484191), string.Empty);
+            if (f.Contains(StringTable.Get(1585484281))) f = f.Replace(StringTable.Get(1585484281), string.Empty);
+            if (f.Contains(StringTable.Get(1585484275))) f = f.Replace(StringTable.Get(1585484275), string.Empty);
+            if (f.Contains(StringTable.Get(1585484261))) f = f.Replace(StringTable.Get(1585484261), string.Empty);
+            if (f.Contains(StringTable.Get(1585484191))) f = f.Replace(StringTable.Get(1585484191), string.Empty);
             
             int codeIndex;
             // Requires at least five characters from the marker on, so the three-digit code read
             // below is always inside the string.
-            if ((codeIndex = f.IndexOf(StringTable.bj(1585484177))) != -1 && f.Length > codeIndex+4)
+            if ((codeIndex = f.IndexOf(StringTable.Get(1585484177))) != -1 && f.Length > codeIndex+4)
             {
                 // Reads the three characters after the two-character marker as a decimal code.
                 // Only 131 and 223 are replaced; any other code, and any text that does not parse,
@@ -597,10 +597,10 @@ namespace devDept.Eyeshot.Translators
                     switch (codeValue)
                     {
                         case 131:
-                            f = f.Replace(StringTable.bj(1585484177) + codeValueString, StringTable.bj(1585484170)); 
+                            f = f.Replace(StringTable.Get(1585484177) + codeValueString, StringTable.Get(1585484170)); 
                             break;
                         case 223:
-                            f = f.Replace(StringTable.bj(1585484177) + codeValueString, StringTable.bj(1585484162));
+                            f = f.Replace(StringTable.Get(1585484177) + codeValueString, StringTable.Get(1585484162));
                             break;
                     }
                 }
@@ -759,7 +759,7 @@ namespace devDept.Eyeshot.Translators
                     // string; every other visible character is copied unchanged.
                     if (f[i] == '~')
                     {
-                        s1 = s1.TrimEnd(new char[] { '\\' }) + StringTable.bj(1585484219);
+                        s1 = s1.TrimEnd(new char[] { '\\' }) + StringTable.Get(1585484219);
                     }
                     else
                         s1 += f[i];

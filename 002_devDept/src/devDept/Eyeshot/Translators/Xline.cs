@@ -82,7 +82,7 @@ namespace devDept.Eyeshot.Translators
                 _direction = value;
                 // A new direction moves EndPoint, so the entity must be regenerated and
                 // recompiled.
-                RegenMode = regenType.RegenAndCompile;
+                RegenMode = ee.regenType.RegenAndCompile;
             }
         }
 
