@@ -48,6 +48,11 @@ namespace EngineStandIn
     {
       if (r.ClassName == "OdResBuf")
         r.Values["restype"] = (int)0;
+      // A new entity lies in the world XY plane; a new text has a width factor of 1.
+      if (!r.IsValue && !r.Values.ContainsKey("normal") && TypeMap.Derives(r.ClassName, "OdDbEntity"))
+        r.Values["normal"] = Vector(0, 0, 1);
+      if (!r.IsValue && !r.Values.ContainsKey("widthfactor") && TypeMap.Derives(r.ClassName, "OdDbText"))
+        r.Values["widthfactor"] = 1.0;
     }
 
     // ---- database ----
@@ -437,7 +442,8 @@ namespace EngineStandIn
         bool openErased = c.N > 2 ? c.Bool(2, false) : c.Bool(1, false) && !c.IsInt(1);
         return Open(Target(c.Self), openErased);
       };
-      On("openObject", open);
+      // openObject gives no object (null) for a null id; safeOpenObject throws.
+      On("openObject", c => (c.Self == null && c.N > 0 && c.Args[0] is HandleRef) || IsId(c.Self) && Target(c.Self) == null ? null : open(c));
       On("safeOpenObject", open);
       foreach (string eq in new[] { "isEqual", "Equals", "equals", "op_Equal", "IsEqual", "isEqualTo", "operatorEqual" })
         On(eq, c =>
@@ -477,6 +483,15 @@ namespace EngineStandIn
         Record h = c.Rec(1);
         ulong want = h != null && h.Values.TryGetValue("value", out var hv) ? (ulong)Native.ToLong(hv) : 0;
         return NewId(DbFile.FindByHandle(c.Self, want));
+      });
+
+      // colours: setRGB(r, g, b) is read back by red(), green(), blue()
+      On("setRGB", c =>
+      {
+        if (c.Self == null || c.N < 4) return No;
+        foreach (var (slot, key) in new[] { (1, "red"), (2, "green"), (3, "blue") })
+          c.Self.Values[key] = (byte)c.Int(slot, 0);
+        return null;
       });
 
       // entities
@@ -607,6 +622,18 @@ namespace EngineStandIn
         Defaults(ent, c.Self.Database);
         return NewId(ent);
       });
+      // Plot settings read as two numbers (paper size, plot origin, custom print scale): what
+      // setFoo(a, b) stored, else 0 (the print scale 1:1).
+      foreach (string k in new[] { "PlotPaperSize", "PlotOrigin", "CustomPrintScale" })
+        On("get" + k, c =>
+        {
+          if (c.Self == null || c.Self.IsValue || c.N < 3) return No;
+          double d = k == "CustomPrintScale" ? 1.0 : 0.0;
+          string key = k.ToLowerInvariant();
+          c.Args[1] = c.Self.Values.TryGetValue(key, out var a) ? Native.ToDouble(a) : d;
+          c.Args[2] = c.Self.Values.TryGetValue(key + "#2", out var b) ? Native.ToDouble(b) : d;
+          return null;
+        });
       On("isLayout", c => c.Self != null && !c.Self.IsValue && Is(c.Self, "OdDbBlockTableRecord") ? Target(c.Self.Values.TryGetValue("layoutid", out var l) ? l as Record : null) != null : No);
       On("appendAttribute", c =>
       {
@@ -702,6 +729,18 @@ namespace EngineStandIn
         }
         return null;
       });
+      // variants (a raw pointer from Helpers.MarshalVariant, freed by the caller): the value is kept
+      On("setValue", c =>
+      {
+        if (c.Self == null || c.N < 2 || !(c.Args[1] is IntPtr p) || p == IntPtr.Zero || Handles.Get(p) != null) return No;
+        c.Self.Values["variant"] = Helpers.UnMarshalVariant(p);
+        return null;
+      });
+      On("getValue", c => c.Self != null && c.N == 1 && c.Self.Values.TryGetValue("variant", out var v) ? Helpers.MarshalVariant(v) : No);
+      On("deleteVariant", c => { Helpers.FreeVariant(c.N > 0 ? Dispatcher.PtrOf(c.Args[0]) : IntPtr.Zero); return null; });
+      // an xrecord's chain: kept as a copy, handed out as a copy
+      On("setFromRbChain", c => { if (c.Self == null || c.Self.IsValue) return No; c.Self.Values["rbchain"] = CopyChain(c.Rec(1), null); return 0; });
+      On("rbChain", c => c.Self != null && !c.Self.IsValue ? CopyChain(c.Self.Values.TryGetValue("rbchain", out var rb) ? rb as Record : null, null) : No);
       On("xData", c =>
       {
         if (c.Self == null || c.Self.IsValue) return No;

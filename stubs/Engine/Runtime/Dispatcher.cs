@@ -40,6 +40,8 @@ namespace EngineStandIn
     {
       Database.RegisterAll();
       Geometry.RegisterAll();
+      Lists.RegisterAll();
+      Filers.RegisterAll();
     }
 
     public static void Register(string member, Handler h)
@@ -259,6 +261,12 @@ namespace EngineStandIn
           Store(self, key + "@" + c.Int(1, 0), In(c.Args[2]));
           return null;
         }
+        // setFoo(row, col, value): one slot per cell.
+        if (c.N == 4 && c.IsInt(1) && c.IsInt(2) && !c.IsInt(3))
+        {
+          Store(self, key + "@" + c.Int(1, 0) + "," + c.Int(2, 0), In(c.Args[3]));
+          return null;
+        }
         Store(self, key, In(c.Args[1]));
         for (int i = 2; i < c.N; i++)
           Store(self, key + "#" + i, In(c.Args[i]));
@@ -281,6 +289,11 @@ namespace EngineStandIn
       bool found = false;
       foreach (string key in keys)
       {
+        if (c.N >= 3 && c.IsInt(1) && c.IsInt(2) && self.Values.TryGetValue(key + "@" + c.Int(1, 0) + "," + c.Int(2, 0), out v))
+        {
+          found = true;
+          break;
+        }
         if (c.N >= 2 && c.IsInt(1) && self.Values.TryGetValue(key + "@" + c.Int(1, 0), out v))
         {
           found = true;

@@ -150,6 +150,16 @@ namespace EngineStandIn
         Database.Items(c.Self, "loops").Add(loop);
         return null;
       });
+      // setPattern(type, name[, angle, scale, ...]): read back by patternType(), patternName(),
+      // patternAngle(), patternScale().
+      On("setPattern", c =>
+      {
+        if (!Obj(c.Self) || c.N < 3) return No;
+        string[] keys = { "patterntype", "patternname", "patternangle", "patternscale" };
+        for (int i = 1; i < c.N && i <= keys.Length; i++)
+          Dispatcher.Store(c.Self, keys[i - 1], Dispatcher.In(c.Args[i]));
+        return null;
+      });
       On("numLoops", c => Obj(c.Self) ? Database.Items(c.Self, "loops").Count : No);
       On("loopTypeAt", c =>
       {
@@ -170,6 +180,45 @@ namespace EngineStandIn
         if (loop.Values.TryGetValue("b", out var b)) Fill(c.Rec(slot + 1), b as Record);
         return null;
       });
+
+      // an entity moved by a matrix: its points (and polyline vertices at its elevation) and its
+      // direction vectors are transformed
+      On("transformBy", c =>
+      {
+        Record mr = c.Rec(1);
+        if (!Obj(c.Self) || mr == null || !(mr.Values.TryGetValue("m", out var mv) && mv is double[] m)) return No;
+        // a text or attribute not placed yet sits at the origin
+        if (TypeMap.Derives(c.Self.ClassName, "OdDbText") && !c.Self.Values.ContainsKey("position"))
+        {
+          Record o = new Record("OdGePoint3d", true);
+          o.Values["x"] = 0.0; o.Values["y"] = 0.0; o.Values["z"] = 0.0;
+          c.Self.Values["position"] = o;
+        }
+        void Apply(Record p, bool vector)
+        {
+          double x = D(p, "x"), y = D(p, "y"), z = p.Values.ContainsKey("z") ? D(p, "z") : D(c.Self, "elevation"), w = vector ? 0 : 1;
+          p.Values["x"] = m[0] * x + m[1] * y + m[2] * z + m[3] * w;
+          p.Values["y"] = m[4] * x + m[5] * y + m[6] * z + m[7] * w;
+          if (p.Values.ContainsKey("z")) p.Values["z"] = m[8] * x + m[9] * y + m[10] * z + m[11] * w;
+        }
+        foreach (var kv in new List<KeyValuePair<string, object>>(c.Self.Values))
+          if (kv.Value is Record r && r.IsValue && (r.ClassName == "OdGePoint3d" || r.ClassName == "OdGeVector3d"))
+            Apply(r, r.ClassName == "OdGeVector3d");
+        if (HasVerts(c.Self))
+        {
+          double z0 = D(c.Self, "elevation");
+          foreach (object o in Verts(c.Self))
+            if (o is Record v && v.Values.TryGetValue("point", out var pt) && pt is Record p)
+              Apply(p, false);
+          c.Self.Values["elevation"] = m[8] * 0 + m[11] + m[10] * z0;
+        }
+        return null;
+      });
+
+      // face edges: visible unless made invisible
+      On("makeEdgeVisibleAt", c => { if (!Obj(c.Self)) return No; c.Self.Values["edgeinvisible@" + c.Int(1, 0)] = false; return null; });
+      On("makeEdgeInvisibleAt", c => { if (!Obj(c.Self)) return No; c.Self.Values["edgeinvisible@" + c.Int(1, 0)] = true; return null; });
+      On("isEdgeVisibleAt", c => !Obj(c.Self) ? No : !(c.Self.Values.TryGetValue("edgeinvisible@" + c.Int(1, 0), out var v) && v is bool b && b));
 
       // extents from the points the entity keeps (centre +- radius for circles and arcs)
       On("getGeomExtents", c =>

@@ -100,10 +100,11 @@ namespace Teigha.Core
         throw new OdError(OdResult.eEndOfFile, "end of stream");
     }
 
-    // Reads numBytes bytes into the array (its items are replaced).
+    // Reads numBytes bytes from stream position startPos into the array (its items are replaced).
     public void getBytesByNum(OdUInt8Array buffer, ulong startPos, uint numBytes)
     {
       byte[] data = new byte[numBytes];
+      S.Position = (long)startPos;
       int n = S.Read(data, 0, (int)numBytes);
       List<object> items = Streams.Items(OdUInt8Array.getCPtr(buffer).Handle);
       if (items == null)

@@ -24,7 +24,8 @@ namespace devDept.Eyeshot.Entities
 
         public Text(Plane plane, Point3D insertionPoint, string text, double height, alignmentType alignment = alignmentType.BaselineLeft, string styleName = null)
         {
-            Plane = plane; InsertionPoint = insertionPoint; TextString = text; Height = height; Alignment = alignment; StyleName = styleName;
+            // The plane is moved to the insertion point: its origin is that point, as the library keeps it.
+            Plane = plane == null || insertionPoint == null ? plane : new Plane(insertionPoint, plane.AxisX, plane.AxisY); InsertionPoint = insertionPoint; TextString = text; Height = height; Alignment = alignment; StyleName = styleName;
         }
 
         protected Text(Text another) : base(another)

@@ -49,7 +49,8 @@ namespace devDept.Eyeshot.Entities
         public Point3D Center { get; set; }
         public double Radius { get; set; }
 
-        public Circle(Plane plane, Point3D center, double radius) { Plane = plane; Center = center; Radius = radius; }
+        /// <summary>The plane is moved to the center: its origin is the center, as the library keeps it.</summary>
+        public Circle(Plane plane, Point3D center, double radius) { Plane = new Plane(center, plane.AxisX, plane.AxisY); Center = center; Radius = radius; }
         /// <summary>The center given in the plane's coordinates.</summary>
         public Circle(Plane plane, Point2D center, double radius) : this(plane, plane.PointAt(center), radius) { }
         protected Circle(Circle another) : base(another)
@@ -125,7 +126,8 @@ namespace devDept.Eyeshot.Entities
         public double RadiusX { get; set; }
         public double RadiusY { get; set; }
 
-        public Ellipse(Plane plane, Point3D center, double radiusX, double radiusY) { Plane = plane; Center = center; RadiusX = radiusX; RadiusY = radiusY; }
+        /// <summary>The plane is moved to the center: its origin is the center, as the library keeps it.</summary>
+        public Ellipse(Plane plane, Point3D center, double radiusX, double radiusY) { Plane = new Plane(center, plane.AxisX, plane.AxisY); Center = center; RadiusX = radiusX; RadiusY = radiusY; }
         /// <summary>The center given in the plane's coordinates.</summary>
         public Ellipse(Plane plane, Point2D center, double radiusX, double radiusY) : this(plane, plane.PointAt(center), radiusX, radiusY) { }
         protected Ellipse(Ellipse another) : base(another)

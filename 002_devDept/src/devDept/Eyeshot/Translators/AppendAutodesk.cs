@@ -237,8 +237,9 @@ namespace devDept.Eyeshot.Translators
                         // Because of this, the output keeps the original drawing plus the appended
                         // entities.
                         WriteDatabaseInternal(string.Empty, entities, worker, doWorkEventArgs, inputDB,
-                                              layers, blockList, mapBlockNames, textStyleList, lineTypeList,
+                                              layerList, blockList, mapBlockNames, textStyleList, lineTypeList,
                                               attributeReferenceVisibilityMode, true);
+                        WriteFile(inputDB);
                     }
                     finally
                     {

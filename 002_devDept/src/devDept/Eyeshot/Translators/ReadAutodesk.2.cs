@@ -215,18 +215,16 @@ namespace devDept.Eyeshot.Translators
 
 					string blockName = StripBlockNamePrefix(acadBlock.getName());
 
-					// Layout blocks keep their leading asterisk after stripping, because the
-					// prefix is removed only once. "*Paper_Space" becomes "Paper_Space" and is not
-					// matched here, while a name that began with two asterisks still matches.
-					if (blockName.ToUpper() == "*PAPER_SPACE")
+					// The model space is the main block; the paper space blocks ("*Paper_Space",
+					// "*Paper_Space0", ...) are deferred to ReadLayouts, not imported as block
+					// definitions.
+					if (blockName.ToUpper() == "MODEL_SPACE")
 					{
 						layoutBlocksLastId = acadBlock.objectId();
 						continue;
 					}
 
-					// Any name still starting with "*" is treated as a layout block and deferred
-					// to ReadLayouts, not imported as a block definition.
-					if (blockName.ToUpper().StartsWith("*"))
+					if (blockName.ToUpper().StartsWith("PAPER_SPACE"))
 					{
 						layoutBlocks.Add(acadBlock.objectId());
 						continue;

@@ -92,6 +92,18 @@ namespace devDept.Eyeshot.Translators
 		}
 
 		/// <summary>
+		/// What DoWork does after the runtime start, for an open database: the results go where
+		/// DoWork puts them (the bounds fields are filled while the read runs, as layouts use
+		/// them).
+		/// </summary>
+		internal void ReadFromDatabase(OdDbDatabase database, BackgroundWorker worker, DoWorkEventArgs e)
+		{
+			ReadFromDatabase(database, out Entity[] entArray, out linearUnitsType units, out failedBlocks, out boundsMin, out boundsMax, worker, e);
+			Units = units;
+			Entities = entArray;
+		}
+
+		/// <summary>
 		/// Reads an open database: entities, layers, blocks, styles and layouts, the drawing units,
 		/// the block references that failed to load and the extents. A cancelled read returns no
 		/// entities and sets e.Cancel.

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using Teigha.TD;
+using Xunit;
+
+public class TdCallbackTests
+{
+  [Fact]
+  public void MTextFragmentsReachTheManagedCallbackUntilItStops()
+  {
+    var mtext = OdDbMText.createObject();
+    mtext.setContents("a\\Pb\\Pc");
+    var seen = new List<IntPtr>();
+    mtext.explodeFragments((fragment, arg) => { Assert.NotNull(fragment); seen.Add(arg); return seen.Count < 2 ? 1 : 0; }, new IntPtr(42));
+
+    Assert.Equal(new[] { new IntPtr(42), new IntPtr(42) }, seen);
+  }
+
+  [Fact]
+  public void PdfImportAsksTheFontCallbackThroughTheAdapter()
+  {
+    var importer = new PdfImporterEx(EngineStandIn.Handles.New("PdfImporterEx"), true);
+    var asked = new List<string>();
+    importer.setPreferableFontCallback((font, family, flags) => { asked.Add(font + "/" + family); return "Arial"; });
+
+    Assert.Equal(OdPdfImport.ImportResult.success, importer.import());
+    Assert.Equal(new[] { "Helvetica/Helvetica" }, asked);
+  }
+}

@@ -1,0 +1,29 @@
+using Teigha.TD;
+using Xunit;
+
+public class TdModelDocTests
+{
+  [Fact]
+  public void ViewBordersSymbolsViewRepsAndDrawingManagerKeepWhatIsSet()
+  {
+    using (var app = new ExHostAppServices())
+    {
+      var db = app.createDatabase(true);
+      var border = OdDbViewBorder.createObject();
+      border.setScale(0.5);
+      var borderId = Td.ModelSpace(db).appendOdDbEntity(border);
+      var section = OdDbSectionSymbol.createObject();
+      section.setIsHalfSection(true);
+      var detail = OdDbViewRepDetailDefinition.createObject();
+      detail.setJagged(true);
+      var mgr = new OdSyDrawingMgr(EngineStandIn.Handles.New("OdSyDrawingMgr"), true);
+      mgr.setDrawingDocName("part.idw");
+      string name = null;
+      mgr.getDrawingDocName(ref name);
+
+      Assert.Equal(0.5, Td.Open<OdDbViewBorder>(borderId).scale());
+      Assert.True(section.isHalfSection() && detail.jagged());
+      Assert.Equal("part.idw", name);
+    }
+  }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.IO;
+using System.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Translators;
+using devDept.Geometry;
+using Xunit;
+
+// The licence start-up always refuses, so the writers are entered past it (WriteAll), as the
+// program would after a successful start, and the result is read back past the reader's start-up.
+public class WriteAutodeskTests
+{
+    internal static Model MakeModel()
+    {
+        var model = new Model();
+        model.Layers.Add(new Layer("Walls"));
+        model.Layers.Add(new Layer("Notes"));
+        var block = new Block("Tag");
+        block.Entities.Add(new devDept.Eyeshot.Entities.Attribute(Plane.XY, Point3D.Origin, "NAME", "none", 1));
+        model.Blocks.Add(block);
+        model.Entities.Add(new Line(0, 0, 0, 10, 0, 0) { LayerName = "Walls" });
+        model.Entities.Add(new Circle(Plane.XY, new Point3D(5, 5, 0), 2) { LayerName = "Walls" });
+        model.Entities.Add(new Text(Plane.XY, new Point3D(1, 2, 0), "hello", 2.5) { LayerName = "Notes" });
+        model.Entities.Add(new LinearPath(new Point3D(0, 0, 0), new Point3D(3, 0, 0), new Point3D(3, 4, 0)) { LayerName = "Walls" });
+        var br = new BlockReference(7, 8, 0, "Tag", 1, 1, 1, 0) { LayerName = "Notes" };
+        br.Attributes.Add("NAME", new AttributeReference(Plane.XY, Point3D.Origin, "door", 1));
+        model.Entities.Add(br);
+        return model;
+    }
+
+    internal static MemoryStream Write(Model model)
+    {
+        var ms = new MemoryStream();
+        new WriteAutodesk(new WriteAutodeskParams(model), ms).WriteAll(null, null);
+        return ms;
+    }
+
+    internal static ReadAutodesk Read(Stream s)
+    {
+        s.Position = 0;
+        var read = new ReadAutodesk(s);
+        read.OpenAndReadDatabase(s, out Entity[] ents, out _, out _, out _, out _, null, null);
+        read.Entities = ents;
+        return read;
+    }
+
+    [Fact]
+    public void WriteAutodesk_writes_the_model_so_that_it_reads_back()
+    {
+        var read = Read(Write(MakeModel()));
+        var e = read.Entities;
+        Assert.Equal(new[] { "Line", "Circle", "Text", "LinearPath", "BlockReferenceEx" }, e.Select(x => x.GetType().Name));
+        Assert.Equal(new[] { "Walls", "Walls", "Notes", "Walls", "Notes" }, e.Select(x => x.LayerName));
+        Assert.Equal(10, ((Line)e[0]).EndPoint.X, 6);
+        Assert.Equal(new[] { 5.0, 5.0, 2.0 }, new[] { ((Circle)e[1]).Center.X, ((Circle)e[1]).Center.Y, ((Circle)e[1]).Radius });
+        Assert.Equal("hello", ((Text)e[2]).TextString);
+        Assert.Equal(3, e[3].Vertices.Length);
+        var br = (BlockReference)e[4];
+        Assert.Equal("Tag", br.BlockName);
+        Assert.Equal(7, br.Transformation[0, 3], 6);
+        Assert.Equal("door", br.Attributes["NAME"].Value);
+        Assert.Contains("Notes", read.Layers.Select(l => l.Name));
+    }
+
+    [Fact]
+    public void AppendAutodesk_appends_the_model_to_an_existing_drawing()
+    {
+        var input = Write(MakeModel());
+        input.Position = 0;
+        var more = new Model();
+        more.Entities.Add(new Line(0, 0, 0, 0, 20, 0) { LayerName = "Added" });
+        var output = new MemoryStream();
+        new AppendAutodesk(new WriteAutodeskParams(more), input, output).DoWork();
+        var e = Read(output).Entities;
+        Assert.Equal(6, e.Length);
+        Assert.Equal("Added", e[5].LayerName);
+    }
+
+    [Fact]
+    public void WritePRC_exports_to_a_stream_and_refuses_a_file_that_is_not_prc()
+    {
+        var ms = new MemoryStream();
+        new WritePRC(new WritePrcParams(MakeModel()), ms).WriteAll(null, null);
+        Assert.True(ms.Length > 0);
+
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdf");
+        Assert.Throws<EyeshotException>(() => new WritePRC(new WritePrcParams(MakeModel()), file).WriteAll(null, null));
+        Assert.False(File.Exists(file));
+    }
+
+    [Fact]
+    public void WriteAutodesk_format_comes_from_params_then_extension_and_other_files_are_refused()
+    {
+        Assert.Equal(WriteAutodesk.formatType.dxf, new WriteAutodesk(new Model(), "a.DXF", false, false, lineWeightUnitsType.Millimeters, false).GetFormat());
+        Assert.Equal(WriteAutodesk.formatType.dwg, new WriteAutodesk(new Model(), "a.dwg", false, false, lineWeightUnitsType.Millimeters, false).GetFormat());
+        var p = new WriteAutodeskParams(MakeModel()) { Format = WriteAutodesk.formatType.dxf };
+        Assert.Equal(WriteAutodesk.formatType.dxf, new WriteAutodesk(p, "a.dwg").GetFormat());
+
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".txt");
+        Assert.Throws<EyeshotException>(() => new WriteAutodesk(p, file).WriteAll(null, null));
+        Assert.False(File.Exists(file));
+    }
+
+    [Fact]
+    public void WriteAutodesk_replaces_characters_a_symbol_name_cannot_hold()
+    {
+        var model = new Model();
+        model.Blocks.Add(new Block("a/b:c"));
+        model.Entities.Add(new BlockReference(0, 0, 0, "a/b:c", 1, 1, 1, 0));
+        var read = Read(Write(model));
+        Assert.Equal("a_b_c", ((BlockReference)read.Entities.Single()).BlockName);
+        Assert.Contains("a_b_c", read.Blocks.Select(b => b.Name));
+    }
+
+    [Fact]
+    public void WriteAutodesk_keeps_the_visible_edges_of_quads_and_triangles()
+    {
+        var model = new Model();
+        model.Entities.Add(new Quad(new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 1, 0), new Point3D(0, 1, 0)) { VisibleEdgeFlag = 0b1010 });
+        model.Entities.Add(new Triangle(new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 1, 0)) { VisibleEdgeFlag = 0b101 });
+        var e = Read(Write(model)).Entities;
+        Assert.Equal(0b1010, ((Quad)e[0]).VisibleEdgeFlag);
+        Assert.Equal(0b101, ((Triangle)e[1]).VisibleEdgeFlag);
+    }
+}
