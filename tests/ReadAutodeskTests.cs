@@ -75,7 +75,7 @@ public class ReadAutodeskTests
         var pl = Add(ms, OdDbPolyline.createObject());
         pl.addVertexAt(0, new OdGePoint2d(0, 0)); pl.addVertexAt(1, new OdGePoint2d(10, 0)); pl.addVertexAt(2, new OdGePoint2d(10, 5)); pl.setClosed(true);
         var dim = Add(ms, OdDbRotatedDimension.createObject());
-        dim.setXLine1Point(new OdGePoint3d(0, 0, 0)); dim.setXLine2Point(new OdGePoint3d(10, 0, 0)); dim.setDimLinePoint(new OdGePoint3d(0, -2, 0)); dim.setDimensionText("");
+        dim.setXLine1Point(new OdGePoint3d(0, 0, 0)); dim.setXLine2Point(new OdGePoint3d(10, 0, 0)); dim.setDimLinePoint(new OdGePoint3d(0, -2, 0));
         var br = Add(ms, OdDbBlockReference.createObject());
         br.setBlockTableRecord(tag.objectId()); br.setPosition(new OdGePoint3d(20, 0, 0));
         var att = OdDbAttribute.createObject();

@@ -202,6 +202,19 @@ namespace EngineStandIn
 
     static string Lower(string s) => s.ToLowerInvariant();
 
+    // Writes a stored string or number into an out/ref slot of the call.
+    static bool Fill(Call c, int i, object v)
+    {
+      object slot = c.Args[i];
+      if (slot is IntPtr && v is string s)
+        c.Args[i] = Marshal.StringToCoTaskMemUni(s);
+      else if (slot != null && (slot.GetType().IsPrimitive || slot.GetType().IsEnum))
+        c.Args[i] = Native.Convert(v, slot.GetType());
+      else
+        c.Args[i] = v;
+      return true;
+    }
+
     static bool Prefixed(string m, string p) => m.Length > p.Length && m.StartsWith(p) && char.IsUpper(m[p.Length]);
 
     static object Generic(Call c)
@@ -308,6 +321,14 @@ namespace EngineStandIn
       if (!found)
         return null;
       bool filled = false;
+      // foo(out a, out b, ...) after setFoo(a, b, ...): each slot from its own stored value.
+      if (c.N >= 3 && self.Values.ContainsKey(keys[0] + "#2"))
+      {
+        for (int i = 1; i < c.N; i++)
+          if (self.Values.TryGetValue(i == 1 ? keys[0] : keys[0] + "#" + i, out object part))
+            Fill(c, i, part);
+        return c.Ret == typeof(void) ? null : v;
+      }
       if (c.N >= 2)
       {
         object last = c.Args[c.N - 1];
@@ -320,15 +341,7 @@ namespace EngineStandIn
           filled = true;
         }
         else if (target == null && last != null && !(last is HandleRef) && (v is string || (v != null && v.GetType().IsPrimitive)))
-        {
-          if (last is IntPtr && v is string s)
-            c.Args[c.N - 1] = Marshal.StringToCoTaskMemUni(s);
-          else if (last.GetType().IsPrimitive || last.GetType().IsEnum)
-            c.Args[c.N - 1] = Native.Convert(v, last.GetType());
-          else
-            c.Args[c.N - 1] = v;
-          filled = true;
-        }
+          filled = Fill(c, c.N - 1, v);
       }
       if (filled && (c.Ret == typeof(void) || c.Ret == typeof(int) || c.Ret == typeof(bool)))
         return c.Ret == typeof(bool) ? (object)true : null;

@@ -54,6 +54,8 @@ namespace EngineStandIn
 
     internal static object Default(Type t)
     {
+      if (t == typeof(string))
+        return "";
       if (t == null || t == typeof(void) || !t.IsValueType)
         return null;
       return Activator.CreateInstance(t);
