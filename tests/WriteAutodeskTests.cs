@@ -20,7 +20,7 @@ public class WriteAutodeskTests
         block.Entities.Add(new devDept.Eyeshot.Entities.Attribute(Plane.XY, Point3D.Origin, "NAME", "none", 1));
         model.Blocks.Add(block);
         model.Entities.Add(new Line(0, 0, 0, 10, 0, 0) { LayerName = "Walls" });
-        model.Entities.Add(new Circle(Plane.XY, new Point3D(5, 5, 0), 2) { LayerName = "Walls" });
+        model.Entities.Add(new Circle(Plane.XY, new Point3D(5, 5, 0), 2) { LayerName = "Walls", ColorMethod = colorMethodType.byEntity, Color = System.Drawing.Color.FromArgb(10, 20, 30) });
         model.Entities.Add(new Text(Plane.XY, new Point3D(1, 2, 0), "hello", 2.5) { LayerName = "Notes" });
         model.Entities.Add(new LinearPath(new Point3D(0, 0, 0), new Point3D(3, 0, 0), new Point3D(3, 4, 0)) { LayerName = "Walls" });
         var br = new BlockReference(7, 8, 0, "Tag", 1, 1, 1, 0) { LayerName = "Notes" };
@@ -52,6 +52,8 @@ public class WriteAutodeskTests
         var e = read.Entities;
         Assert.Equal(new[] { "Line", "Circle", "Text", "LinearPath", "BlockReferenceEx" }, e.Select(x => x.GetType().Name));
         Assert.Equal(new[] { "Walls", "Walls", "Notes", "Walls", "Notes" }, e.Select(x => x.LayerName));
+        Assert.Equal(colorMethodType.byLayer, e[0].ColorMethod);
+        Assert.Equal((colorMethodType.byEntity, 30), (e[1].ColorMethod, (int)e[1].Color.B));
         Assert.Equal(10, ((Line)e[0]).EndPoint.X, 6);
         Assert.Equal(new[] { 5.0, 5.0, 2.0 }, new[] { ((Circle)e[1]).Center.X, ((Circle)e[1]).Center.Y, ((Circle)e[1]).Radius });
         Assert.Equal("hello", ((Text)e[2]).TextString);

@@ -361,9 +361,20 @@ namespace EngineStandIn
       return v is Record r ? NameOf(r) ?? "" : v as string ?? "";
     }
 
+    const int ByColor = 0xC2;
+
+    static int ColorMethod(Record color)
+    {
+      object m;
+      if (!color.Values.TryGetValue("colormethod", out m)) color.Values.TryGetValue("ctor0", out m);
+      return m == null ? ByColor : System.Convert.ToInt32(m);
+    }
+
     static void Defaults(Record ent, Record db)
     {
       if (db == null) return;
+      if (!ent.Values.ContainsKey("color"))
+        ent.Values["color"] = new Record("OdCmColor", true) { Values = { ["colormethod"] = ByColor - 2 } };
       if (!ent.Values.ContainsKey("layer"))
         ent.Values["layer"] = Target(db.Values["clayer"] as Record) ?? FindInTable(Table(db, "layertableid"), "0");
       if (!ent.Values.ContainsKey("linetype"))
@@ -491,8 +502,19 @@ namespace EngineStandIn
         if (c.Self == null || c.N < 4) return No;
         foreach (var (slot, key) in new[] { (1, "red"), (2, "green"), (3, "blue") })
           c.Self.Values[key] = (byte)c.Int(slot, 0);
+        c.Self.Values["colormethod"] = ByColor;
         return null;
       });
+      // the colour method: given to the constructor, set by setRGB / setColorIndex, ByColor when unset
+      On("setColorIndex", c =>
+      {
+        if (c.Self == null || !c.Self.ClassName.StartsWith("OdCm")) return No;
+        c.Self.Values["colorindex"] = (short)c.Int(1, 0);
+        c.Self.Values["colormethod"] = ByColor + 1;
+        return null;
+      });
+      On("isByLayer", c => c.Self != null && c.Self.ClassName.StartsWith("OdCm") ? ColorMethod(c.Self) == ByColor - 2 : No);
+      On("isByBlock", c => c.Self != null && c.Self.ClassName.StartsWith("OdCm") ? ColorMethod(c.Self) == ByColor - 1 : No);
 
       // entities
       On("setLayer", c => { if (c.Self == null || c.Self.IsValue) return No; SetNamed(c.Self, "layer", "layertableid", c); return null; });
