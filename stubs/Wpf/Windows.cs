@@ -8,7 +8,6 @@ namespace System.Windows
 {
     public class ExitEventArgs : EventArgs
     {
-        public int ApplicationExitCode { get; set; }
     }
 
     public delegate void ExitEventHandler(object sender, ExitEventArgs e);

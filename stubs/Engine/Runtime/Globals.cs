@@ -93,10 +93,6 @@ namespace Teigha.Core
       return new OdStreamBuf(Streams.NewStreamRecord("OdStreamBuf", s, filename), true);
     }
 
-    public bool accessFile(string filename, int accessMode)
-    {
-      return File.Exists(filename);
-    }
   }
 
   [Flags]

@@ -70,24 +70,6 @@ namespace Teigha.Core
       S.Position = 0;
     }
 
-    public bool isEof()
-    {
-      return S.Position >= S.Length;
-    }
-
-    public byte getByte()
-    {
-      int b = S.ReadByte();
-      if (b < 0)
-        throw new OdError(OdResult.eEndOfFile, "end of stream");
-      return (byte)b;
-    }
-
-    public void putByte(byte value)
-    {
-      S.WriteByte(value);
-    }
-
     public void putBytes(byte[] buffer)
     {
       S.Write(buffer, 0, buffer.Length);
@@ -112,23 +94,6 @@ namespace Teigha.Core
       items.Clear();
       for (int i = 0; i < n; i++)
         items.Add(data[i]);
-    }
-
-    public void copyDataTo(OdStreamBuf pDestination, ulong sourceStart, ulong sourceEnd)
-    {
-      Stream d = Streams.Of(getCPtr(pDestination).Handle);
-      if (d == null)
-        throw new OdError(OdResult.eNullPtr, "no destination stream");
-      long from = (long)sourceStart, to = sourceEnd == 0 ? S.Length : (long)sourceEnd;
-      S.Position = from;
-      byte[] data = new byte[to - from];
-      int n = S.Read(data, 0, data.Length);
-      d.Write(data, 0, n);
-    }
-
-    public void truncate()
-    {
-      S.SetLength(S.Position);
     }
   }
 
