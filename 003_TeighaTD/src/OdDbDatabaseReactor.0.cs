@@ -22,6 +22,10 @@ public partial class OdDbDatabaseReactor : OdRxObject {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public OdDbDatabaseReactor() : this(TD_DbPINVOKE.new_OdDbDatabaseReactor(), true) {
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   protected override void Dispose(bool disposing) {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {

@@ -19,7 +19,7 @@ public class TdCallbackTests
   [Fact]
   public void PdfImportAsksTheFontCallbackThroughTheAdapter()
   {
-    var importer = new PdfImporterEx(EngineStandIn.Handles.New("PdfImporterEx"), true);
+    var importer = ((OdPdfImportModule)Teigha.Core.Globals.odrxDynamicLinker().loadApp("OdPdfImportModule")).create();
     var asked = new List<string>();
     importer.setPreferableFontCallback((font, family, flags) => { asked.Add(font + "/" + family); return "Arial"; });
 

@@ -16,7 +16,7 @@ public class TdModelDocTests
       section.setIsHalfSection(true);
       var detail = OdDbViewRepDetailDefinition.createObject();
       detail.setJagged(true);
-      var mgr = new OdSyDrawingMgr(EngineStandIn.Handles.New("OdSyDrawingMgr"), true);
+      var mgr = ((OdModelDocSynergyModule)Teigha.Core.Globals.odrxDynamicLinker().loadApp("OdModelDocSynergyModule")).syDrawingMgr(db, true);
       mgr.setDrawingDocName("part.idw");
       string name = null;
       mgr.getDrawingDocName(ref name);

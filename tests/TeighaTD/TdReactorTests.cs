@@ -9,7 +9,7 @@ public class TdReactorTests
     using (var app = new ExHostAppServices())
     {
       var db = app.createDatabase(true);
-      var reactor = new OdDbDatabaseReactor(EngineStandIn.Handles.New("OdDbDatabaseReactor"), true);
+      var reactor = new OdDbDatabaseReactor();
       reactor.headerSysVar_SPLINETYPE_WillChange(db);
       reactor.headerSysVar_CLAYER_Changed(db);
       reactor.Dispose();

@@ -810,7 +810,19 @@ namespace EngineStandIn
       });
 
       // classes, modules, linker
-      On("create", c => c.Self != null && c.Self.ClassName == "OdRxClass" ? Dispatcher.NewRecord(NameOf(c.Self), null) : No);
+      // OdRxClass.create makes an object of the class; XModule.create makes the module's X.
+      On("create", c => c.Self == null ? No
+        : c.Self.ClassName == "OdRxClass" ? Dispatcher.NewRecord(NameOf(c.Self), null)
+        : c.Self.ClassName.EndsWith("Module") && TypeMap.Has(c.Self.ClassName.Substring(0, c.Self.ClassName.Length - 6)) ? Dispatcher.NewRecord(c.Self.ClassName.Substring(0, c.Self.ClassName.Length - 6), null) : No);
+      // the drawing manager of a database, made when asked to
+      On("syDrawingMgr", c =>
+      {
+        Record db = Obj(c.Rec(1));
+        if (db == null) return No;
+        if (!db.Values.ContainsKey("sydrawingmgr") && c.Bool(2, false))
+          db.Values["sydrawingmgr"] = Dispatcher.NewRecord("OdSyDrawingMgr", null);
+        return db.Values.TryGetValue("sydrawingmgr", out var mgr) ? mgr : null;
+      });
       On("isDerivedFrom", c => c.Self != null && c.Self.ClassName == "OdRxClass" ? TypeMap.Derives(NameOf(c.Self), NameOf(c.Rec(1))) : No);
       On("loadApp", c => Rx.Module(c.Str(1) ?? ""));
       On("loadModule", c => Rx.Module(c.Str(1) ?? ""));

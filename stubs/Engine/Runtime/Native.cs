@@ -337,7 +337,8 @@ namespace EngineStandIn
 
     public static Record Module(string name)
     {
-      Record r = Handles.Get(Permanent("OdRxModule", name));
+      // A module loaded under the name of its wrapper class is a record of that class.
+      Record r = Handles.Get(Permanent(TypeMap.Derives(name, "OdRxModule") ? name : "OdRxModule", name));
       r.Values["modulename"] = name;
       return r;
     }
