@@ -14,14 +14,9 @@ using Teigha.TD;
 /// </summary>
 internal static class DimensionHelper
 {
-	/// <summary>Application names already registered in the database being written.</summary>
-	private static readonly HashSet<string> registeredApps = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-
-	/// <summary>Forgets the registered application names; called before a database is written.</summary>
+	/// <summary>Called before a database is written; nothing is kept from one database to the next.</summary>
 	internal static void Reset()
 	{
-		lock (registeredApps)
-			registeredApps.Clear();
 	}
 
 	/// <summary>
@@ -60,14 +55,13 @@ internal static class DimensionHelper
 		}
 		entity.setLinetypeScale(e.LineTypeScale);
 
-		// Negative line weights are the ByLayer (-1) and ByBlock (-2) codes.
 		switch (e.LineWeightMethod)
 		{
 			case colorMethodType.byLayer:
-				entity.setLineWeight((LineWeight)(-1));
+				entity.setLineWeight(LineWeight.kLnWtByLayer);
 				break;
 			case colorMethodType.byBlock:
-				entity.setLineWeight((LineWeight)(-2));
+				entity.setLineWeight(LineWeight.kLnWtByBlock);
 				break;
 			default:
 				entity.setLineWeight(db.ToLineWeight(e.LineWeight));
@@ -82,7 +76,7 @@ internal static class DimensionHelper
 
 	/// <summary>
 	/// Extended data as a chain of result buffers; each application name (group 1001) is
-	/// registered in the database first.
+	/// registered in the database.
 	/// </summary>
 	private static void WriteXData(IList<KeyValuePair<short, object>> xData, OdDbEntity entity, OdDbDatabase database)
 	{
@@ -90,13 +84,7 @@ internal static class DimensionHelper
 		foreach (KeyValuePair<short, object> item in xData)
 		{
 			if (item.Key == 1001 && item.Value is string)
-			{
-				bool register;
-				lock (registeredApps)
-					register = registeredApps.Add((string)item.Value);
-				if (register)
-					database.newRegApp((string)item.Value);
-			}
+				database.newRegApp((string)item.Value);
 
 			OdResBuf rb = TypedValue_2_Odresbuf(item.Key, item.Value);
 			if (head == null)
@@ -125,10 +113,7 @@ internal static class DimensionHelper
 		else if (value is bool)
 			rb.setBool((bool)value);
 		else if (value is Point3D)
-		{
-			Point3D p = (Point3D)value;
-			rb.setPoint3d(new OdGePoint3d(p.X, p.Y, p.Z));
-		}
+			rb.setPoint3d(DatabaseEntityWriter.ToOdPoint3d((Point3D)value));
 		else if (value != null)
 			rb.setString(value.ToString());
 		return rb;
@@ -136,17 +121,14 @@ internal static class DimensionHelper
 
 	/// <summary>
 	/// The value a result buffer holds, as the group code says (DXF group code ranges):
-	/// strings, points, reals, 16-, 32- and 64-bit integers, booleans and handles.
+	/// points, reals, 16-, 32- and 64-bit integers, booleans, and otherwise strings (handles
+	/// included).
 	/// </summary>
 	internal static object Odresbuf_2_TypedValue(OdResBuf rb, int type)
 	{
 		if (rb == null)
 			return null;
 
-		if (type == 1005 || type == 5 || type == 105 || (type >= 320 && type <= 369) || (type >= 390 && type <= 399) || (type >= 480 && type <= 481))
-			return rb.getString();
-		if ((type >= 0 && type <= 9) || (type >= 100 && type <= 102) || (type >= 300 && type <= 319) || (type >= 410 && type <= 419) || (type >= 430 && type <= 439) || (type >= 470 && type <= 479) || type == 999 || (type >= 1000 && type <= 1009))
-			return rb.getString();
 		if ((type >= 10 && type <= 39) || (type >= 110 && type <= 139) || (type >= 210 && type <= 239) || (type >= 1010 && type <= 1039))
 		{
 			OdGePoint3d p = rb.getPoint3d();
@@ -197,10 +179,8 @@ internal static class DimensionHelper
 	internal static OdGeMatrix3d GetOdGeMatrix3d(Plane plane)
 	{
 		OdGeMatrix3d matrix = new OdGeMatrix3d();
-		matrix.setCoordSystem(new OdGePoint3d(plane.Origin.X, plane.Origin.Y, plane.Origin.Z),
-			new OdGeVector3d(plane.AxisX.X, plane.AxisX.Y, plane.AxisX.Z),
-			new OdGeVector3d(plane.AxisY.X, plane.AxisY.Y, plane.AxisY.Z),
-			new OdGeVector3d(plane.AxisZ.X, plane.AxisZ.Y, plane.AxisZ.Z));
+		matrix.setCoordSystem(DatabaseEntityWriter.ToOdPoint3d(plane.Origin), DatabaseEntityWriter.ToOdVector3d(plane.AxisX),
+			DatabaseEntityWriter.ToOdVector3d(plane.AxisY), DatabaseEntityWriter.ToOdVector3d(plane.AxisZ));
 		return matrix;
 	}
 

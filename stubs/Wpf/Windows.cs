@@ -34,20 +34,16 @@ namespace System.Windows
         }
     }
 
+    /// <summary>Made by the translators and never read, so it keeps nothing.</summary>
     public struct Size
     {
-        public Size(double width, double height) { Width = width; Height = height; }
-        public double Width { get; set; }
-        public double Height { get; set; }
+        public Size(double width, double height) { }
     }
 
+    /// <summary>Made by the translators and never read, so it keeps nothing.</summary>
     public struct Rect
     {
-        public Rect(double x, double y, double width, double height) { X = x; Y = y; Width = width; Height = height; }
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Width { get; set; }
-        public double Height { get; set; }
+        public Rect(double x, double y, double width, double height) { }
     }
 }
 

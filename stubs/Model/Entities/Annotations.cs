@@ -121,7 +121,6 @@ namespace devDept.Eyeshot.Entities
         public string TextSuffix { get; set; }
         public double ExtLineOffset { get; set; }
         public double ExtLineExt { get; set; }
-        public double ArrowheadSize { get; set; }
         public arrowheadType LeftArrowhead { get; set; }
         public arrowheadType RightArrowhead { get; set; }
 
@@ -134,7 +133,7 @@ namespace devDept.Eyeshot.Entities
         {
             DimLinePosition = (Point3D)another.DimLinePosition.Clone(); Precision = another.Precision; LinearScale = another.LinearScale;
             TextOverride = another.TextOverride; TextPrefix = another.TextPrefix; TextSuffix = another.TextSuffix; ExtLineOffset = another.ExtLineOffset; ExtLineExt = another.ExtLineExt;
-            ArrowheadSize = another.ArrowheadSize; LeftArrowhead = another.LeftArrowhead; RightArrowhead = another.RightArrowhead;
+            LeftArrowhead = another.LeftArrowhead; RightArrowhead = another.RightArrowhead;
         }
 
         public override void TransformBy(Transformation transformation)
@@ -347,23 +346,20 @@ namespace devDept.Eyeshot.Entities
     public class Leader : Entity
     {
         public Plane Plane { get; set; }
-        public bool HasHookLine { get; set; }
-        public bool HookLineOnXDir { get; set; }
         public arrowheadType Arrowhead { get; set; }
         public double ArrowheadSize { get; set; }
         public double Scale { get; set; } = 1;
         public bool ShowArrowHead { get; set; } = true;
 
+        /// <summary>The hook-line flags are not kept: nothing reads them.</summary>
         public Leader(Plane plane, Point3D[] vertices, bool hasHookLine, bool hookLineOnXDir, arrowheadType arrowhead, double arrowheadSize, double scale)
         {
-            Plane = plane; Vertices = vertices; HasHookLine = hasHookLine; HookLineOnXDir = hookLineOnXDir;
-            Arrowhead = arrowhead; ArrowheadSize = arrowheadSize; Scale = scale;
+            Plane = plane; Vertices = vertices; Arrowhead = arrowhead; ArrowheadSize = arrowheadSize; Scale = scale;
         }
 
         protected Leader(Leader another) : base(another)
         {
-            Plane = (Plane)another.Plane.Clone(); HasHookLine = another.HasHookLine; HookLineOnXDir = another.HookLineOnXDir;
-            Arrowhead = another.Arrowhead; ArrowheadSize = another.ArrowheadSize; Scale = another.Scale; ShowArrowHead = another.ShowArrowHead;
+            Plane = (Plane)another.Plane.Clone(); Arrowhead = another.Arrowhead; ArrowheadSize = another.ArrowheadSize; Scale = another.Scale; ShowArrowHead = another.ShowArrowHead;
         }
 
         public override void TransformBy(Transformation transformation)

@@ -119,13 +119,13 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The mesh swept by a curve along a vector (its side wall).</summary>
-        public static Mesh Extrude(ICurve curve, Vector3D direction, Mesh.natureType nature)
+        public static Mesh Extrude(ICurve curve, Vector3D direction)
         {
-            return Extrude(new[] { curve }, new Point3D[0], new IndexTriangle[0], direction, nature);
+            return Extrude(new[] { curve }, new Point3D[0], new IndexTriangle[0], direction);
         }
 
         /// <summary>Side walls of the contours, plus a face (bottom) and its copy moved by the vector (top).</summary>
-        public static Mesh Extrude(IList<ICurve> contours, Point3D[] faceVertices, IndexTriangle[] faceTriangles, Vector3D direction, Mesh.natureType nature)
+        public static Mesh Extrude(IList<ICurve> contours, Point3D[] faceVertices, IndexTriangle[] faceTriangles, Vector3D direction)
         {
             List<Point3D> v = new List<Point3D>();
             List<IndexTriangle> t = new List<IndexTriangle>();
@@ -152,7 +152,7 @@ namespace devDept.Eyeshot.Entities
                     t.Add(new IndexTriangle(a0, b1, a1));
                 }
             }
-            return new Mesh(v.ToArray(), t.ToArray()) { NatureType = nature };
+            return new Mesh(v.ToArray(), t.ToArray());
         }
     }
 }

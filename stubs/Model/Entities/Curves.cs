@@ -17,7 +17,6 @@ namespace devDept.Eyeshot.Entities
         protected Point(Point another) : base(another) { }
         protected Point(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-        public Point3D Position { get { return Vertices[0]; } set { Vertices[0] = value; } }
         public Point3D StartPoint { get { return Vertices[0]; } }
 
         public override object Clone() { return new Point(this); }
@@ -33,11 +32,10 @@ namespace devDept.Eyeshot.Entities
 
         public Point3D StartPoint { get { return Vertices[0]; } set { Vertices[0] = value; } }
         public Point3D EndPoint { get { return Vertices[1]; } set { Vertices[1] = value; } }
-        public bool IsClosed { get { return false; } }
 
         public void Reverse() { Array.Reverse(Vertices); }
         public ICurve[] GetIndividualCurves() { return new ICurve[] { this }; }
-        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount, nature); }
+        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount); }
         public override object Clone() { return new Line(this); }
     }
 
@@ -61,11 +59,10 @@ namespace devDept.Eyeshot.Entities
         public double Diameter { get { return 2 * Radius; } }
 
         /// <summary>The side wall swept along the plane's normal.</summary>
-        public Mesh ExtrudeAsMesh(double amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount * Plane.AxisZ, nature); }
+        public Mesh ExtrudeAsMesh(double amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount * Plane.AxisZ); }
 
         public override Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks, LayerKeyedCollection layers) { return CurveHelper.Sample(this); }
         public virtual Interval Domain { get { return new Interval(0, Utility.TwoPI); } }
-        public bool IsClosed { get { return Domain.Length >= Utility.TwoPI - 1e-12; } }
 
         /// <summary>The point at an angle (radians) from the plane's X axis.</summary>
         public Point3D PointAt(double t) { return Center + Radius * Math.Cos(t) * Plane.AxisX + Radius * Math.Sin(t) * Plane.AxisY; }
@@ -74,7 +71,7 @@ namespace devDept.Eyeshot.Entities
 
         public virtual void Reverse() { Plane = new Plane(Plane.Origin, Plane.AxisX, -1 * Plane.AxisY); }
         public ICurve[] GetIndividualCurves() { return new ICurve[] { this }; }
-        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount, nature); }
+        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount); }
 
         public override void TransformBy(Transformation transformation)
         {
@@ -136,7 +133,6 @@ namespace devDept.Eyeshot.Entities
         }
 
         public virtual Interval Domain { get { return new Interval(0, Utility.TwoPI); } }
-        public bool IsClosed { get { return Domain.Length >= Utility.TwoPI - 1e-12; } }
 
         public override Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks, LayerKeyedCollection layers) { return CurveHelper.Sample(this); }
 
@@ -147,7 +143,7 @@ namespace devDept.Eyeshot.Entities
 
         public virtual void Reverse() { Plane = new Plane(Plane.Origin, Plane.AxisX, -1 * Plane.AxisY); }
         public ICurve[] GetIndividualCurves() { return new ICurve[] { this }; }
-        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount, nature); }
+        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount); }
 
         public override void TransformBy(Transformation transformation)
         {
@@ -224,7 +220,7 @@ namespace devDept.Eyeshot.Entities
         public bool IsClosed { get { return Vertices.Length > 2 && Vertices[0] == Vertices[Vertices.Length - 1]; } }
 
         public void Reverse() { Array.Reverse(Vertices); }
-        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount, nature); }
+        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount); }
 
         public ICurve[] GetIndividualCurves()
         {
@@ -271,7 +267,7 @@ namespace devDept.Eyeshot.Entities
             foreach (ICurve c in CurveList) c.Reverse();
         }
 
-        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount, nature); }
+        public Mesh ExtrudeAsMesh(Vector3D amount, double tolerance, Mesh.natureType nature) { return CurveHelper.Extrude(this, amount); }
 
         public ICurve[] GetIndividualCurves()
         {

@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Entities
 {
     public enum regenType { DoNotRegen, CompileOnly, RegenAndCompile }
 
-    public enum colorMethodType { byLayer, byEntity, byParent, byBlock }
+    public enum colorMethodType { byLayer, byEntity, byBlock }
 
     public enum arrowheadType { Solid, Tick, BoxFilled, None }
 
@@ -36,7 +36,6 @@ namespace devDept.Eyeshot.Entities
     {
         Point3D StartPoint { get; }
         Point3D EndPoint { get; }
-        bool IsClosed { get; }
         void Reverse();
         ICurve[] GetIndividualCurves();
         /// <summary>The side wall swept by the curve along a vector.</summary>

@@ -14,39 +14,27 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class Mesh : Entity
     {
-        public enum natureType { Plain, Smooth, RichPlain, RichSmooth, ColorPlain, ColorSmooth, MulticolorPlain, MulticolorSmooth }
+        public enum natureType { Plain, Smooth, RichPlain }
 
         public IndexTriangle[] Triangles { get; set; }
-        public natureType NatureType { get; set; }
 
         public Mesh() { Vertices = new Point3D[0]; Triangles = new IndexTriangle[0]; }
         public Mesh(Point3D[] vertices, IndexTriangle[] triangles) { Vertices = vertices; Triangles = triangles; }
         protected Mesh(Mesh another) : base(another)
         {
-            NatureType = another.NatureType;
             Triangles = Array.ConvertAll(another.Triangles ?? new IndexTriangle[0], t => (IndexTriangle)t.Clone());
         }
 
         public override object Clone() { return new Mesh(this); }
     }
 
-    /// <summary>A mesh shaped as a bar.</summary>
+    /// <summary>A mesh shaped as a bar (the writer only recognises it; nothing here makes one).</summary>
     [Serializable]
-    public class Bar : Mesh
-    {
-        public Bar(Point3D[] vertices, IndexTriangle[] triangles) : base(vertices, triangles) { }
-        protected Bar(Bar another) : base(another) { }
-        public override object Clone() { return new Bar(this); }
-    }
+    public class Bar : Mesh { }
 
-    /// <summary>A mesh shaped as a joint.</summary>
+    /// <summary>A mesh shaped as a joint (the writer only recognises it; nothing here makes one).</summary>
     [Serializable]
-    public class Joint : Mesh
-    {
-        public Joint(Point3D[] vertices, IndexTriangle[] triangles) : base(vertices, triangles) { }
-        protected Joint(Joint another) : base(another) { }
-        public override object Clone() { return new Joint(this); }
-    }
+    public class Joint : Mesh { }
 
     /// <summary>A flat face with four corners; bit i of VisibleEdgeFlag tells whether edge i is drawn.</summary>
     [Serializable]
@@ -148,11 +136,8 @@ namespace devDept.Eyeshot.Entities
         public Mesh ExtrudeAsMesh(double amount, double tolerance, Mesh.natureType nature)
         {
             if (Triangles == null) Regen(null);
-            return CurveHelper.Extrude(ContourList, Vertices, Triangles, amount * Plane.AxisZ, nature);
+            return CurveHelper.Extrude(ContourList, Vertices, Triangles, amount * Plane.AxisZ);
         }
-
-        protected override void Draw(DrawParams data) { }
-        protected override void DrawForSelection(GfxDrawForSelectionParams data) { }
 
         public override object Clone() { return new Region(this); }
     }
@@ -203,17 +188,13 @@ namespace devDept.Eyeshot.Entities
         public override EntitySurrogate ConvertToSurrogate() { return new PictureSurrogate(this); }
     }
 
-    /// <summary>Points, possibly coloured (PointRGB).</summary>
+    /// <summary>Points, possibly coloured (PointRGB); the writer only recognises it, nothing here makes one.</summary>
     [Serializable]
-    public class PointCloud : Entity
+    public abstract class PointCloud : Entity
     {
         /// <summary>Line: plain points; Rgb: every vertex is a PointRGB.</summary>
         public enum natureType { Line, Rgb }
 
         public natureType Nature { get; set; }
-
-        public PointCloud(Point3D[] vertices, natureType nature = natureType.Line) { Vertices = vertices; Nature = nature; }
-        protected PointCloud(PointCloud another) : base(another) { Nature = another.Nature; }
-        public override object Clone() { return new PointCloud(this); }
     }
 }

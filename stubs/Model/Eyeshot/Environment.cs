@@ -12,13 +12,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>The linear units a reader can report.</summary>
     [System.Flags]
-    public enum supportedLinearUnitsType
-    {
-        None = 0, Unitless = 1, Inches = 1 << 1, Feet = 1 << 2, Miles = 1 << 3, Millimeters = 1 << 4, Centimeters = 1 << 5,
-        Meters = 1 << 6, Kilometers = 1 << 7, Microinches = 1 << 8, Mils = 1 << 9, Yards = 1 << 10, Angstroms = 1 << 11,
-        Nanometers = 1 << 12, Microns = 1 << 13, Decimeters = 1 << 14, Decameters = 1 << 15, Hectometers = 1 << 16,
-        Gigameters = 1 << 17, AstronomicalUnits = 1 << 18, LightYears = 1 << 19, Parsecs = 1 << 20
-    }
+    public enum supportedLinearUnitsType { None = 0 }
 
     public enum attributeReferenceVisibilityType { Normal, ShowAll, HideAll }
 
@@ -26,7 +20,7 @@ namespace devDept.Eyeshot
 
     public enum displayType { Wireframe, Shaded, Rendered, Flat, HiddenLines }
 
-    public enum actionType { None, SelectByPick, SelectVisibleByPick, SelectByBox, SelectVisibleByBox }
+    public enum actionType { None, SelectVisibleByPick }
 
     /// <summary>The line weight units of a writer.</summary>
     public enum lineWeightUnitsType { Millimeters, hundredthsOfMilimeter }

@@ -132,9 +132,5 @@ namespace devDept.Eyeshot
     }
 
     [Serializable]
-    public class BlockKeyedCollection : BlockKeyedCollection<Block>
-    {
-        public BlockKeyedCollection() { }
-        public BlockKeyedCollection(IEnumerable<Block> collection) : base(collection) { }
-    }
+    public class BlockKeyedCollection : BlockKeyedCollection<Block> { }
 }

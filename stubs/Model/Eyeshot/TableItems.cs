@@ -262,7 +262,6 @@ namespace devDept.Eyeshot
     {
         public string Name { get; set; }
 
-        public Material(string name) { Name = name; }
         public string GetKey() { return Name; }
         public void SetKey(string key) { Name = key; }
     }

@@ -68,8 +68,6 @@ namespace devDept.Geometry
             TransformBy(t);
         }
 
-        public void Translate(Vector3D v) { Origin = Origin + v; }
-
         public void TransformBy(Transformation t)
         {
             Origin = t * Origin;

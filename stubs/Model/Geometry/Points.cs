@@ -13,7 +13,6 @@ namespace devDept.Geometry
         public Point3D(double x, double y) { X = x; Y = y; }
         public Point3D(double x, double y, double z) { X = x; Y = y; Z = z; }
         public Point3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
-        public Point3D(Point3D another) { X = another.X; Y = another.Y; Z = another.Z; }
 
         public static Point3D Origin { get { return new Point3D(); } }
         public static Point3D MinValue { get { return new Point3D(double.MinValue, double.MinValue, double.MinValue); } }
@@ -31,7 +30,6 @@ namespace devDept.Geometry
             return Math.Sqrt(dx * dx + dy * dy + dz * dz);
         }
 
-        public double[] ToArray() { return new[] { X, Y, Z }; }
         public virtual object Clone() { return new Point3D(X, Y, Z); }
 
         /// <summary>The projection of this point on the (infinite) line through the segment.</summary>
@@ -59,10 +57,7 @@ namespace devDept.Geometry
         public static Point3D operator +(Point3D a, Point3D b) { return new Point3D(a.X + b.X, a.Y + b.Y, a.Z + b.Z); }
         public static Point3D operator +(Point3D a, Vector3D b) { return new Point3D(a.X + b.X, a.Y + b.Y, a.Z + b.Z); }
         public static Vector3D operator -(Point3D a, Point3D b) { return new Vector3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z); }
-        public static Point3D operator -(Point3D a, Vector3D b) { return new Point3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z); }
-        public static Point3D operator -(Point3D a) { return new Point3D(-a.X, -a.Y, -a.Z); }
         public static Point3D operator *(Point3D a, double d) { return new Point3D(a.X * d, a.Y * d, a.Z * d); }
-        public static Point3D operator *(double d, Point3D a) { return a * d; }
         public static Point3D operator /(Point3D a, double d) { return new Point3D(a.X / d, a.Y / d, a.Z / d); }
         public static explicit operator Point2D(Point3D p) { return new Point2D(p.X, p.Y); }
     }
@@ -76,8 +71,6 @@ namespace devDept.Geometry
         public Vector3D(double x, double y) { X = x; Y = y; }
         public Vector3D(double x, double y, double z) { X = x; Y = y; Z = z; }
         public Vector3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
-        public Vector3D(Vector3D another) { X = another.X; Y = another.Y; Z = another.Z; }
-        public Vector3D(Point3D from, Point3D to) { X = to.X - from.X; Y = to.Y - from.Y; Z = to.Z - from.Z; }
 
         public static Vector3D AxisX { get { return new Vector3D(1, 0, 0); } }
         public static Vector3D AxisY { get { return new Vector3D(0, 1, 0); } }
@@ -99,13 +92,6 @@ namespace devDept.Geometry
         public double[] ToArray() { return new[] { X, Y, Z }; }
         public virtual object Clone() { return new Vector3D(X, Y, Z); }
 
-        public void TransformBy(Transformation t)
-        {
-            Vector3D v = t * this;
-            X = v.X; Y = v.Y; Z = v.Z;
-        }
-
-        public static Vector3D Subtract(Vector3D a, Vector3D b) { return a - b; }
         public static Vector3D Subtract(Point3D a, Point3D b) { return a - b; }
         public static double Dot(Vector3D a, Vector3D b) { return a.X * b.X + a.Y * b.Y + a.Z * b.Z; }
         public static Vector3D Cross(Vector3D a, Vector3D b)
@@ -140,15 +126,13 @@ namespace devDept.Geometry
         public static bool operator !=(Vector3D a, Vector3D b) { return !(a == b); }
         public static Vector3D operator +(Vector3D a, Vector3D b) { return new Vector3D(a.X + b.X, a.Y + b.Y, a.Z + b.Z); }
         public static Vector3D operator -(Vector3D a, Vector3D b) { return new Vector3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z); }
-        public static Vector3D operator -(Vector3D a) { return new Vector3D(-a.X, -a.Y, -a.Z); }
         public static Vector3D operator *(Vector3D a, double d) { return new Vector3D(a.X * d, a.Y * d, a.Z * d); }
         public static Vector3D operator *(double d, Vector3D a) { return a * d; }
-        public static Vector3D operator /(Vector3D a, double d) { return new Vector3D(a.X / d, a.Y / d, a.Z / d); }
         public static explicit operator Point2D(Vector3D v) { return new Point2D(v.X, v.Y); }
     }
 
     [Serializable]
-    public class Point2D : ICloneable
+    public class Point2D
     {
         public double X, Y;
 
@@ -158,7 +142,6 @@ namespace devDept.Geometry
 
         public static Point2D Origin { get { return new Point2D(); } }
         public double[] ToArray() { return new[] { X, Y }; }
-        public object Clone() { return new Point2D(X, Y); }
 
         public static Point2D operator +(Point2D a, Vector2D b) { return new Point2D(a.X + b.X, a.Y + b.Y); }
         public static Vector2D operator -(Point2D a, Point2D b) { return new Vector2D(a.X - b.X, a.Y - b.Y); }
@@ -169,7 +152,6 @@ namespace devDept.Geometry
     {
         public double X, Y;
 
-        public Vector2D() { }
         public Vector2D(double x, double y) { X = x; Y = y; }
 
         public double Length { get { return Math.Sqrt(X * X + Y * Y); } }
@@ -183,7 +165,6 @@ namespace devDept.Geometry
 
         public static Vector2D Subtract(Point2D a, Point2D b) { return a - b; }
         public static Vector2D operator *(double d, Vector2D v) { return new Vector2D(v.X * d, v.Y * d); }
-        public static Vector2D operator *(Vector2D v, double d) { return d * v; }
     }
 
     /// <summary>A point that carries a colour.</summary>
@@ -191,8 +172,5 @@ namespace devDept.Geometry
     public class PointRGB : Point3D
     {
         public byte R, G, B;
-
-        public PointRGB(double x, double y, double z, byte r, byte g, byte b) : base(x, y, z) { R = r; G = g; B = b; }
-        public override object Clone() { return new PointRGB(X, Y, Z, R, G, B); }
     }
 }

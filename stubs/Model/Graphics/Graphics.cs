@@ -4,14 +4,14 @@ using devDept.Geometry;
 
 namespace devDept.Graphics
 {
-    public enum shaderType { NoLights, DepthOnly }
+    public enum shaderType { DepthOnly }
 
     [System.Flags]
-    public enum colorMaskFlags { None = 0, Red = 1, Green = 2, Blue = 4, Alpha = 8, All = 15 }
+    public enum colorMaskFlags { None = 0, All = 15 }
 
     public enum depthStencilStateType { DepthTestLessOrEqual1, DepthTestGreaterOrEqual }
 
-    public enum rasterizerStateType { CullFrontFace, CullBackFace, NoCull }
+    public enum rasterizerStateType { CullFrontFace }
 
     public class RenderContextBase
     {

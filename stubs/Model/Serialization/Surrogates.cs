@@ -31,48 +31,22 @@ namespace devDept.Serialization
 
     public abstract class EntitySurrogate : Surrogate<Entity>
     {
+        /// <summary>Holds the entity's attributes; Entity.CopyAttributes copies them in and out.</summary>
+        sealed class Attributes : Entity
+        {
+            public override object Clone() { return MemberwiseClone(); }
+        }
+
+        Attributes attributes;
+
         protected EntitySurrogate(Entity entity) : base(entity) { }
 
-        public string LayerName { get; set; }
-        public string LineTypeName { get; set; }
-        public colorMethodType LineTypeMethod { get; set; }
-        public float LineTypeScale { get; set; }
-        public Color Color { get; set; }
-        public colorMethodType ColorMethod { get; set; }
-        public float LineWeight { get; set; }
-        public colorMethodType LineWeightMethod { get; set; }
-        public bool Visible { get; set; }
-        public object EntityData { get; set; }
-        public List<KeyValuePair<short, object>> XData { get; set; }
-
-        protected override void CopyDataToObject(Entity entity)
-        {
-            entity.LayerName = LayerName;
-            entity.LineTypeName = LineTypeName;
-            entity.LineTypeMethod = LineTypeMethod;
-            entity.LineTypeScale = LineTypeScale;
-            entity.Color = Color;
-            entity.ColorMethod = ColorMethod;
-            entity.LineWeight = LineWeight;
-            entity.LineWeightMethod = LineWeightMethod;
-            entity.Visible = Visible;
-            entity.EntityData = EntityData;
-            entity.XData = XData;
-        }
+        protected override void CopyDataToObject(Entity entity) { entity.CopyAttributes(attributes); }
 
         protected override void CopyDataFromObject(Entity entity)
         {
-            LayerName = entity.LayerName;
-            LineTypeName = entity.LineTypeName;
-            LineTypeMethod = entity.LineTypeMethod;
-            LineTypeScale = entity.LineTypeScale;
-            Color = entity.Color;
-            ColorMethod = entity.ColorMethod;
-            LineWeight = entity.LineWeight;
-            LineWeightMethod = entity.LineWeightMethod;
-            Visible = entity.Visible;
-            EntityData = entity.EntityData;
-            XData = entity.XData;
+            attributes = new Attributes();
+            attributes.CopyAttributes(entity);
         }
     }
 

@@ -33,7 +33,6 @@ namespace devDept.Serialization
 
 		protected override devDept.Eyeshot.Block ConvertToObject()
 		{
-			// The constructor takes only the name; the rest is applied in CopyDataToObject.
 			var block = new devDept.Eyeshot.Translators.BlockEx(Name);
 			CopyDataToObject(block);
 			return block;

@@ -38,8 +38,6 @@ namespace devDept.Serialization
 
 		protected override devDept.Eyeshot.Entities.Entity ConvertToObject()
 		{
-			// The contours and plane go through the constructor; the hatch fields are applied in
-			// CopyDataToObject.
 			var hatch = new devDept.Eyeshot.Translators.HatchRegion(ContourList, Plane);
 			CopyDataToObject(hatch);
 			return hatch;
@@ -58,10 +56,8 @@ namespace devDept.Serialization
 		{
 			var hatch = entity as devDept.Eyeshot.Translators.HatchRegion;
 			// The contours are copied, so later changes to the entity do not reach the surrogate.
-			ContourList = new List<devDept.Eyeshot.Entities.ICurve>();
-			foreach (devDept.Eyeshot.Entities.ICurve curve in hatch.ContourList)
-				ContourList.Add((devDept.Eyeshot.Entities.ICurve)((devDept.Eyeshot.Entities.Entity)curve).Clone());
-			Plane = hatch.Plane == null ? null : (devDept.Geometry.Plane)hatch.Plane.Clone();
+			ContourList = hatch.ContourList.ConvertAll(curve => (devDept.Eyeshot.Entities.ICurve)((devDept.Eyeshot.Entities.Entity)curve).Clone());
+			Plane = (devDept.Geometry.Plane)hatch.Plane?.Clone();
 			HatchName = hatch.HatchName;
 			HatchScale = hatch.HatchScale;
 			HatchAngle = hatch.HatchAngle;

@@ -28,66 +28,35 @@ namespace devDept.Eyeshot.Translators
 		/// </summary>
 		internal void OpenAndReadDatabase(Stream stream, out Entity[] entArray, out linearUnitsType units, out BlockReference[] failedToLoad, out Point3D min, out Point3D max, BackgroundWorker worker, DoWorkEventArgs e)
 		{
-			var app = new ExHostAppServices();
-			try
+			using (var app = new ExHostAppServices())
 			{
 				app.disableOutput(true);
-				OdDbDatabase database = app.createDatabase(false);
-				try
+				using (OdDbDatabase database = app.createDatabase(false))
 				{
-					Stream readerStream = stream;
-					bool needClose = false;
-					if (readerStream == null)
-					{
-						readerStream = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-						needClose = true;
-					}
-
+					// The whole drawing is copied into memory before it is parsed. A stream given by
+					// the caller is left open.
+					Stream readerStream = stream ?? new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.Read);
 					try
 					{
-						var readerMemoryStream = OdMemoryStream.createNew();
-						try
+						using (var bytes = new MemoryStream())
+						using (OdMemoryStream readerMemoryStream = OdMemoryStream.createNew())
+						using (var auditInfo = new OdDbAuditInfo())
 						{
-							// The whole drawing is copied into memory before it is parsed.
-							var bytes = new byte[readerStream.Length - readerStream.Position];
-							int read = 0;
-							while (read < bytes.Length)
-							{
-								int n = readerStream.Read(bytes, read, bytes.Length - read);
-								if (n <= 0) break;
-								read += n;
-							}
-							readerMemoryStream.putBytes(bytes);
+							readerStream.CopyTo(bytes);
+							readerMemoryStream.putBytes(bytes.ToArray());
 							readerMemoryStream.rewind();
-
-							using (var auditInfo = new OdDbAuditInfo())
-							{
-								auditInfo.setFixErrors(FixErrors);
-								database.readFile(readerMemoryStream, false, auditInfo, Password ?? string.Empty, false);
-							}
-						}
-						finally
-						{
-							readerMemoryStream.Dispose();
+							auditInfo.setFixErrors(FixErrors);
+							database.readFile(readerMemoryStream, false, auditInfo, Password ?? string.Empty, false);
 						}
 					}
 					finally
 					{
-						if (needClose)
-							readerStream.Close();
+						if (stream == null)
+							readerStream.Dispose();
 					}
 
 					ReadFromDatabase(database, out entArray, out units, out failedToLoad, out min, out max, worker, e);
 				}
-				finally
-				{
-					if (database != null)
-						database.Dispose();
-				}
-			}
-			finally
-			{
-				app.Dispose();
 			}
 		}
 

@@ -69,15 +69,13 @@ namespace devDept.Eyeshot.Translators
 		protected versionType version = DefaultVersion;
 		/// <summary>Null means: taken from the file extension (.dxf gives dxf), else dwg.</summary>
 		protected formatType? format;
-		protected double deviation = 1;
-		protected bool explodeViews;
-		protected bool curveAsFitSpline;
 		protected bool generateThumbnail;
-		protected double dimScale = 1;
 
 		#endregion
 
 		#region Constructors
+
+		// The deviation, explodeViews, selectedOnly and dimScale arguments are taken but not used.
 
 		/// <summary>
 		/// Writes what the parameters give to the stream.
@@ -101,7 +99,7 @@ namespace devDept.Eyeshot.Translators
 		public WriteAutodesk(Environment environment, Stream stream, versionType version, double deviation, bool aciColors, bool asciiStream, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(new WriteDatabaseParams(environment, null, selectedOnly), stream)
 		{
-			SetOptions(version, null, deviation, aciColors, lineWeightUnits, explodeViews);
+			SetOptions(version, null, aciColors, lineWeightUnits);
 			format = asciiStream ? formatType.dxf : formatType.dwg;
 		}
 
@@ -114,7 +112,7 @@ namespace devDept.Eyeshot.Translators
 		public WriteAutodesk(Environment environment, string fileName, versionType version, string password, double deviation, bool aciColors, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(new WriteDatabaseParams(environment, null, selectedOnly), fileName)
 		{
-			SetOptions(version, password, deviation, aciColors, lineWeightUnits, explodeViews);
+			SetOptions(version, password, aciColors, lineWeightUnits);
 		}
 
 		public WriteAutodesk(IList<Entity> entList, IEnumerable<Layer> layerList, IDictionary<string, Block> blockDict, IDictionary<string, TextStyle> textStyleDict, IDictionary<string, LinePattern> lineTypes,
@@ -129,7 +127,7 @@ namespace devDept.Eyeshot.Translators
 			Stream stream, linearUnitsType units, versionType version, double deviation, bool aciColors, bool asciiStream, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(ToParams(entList, layerList, blockDict, textStyleDict, lineTypes, units, selectedOnly), stream)
 		{
-			SetOptions(version, null, deviation, aciColors, lineWeightUnits, explodeViews);
+			SetOptions(version, null, aciColors, lineWeightUnits);
 			format = asciiStream ? formatType.dxf : formatType.dwg;
 		}
 
@@ -145,7 +143,7 @@ namespace devDept.Eyeshot.Translators
 			string fileName, linearUnitsType units, versionType version, string password, double deviation, bool aciColors, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(ToParams(entList, layerList, blockDict, textStyleDict, lineTypes, units, selectedOnly), fileName)
 		{
-			SetOptions(version, password, deviation, aciColors, lineWeightUnits, explodeViews);
+			SetOptions(version, password, aciColors, lineWeightUnits);
 		}
 
 		/// <summary>
@@ -155,10 +153,8 @@ namespace devDept.Eyeshot.Translators
 		public WriteAutodesk(string fileName, versionType version, string folder, double dimScale, bool generateThumbnail, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(null, fileName)
 		{
-			SetOptions(version, null, 1, false, lineWeightUnits, explodeViews);
-			this.selectedOnly = selectedOnly;
+			SetOptions(version, null, false, lineWeightUnits);
 			this.outputFolder = folder;
-			this.dimScale = dimScale;
 			this.generateThumbnail = generateThumbnail;
 		}
 
@@ -168,53 +164,21 @@ namespace devDept.Eyeshot.Translators
 				return;
 			version = writeParams.Version;
 			format = writeParams.Format;
-			deviation = writeParams.Deviation;
-			explodeViews = writeParams.ExplodeViews;
-			curveAsFitSpline = writeParams.CurveAsFitSpline;
 			password = writeParams.Password ?? string.Empty;
 		}
 
-		private void SetOptions(versionType version, string password, double deviation, bool aciColors, lineWeightUnitsType lineWeightUnits, bool explodeViews)
+		private void SetOptions(versionType version, string password, bool aciColors, lineWeightUnitsType lineWeightUnits)
 		{
 			this.version = version;
 			this.password = password ?? string.Empty;
-			this.deviation = deviation;
 			this.aciColors = aciColors;
 			this.lineWeightUnits = lineWeightUnits;
-			this.explodeViews = explodeViews;
 		}
 
 		private static WriteDatabaseParams ToParams(IList<Entity> entList, IEnumerable<Layer> layerList, IDictionary<string, Block> blockDict, IDictionary<string, TextStyle> textStyleDict, IDictionary<string, LinePattern> lineTypeDict, linearUnitsType units, bool selectedOnly)
 		{
-			LayerKeyedCollection layers = null;
-			if (layerList != null)
-			{
-				layers = new LayerKeyedCollection();
-				foreach (Layer l in layerList)
-					if (!layers.Contains(l.Name)) layers.Add(l);
-			}
-			BlockKeyedCollection blocks = null;
-			if (blockDict != null)
-			{
-				blocks = new BlockKeyedCollection();
-				foreach (Block b in blockDict.Values)
-					if (!blocks.Contains(b.Name)) blocks.Add(b);
-			}
-			TextStyleKeyedCollection textStyles = null;
-			if (textStyleDict != null)
-			{
-				textStyles = new TextStyleKeyedCollection();
-				foreach (TextStyle t in textStyleDict.Values)
-					if (!textStyles.Contains(t.Name)) textStyles.Add(t);
-			}
-			LineTypeKeyedCollection lineTypes = null;
-			if (lineTypeDict != null)
-			{
-				lineTypes = new LineTypeKeyedCollection();
-				foreach (LinePattern lp in lineTypeDict.Values)
-					if (!lineTypes.Contains(lp.Name)) lineTypes.Add(lp);
-			}
-			return new WriteDatabaseParams(entList, layers, blocks, null, textStyles, lineTypes, units, selectedOnly, null);
+			return new WriteDatabaseParams(entList, ToCollection<LayerKeyedCollection, Layer>(layerList), ToCollection<BlockKeyedCollection, Block>(blockDict?.Values),
+				null, ToCollection<TextStyleKeyedCollection, TextStyle>(textStyleDict?.Values), ToCollection<LineTypeKeyedCollection, LinePattern>(lineTypeDict?.Values), units, selectedOnly, null);
 		}
 
 		#endregion
@@ -232,8 +196,7 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>
 		/// Writes the given content to this writer's file: used for the file of an external
-		/// reference block. fileNames collects the external reference files written, by block
-		/// name.
+		/// reference block. fileNames and name are not used.
 		/// </summary>
 		public void WriteFile(Dictionary<string, string> fileNames, string name, IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks,
 			TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes, linearUnitsType units, attributeReferenceVisibilityType attributeReferenceVisibility,
@@ -247,12 +210,7 @@ namespace devDept.Eyeshot.Translators
 			this.units = units;
 			this.writeParams.Units = units;
 			this.attributeReferenceVisibilityMode = attributeReferenceVisibility;
-			if (fileNames != null)
-				this.fileNames = fileNames;
-
-			WriteAll(name, this.fileNames, worker, doWorkEventArgs);
-			if (fileNames != null && !string.IsNullOrEmpty(name))
-				fileNames[name] = FileName;
+			WriteAll(worker, doWorkEventArgs);
 		}
 
 		/// <summary>
@@ -299,11 +257,6 @@ namespace devDept.Eyeshot.Translators
 			return formatType.dwg;
 		}
 
-		internal string GetFileExtension()
-		{
-			return GetFormat() == formatType.dxf ? ".dxf" : ".dwg";
-		}
-
 		/// <summary>
 		/// The drawing format number of each version (the N of the file header "ACN").
 		/// </summary>
@@ -325,17 +278,11 @@ namespace devDept.Eyeshot.Translators
 		/// <summary>
 		/// Writes an ExternalReferenceOverwrite block to its own file, next to this one.
 		/// </summary>
-		internal void WriteExternalBlock(BlockEx block, string blockName, string extension, ExportContext context)
+		internal void WriteExternalBlock(BlockEx block, string blockName, string extension)
 		{
-			string folder = outputFolder;
-			if (string.IsNullOrEmpty(folder) && !string.IsNullOrEmpty(FileName))
-				folder = Path.GetDirectoryName(Path.GetFullPath(FileName));
-			if (string.IsNullOrEmpty(folder))
-				folder = Directory.GetCurrentDirectory();
-
-			string fileName = !string.IsNullOrEmpty(block.XRefPath) ? Path.Combine(folder, block.XRefPath) : Path.Combine(folder, blockName + extension);
-			string prefix = block.Name + Config.XREFDelimiter;
-			DatabaseEntityWriter.WriteBlockDefinition(block, fileNames, prefix, fileName, version, folder, dimScale, layers, sourceBlocks ?? blocks,
+			string folder = GetOutputFolder();
+			string fileName = Path.Combine(folder, DatabaseEntityWriter.ResolveBlockPath(block, string.Empty, blockName, extension));
+			DatabaseEntityWriter.WriteBlockDefinition(block, null, block.Name + Config.XREFDelimiter, fileName, version, folder, 1, layers, sourceBlocks ?? blocks,
 				textStyles, lineTypes, attributeReferenceVisibilityMode, generateThumbnail);
 		}
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Teigha.Core;
@@ -34,13 +35,10 @@ namespace devDept.Eyeshot.Translators
 		protected bool aciColors;
 		/// <summary>The unit of the LineWeight values of the model.</summary>
 		protected lineWeightUnitsType lineWeightUnits = lineWeightUnitsType.Millimeters;
-		protected bool selectedOnly;
 		/// <summary>Folder where the images and external reference files are written; empty means the folder of FileName.</summary>
 		protected string outputFolder;
 		/// <summary>All blocks of the source model, when only some of them are written.</summary>
 		protected BlockKeyedCollection sourceBlocks;
-		/// <summary>Files written for external reference blocks, by block name.</summary>
-		protected Dictionary<string, string> fileNames = new Dictionary<string, string>();
 
 		#endregion
 
@@ -65,7 +63,6 @@ namespace devDept.Eyeshot.Translators
 			textStyles = writeParams.TextStyles;
 			lineTypes = writeParams.LineTypes;
 			units = writeParams.Units;
-			selectedOnly = writeParams.SelectedOnly;
 		}
 
 		#endregion
@@ -95,40 +92,24 @@ namespace devDept.Eyeshot.Translators
 		/// </summary>
 		internal void WriteAll(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
 		{
-			WriteAll(string.Empty, null, worker, doWorkEventArgs);
-		}
-
-		internal void WriteAll(string name, Dictionary<string, string> fileNames, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
-		{
 			LayerKeyedCollection layerList;
 			TextStyleKeyedCollection textStyleList;
 			LineTypeKeyedCollection lineTypeList;
 			BlockKeyedCollection blockList;
 			Dictionary<string, string> mapLineTypeNames, mapBlockNames;
-			PrepareForWriting(name, fileNames, entities, layers, blocks, textStyles, lineTypes,
+			PrepareForWriting(string.Empty, null, entities, layers, blocks, textStyles, lineTypes,
 				out layerList, out textStyleList, out lineTypeList, out mapLineTypeNames, out mapBlockNames, out blockList);
 
-			var app = new ExHostAppServices();
-			try
+			using (var app = new ExHostAppServices())
 			{
 				app.disableOutput(true);
-				OdDbDatabase db = app.createDatabase(true);
-				try
+				using (OdDbDatabase db = app.createDatabase(true))
 				{
 					DimensionHelper.Reset();
-					WriteDatabaseInternal(name, entities, worker, doWorkEventArgs, db, layerList, blockList, mapBlockNames,
+					WriteDatabaseInternal(string.Empty, entities, worker, doWorkEventArgs, db, layerList, blockList, mapBlockNames,
 						textStyleList, lineTypeList, attributeReferenceVisibilityMode, false);
 					WriteFile(db);
 				}
-				finally
-				{
-					if (db != null)
-						db.Dispose();
-				}
-			}
-			finally
-			{
-				app.Dispose();
 			}
 		}
 
@@ -138,37 +119,21 @@ namespace devDept.Eyeshot.Translators
 		protected abstract void WriteFile(OdDbDatabase pDb);
 
 		/// <summary>
-		/// Gathers what is written: the layers, text styles, line types and blocks, each completed
-		/// with the ones the entities use but the collections lack (a layer "0" and the default
-		/// text style are always there), and the maps from each block and line type name to the
-		/// name it gets in the drawing (characters a table name cannot hold become '_').
+		/// Gathers what is written: the layers (with layer "0" and the ones the entities use but the
+		/// collection lacks), text styles, line types and blocks, and the maps from each block and
+		/// line type name to the name it gets in the drawing. name and fileNames are not used.
 		/// </summary>
 		internal void PrepareForWriting(string name, Dictionary<string, string> fileNames, IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks,
 			TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes,
 			out LayerKeyedCollection layerList, out TextStyleKeyedCollection textStyleList, out LineTypeKeyedCollection lineTypeList,
 			out Dictionary<string, string> mapLineTypeNames, out Dictionary<string, string> mapBlockNames, out BlockKeyedCollection blockList)
 		{
-			layerList = new LayerKeyedCollection();
-			if (layers != null)
-				foreach (Layer l in layers)
-					layerList.Add(l);
+			layerList = ToCollection<LayerKeyedCollection, Layer>(layers);
 			if (!layerList.Contains("0"))
 				layerList.Add(new Layer("0"));
-
-			textStyleList = new TextStyleKeyedCollection();
-			if (textStyles != null)
-				foreach (TextStyle t in textStyles)
-					textStyleList.Add(t);
-
-			lineTypeList = new LineTypeKeyedCollection();
-			if (lineTypes != null)
-				foreach (LinePattern lp in lineTypes)
-					lineTypeList.Add(lp);
-
-			blockList = new BlockKeyedCollection();
-			if (blocks != null)
-				foreach (Block b in blocks)
-					blockList.Add(b);
+			textStyleList = ToCollection<TextStyleKeyedCollection, TextStyle>(textStyles);
+			lineTypeList = ToCollection<LineTypeKeyedCollection, LinePattern>(lineTypes);
+			blockList = ToCollection<BlockKeyedCollection, Block>(blocks);
 
 			// Layers used by entities but not listed are added with default values.
 			var used = new List<Entity>();
@@ -185,12 +150,33 @@ namespace devDept.Eyeshot.Translators
 
 			mapBlockNames = new Dictionary<string, string>();
 			foreach (Block b in blockList)
-			{
 				mapBlockNames[b.Name] = ToSymbolName(b.Name);
-				// Blocks written to their own file are recorded under the name of this drawing.
-				if (fileNames != null && b is BlockEx && ((BlockEx)b).ExportMode != WriteAutodesk.blockExportType.Native && !fileNames.ContainsKey(b.Name))
-					fileNames[b.Name] = name;
-			}
+		}
+
+		/// <summary>
+		/// The items as a new collection of the given kind; a repeated key keeps the first item.
+		/// </summary>
+		internal static T ToCollection<T, Q>(IEnumerable<Q> items) where T : EyeshotKeyedCollection<Q>, new() where Q : IKeyedCollectionItem<Q>
+		{
+			T result = new T();
+			if (items != null)
+				foreach (Q item in items)
+					if (!result.Contains(item.GetKey()))
+						result.Add(item);
+			return result;
+		}
+
+		/// <summary>
+		/// Where the files written beside this one go: outputFolder, else the folder of FileName,
+		/// else the current folder.
+		/// </summary>
+		protected string GetOutputFolder()
+		{
+			if (!string.IsNullOrEmpty(outputFolder))
+				return outputFolder;
+			if (!string.IsNullOrEmpty(FileName))
+				return Path.GetDirectoryName(Path.GetFullPath(FileName));
+			return Directory.GetCurrentDirectory();
 		}
 
 		/// <summary>
@@ -220,11 +206,6 @@ namespace devDept.Eyeshot.Translators
 				db.setINSUNITS(FromlinearUnitsType(units));
 			db.setATTMODE(DimensionHelper.FromAttributeReferenceVisibility(attributeVisibility));
 
-			if (layers == null) layers = new LayerKeyedCollection();
-			if (blocks == null) blocks = new BlockKeyedCollection();
-			if (textStyles == null) textStyles = new TextStyleKeyedCollection();
-			if (mapBlockNames == null) mapBlockNames = new Dictionary<string, string>();
-
 			WriteLineTypes(db, lineTypes);
 			Dictionary<string, OdDbObjectId> textStyleIds = WriteTextStyles(db, textStyles);
 			WriteLayers(db, layers);
@@ -232,26 +213,17 @@ namespace devDept.Eyeshot.Translators
 			OdDbObjectId modelSpaceId;
 			using (OdDbSymbolTable blockTable = (OdDbSymbolTable)db.getBlockTableId().openObject(OpenMode.kForRead))
 				modelSpaceId = blockTable.getAt("*Model_Space");
-			OdDbBlockTableRecord modelSpace = (OdDbBlockTableRecord)modelSpaceId.openObject(OpenMode.kForWrite);
-			try
+			using (OdDbBlockTableRecord modelSpace = (OdDbBlockTableRecord)modelSpaceId.openObject(OpenMode.kForWrite))
 			{
 				// Blocks of the source model that are not written are still looked up, so nested
 				// references resolve.
-				BlockKeyedCollection lookupBlocks = blocks;
-				if (sourceBlocks != null)
-				{
-					lookupBlocks = new BlockKeyedCollection();
-					foreach (Block b in blocks) lookupBlocks.Add(b);
-					foreach (Block b in sourceBlocks)
-						if (!lookupBlocks.Contains(b.Name)) lookupBlocks.Add(b);
-				}
+				BlockKeyedCollection lookupBlocks = sourceBlocks == null ? blocks : ToCollection<BlockKeyedCollection, Block>(blocks.Concat(sourceBlocks));
 				var context = new ExportContext(this, db, modelSpace, textStyleIds, textStyles, lookupBlocks, layers);
 
-				WriteBlocks(name, db, blocks, mapBlockNames, context, worker, doWorkEventArgs);
+				WriteBlocks(db, blocks, mapBlockNames, context, worker, doWorkEventArgs);
 
 				if (entities != null)
 				{
-					context.ExportingBlock = false;
 					context.SetModelSpace(modelSpace);
 					for (int i = 0; i < entities.Count; i++)
 					{
@@ -263,10 +235,6 @@ namespace devDept.Eyeshot.Translators
 						WriteOneEntity(entities[i], context, worker, doWorkEventArgs);
 					}
 				}
-			}
-			finally
-			{
-				modelSpace.Dispose();
 			}
 		}
 
@@ -287,8 +255,6 @@ namespace devDept.Eyeshot.Translators
 
 		private static void WriteLineTypes(OdDbDatabase db, LineTypeKeyedCollection lineTypes)
 		{
-			if (lineTypes == null)
-				return;
 			using (OdDbSymbolTable table = (OdDbSymbolTable)db.getLinetypeTableId().openObject(OpenMode.kForWrite))
 			{
 				foreach (LinePattern lp in lineTypes)
@@ -384,30 +350,29 @@ namespace devDept.Eyeshot.Translators
 		/// references also get an external reference record, and ExternalReferenceOverwrite
 		/// blocks are written to their own file.
 		/// </summary>
-		private void WriteBlocks(string name, OdDbDatabase db, BlockKeyedCollection blocks, Dictionary<string, string> mapBlockNames, ExportContext context, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+		private void WriteBlocks(OdDbDatabase db, BlockKeyedCollection blocks, Dictionary<string, string> mapBlockNames, ExportContext context, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
 		{
 			var records = new List<KeyValuePair<Block, OdDbObjectId>>();
 			using (OdDbSymbolTable table = (OdDbSymbolTable)db.getBlockTableId().openObject(OpenMode.kForWrite))
 			{
 				foreach (Block block in blocks)
 				{
-					string blockName;
-					if (!mapBlockNames.TryGetValue(block.Name, out blockName))
-						blockName = ToSymbolName(block.Name);
+					string blockName = mapBlockNames[block.Name];
 					if (table.has(blockName))
 						continue;
 
 					using (OdDbBlockTableRecord record = OdDbBlockTableRecord.createObject())
 					{
 						record.setName(blockName);
-						record.setOrigin(new OdGePoint3d(block.BasePoint.X, block.BasePoint.Y, block.BasePoint.Z));
+						record.setOrigin(DatabaseEntityWriter.ToOdPoint3d(block.BasePoint));
 						records.Add(new KeyValuePair<Block, OdDbObjectId>(block, table.add(record)));
 					}
 
 					BlockEx blockEx = block as BlockEx;
 					if (blockEx != null && blockEx.ExportMode != WriteAutodesk.blockExportType.Native && blockEx.ExportMode != WriteAutodesk.blockExportType.Append)
 					{
-						string extension = this is WriteAutodesk ? ((WriteAutodesk)this).GetFileExtension() : ".dwg";
+						WriteAutodesk autodesk = this as WriteAutodesk;
+						string extension = autodesk != null && autodesk.GetFormat() == WriteAutodesk.formatType.dxf ? ".dxf" : ".dwg";
 						string path = DatabaseEntityWriter.ResolveBlockPath(blockEx, "." + Path.DirectorySeparatorChar, blockName, extension);
 						string xrefName = !string.IsNullOrEmpty(blockEx.XRefName) && blockEx.XRefName != blockName ? ToSymbolName(blockEx.XRefName) : blockName + "_XREF";
 						OdDbObjectId xrefId;
@@ -418,13 +383,13 @@ namespace devDept.Eyeshot.Translators
 							{
 								xrefRecord.setName(xrefName);
 								xrefRecord.setPathName(path);
-								xrefRecord.setOrigin(new OdGePoint3d(block.BasePoint.X, block.BasePoint.Y, block.BasePoint.Z));
+								xrefRecord.setOrigin(DatabaseEntityWriter.ToOdPoint3d(block.BasePoint));
 								xrefId = table.add(xrefRecord);
 							}
-						context.GetExternalReferences()[block.Name] = new ExportContext.ExternalReference(xrefId, path);
+						context.GetExternalReferences()[block.Name] = new ExportContext.ExternalReference(xrefId);
 
-						if (blockEx.ExportMode == WriteAutodesk.blockExportType.ExternalReferenceOverwrite && this is WriteAutodesk)
-							((WriteAutodesk)this).WriteExternalBlock(blockEx, blockName, extension, context);
+						if (blockEx.ExportMode == WriteAutodesk.blockExportType.ExternalReferenceOverwrite && autodesk != null)
+							autodesk.WriteExternalBlock(blockEx, blockName, extension);
 					}
 				}
 			}
@@ -453,18 +418,10 @@ namespace devDept.Eyeshot.Translators
 		/// </summary>
 		public static OdDbMText.AttachmentPoint SetAlignmentData(Text.alignmentType alignment, out TextHorzMode horzMode, out TextVertMode vertMode)
 		{
-			string n = alignment.ToString();
-			int v;
-			if (n.StartsWith("Top")) v = 3;
-			else if (n.StartsWith("Middle")) v = 2;
-			else if (n.StartsWith("Bottom")) v = 1;
-			else v = 0;
-			int h;
-			if (n.EndsWith("Center")) h = 1;
-			else if (n.EndsWith("Right")) h = 2;
-			else h = 0;
-			horzMode = (TextHorzMode)h;
-			vertMode = (TextVertMode)v;
+			// alignmentType lists Top, Middle, Bottom and Baseline, each Left, Center, Right.
+			int a = (int)alignment;
+			horzMode = (TextHorzMode)(a % 3);
+			vertMode = (TextVertMode)(a < 9 ? 3 - a / 3 : 0);
 			return qu(horzMode, vertMode);
 		}
 
@@ -495,28 +452,11 @@ namespace devDept.Eyeshot.Translators
 		public static Text.alignmentType ToAlignmentType(OdDbMText.AttachmentPoint attachment)
 		{
 			int a = (int)attachment;
-			string vertical, horizontal;
-			if (a >= 1 && a <= 9)
-			{
-				vertical = a <= 3 ? "Top" : a <= 6 ? "Middle" : "Bottom";
-				horizontal = ((a - 1) % 3) == 0 ? "Left" : ((a - 1) % 3) == 1 ? "Center" : "Right";
-			}
-			else if (a >= 10 && a <= 12)
-			{
-				vertical = "Baseline";
-				horizontal = a == 10 ? "Left" : a == 11 ? "Center" : "Right";
-			}
-			else if (a >= 21 && a <= 24)
-			{
-				vertical = "Middle";
-				horizontal = "Center";
-			}
-			else
-			{
-				vertical = "Baseline";
-				horizontal = "Left";
-			}
-			return ToTextAlignment(vertical, horizontal);
+			if (a >= 1 && a <= 12)
+				return (Text.alignmentType)(a - 1);
+			if (a >= 21 && a <= 24)
+				return Text.alignmentType.MiddleCenter;
+			return Text.alignmentType.BaselineLeft;
 		}
 
 		/// <summary>
@@ -532,40 +472,20 @@ namespace devDept.Eyeshot.Translators
 		/// </summary>
 		public static CellAlignment GetCellAlignment(Text.alignmentType alignment)
 		{
-			TextHorzMode h;
-			TextVertMode v;
-			SetAlignmentData(alignment, out h, out v);
-			int row = (int)v == 3 ? 0 : (int)v == 2 ? 1 : 2;
-			return (CellAlignment)(row * 3 + (int)h + 1);
-		}
-
-		private static Text.alignmentType ToTextAlignment(string vertical, string horizontal)
-		{
-			Text.alignmentType result;
-			if (System.Enum.TryParse(vertical + horizontal, out result))
-				return result;
-			if (vertical == "Baseline" && System.Enum.TryParse("Base" + horizontal, out result))
-				return result;
-			if (vertical == "Baseline" && System.Enum.TryParse("Bottom" + horizontal, out result))
-				return result;
-			return default(Text.alignmentType);
+			int a = (int)alignment;
+			return (CellAlignment)(a < 9 ? a + 1 : a - 2);
 		}
 
 		/// <summary>
 		/// Drawing units (INSUNITS) to model units; both follow the INSUNITS codes, undefined
 		/// being unitless. A code out of range gives Unitless.
 		/// </summary>
-		public static linearUnitsType ToLinearUnitsType(Teigha.TD.UnitsValue value)
-		{
-			return UnitsFromCode((int)value);
-		}
-
-		/// <summary>
-		/// Drawing units to model units.
-		/// </summary>
 		public static linearUnitsType ToLinearUnitsType(Teigha.Core.UnitsValue value)
 		{
-			return UnitsFromCode((int)value);
+			int code = (int)value;
+			if (code < 0 || code > (int)linearUnitsType.Parsecs)
+				return linearUnitsType.Unitless;
+			return (linearUnitsType)code;
 		}
 
 		/// <summary>
@@ -573,7 +493,7 @@ namespace devDept.Eyeshot.Translators
 		/// </summary>
 		public static linearUnitsType FromAcadUnitsType(Teigha.Core.UnitsValue value)
 		{
-			return UnitsFromCode((int)value);
+			return ToLinearUnitsType(value);
 		}
 
 		/// <summary>
@@ -582,13 +502,6 @@ namespace devDept.Eyeshot.Translators
 		public static Teigha.Core.UnitsValue FromlinearUnitsType(linearUnitsType value)
 		{
 			return (Teigha.Core.UnitsValue)(int)value;
-		}
-
-		private static linearUnitsType UnitsFromCode(int code)
-		{
-			if (code < 0 || code > (int)linearUnitsType.Parsecs)
-				return linearUnitsType.Unitless;
-			return (linearUnitsType)code;
 		}
 
 		/// <summary>
@@ -652,7 +565,7 @@ namespace devDept.Eyeshot.Translators
 				foreach (Point3D p in vertices)
 					using (OdDbPolyFaceMeshVertex vertex = OdDbPolyFaceMeshVertex.createObject())
 					{
-						vertex.setPosition(new OdGePoint3d(p.X, p.Y, p.Z));
+						vertex.setPosition(DatabaseEntityWriter.ToOdPoint3d(p));
 						mesh.appendVertex(vertex);
 					}
 
@@ -768,17 +681,13 @@ namespace devDept.Eyeshot.Translators
 			/// <summary>The external reference record of a block.</summary>
 			public sealed class ExternalReference
 			{
-				internal ExternalReference(OdDbObjectId id, string path)
+				internal ExternalReference(OdDbObjectId id)
 				{
 					Id = id;
-					Path = path;
 				}
 
 				/// <summary>Id of the external reference block record.</summary>
 				public OdDbObjectId Id { get; private set; }
-
-				/// <summary>Path of the referenced file.</summary>
-				public string Path { get; private set; }
 			}
 
 			readonly WriteDatabase writer;
@@ -810,7 +719,7 @@ namespace devDept.Eyeshot.Translators
 			public bool ExportingBlock { get; internal set; }
 
 			/// <summary>Units of the entities being written.</summary>
-			public linearUnitsType Units { get; internal set; }
+			public linearUnitsType Units { get; private set; }
 
 			/// <summary>Number of images written so far; names the next image file.</summary>
 			public int RasterImageCount;
@@ -849,17 +758,8 @@ namespace devDept.Eyeshot.Translators
 			/// </summary>
 			public string GetRasterFolder()
 			{
-				string folder = writer.outputFolder;
-				string baseName = "image";
-				if (!string.IsNullOrEmpty(writer.FileName))
-				{
-					if (string.IsNullOrEmpty(folder))
-						folder = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(writer.FileName));
-					baseName = System.IO.Path.GetFileNameWithoutExtension(writer.FileName);
-				}
-				if (string.IsNullOrEmpty(folder))
-					folder = Directory.GetCurrentDirectory();
-				return System.IO.Path.Combine(folder, baseName + "_");
+				string baseName = string.IsNullOrEmpty(writer.FileName) ? "image" : System.IO.Path.GetFileNameWithoutExtension(writer.FileName);
+				return System.IO.Path.Combine(writer.GetOutputFolder(), baseName + "_");
 			}
 
 			/// <summary>The image dictionary of the database, made on first use.</summary>

@@ -5,24 +5,21 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Translators
 {
 	/// <summary>
-	/// What a database writer writes: the entities and the tables they use, the units, and
-	/// whether only selected entities go out.
+	/// What a database writer writes: the entities and the tables they use, and the units. The
+	/// drawings, materials and selected-only arguments are taken but not used by the writers.
 	/// </summary>
 	public class WriteDatabaseParams
 	{
 		/// <summary>
 		/// Takes everything from the environment (a model, or drawings).
 		/// </summary>
-		public WriteDatabaseParams(Environment environment, Drawings drawings = null, bool selectedOnly = false)
+		public WriteDatabaseParams(Environment environment, Drawings drawings, bool selectedOnly)
 		{
-			Drawings = drawings;
-			SelectedOnly = selectedOnly;
 			if (environment != null)
 			{
 				Entities = environment.Entities;
 				Layers = environment.Layers;
 				Blocks = environment.Blocks;
-				Materials = environment.Materials;
 				TextStyles = environment.TextStyles;
 				LineTypes = environment.LineTypes;
 				Units = environment.Units;
@@ -39,39 +36,27 @@ namespace devDept.Eyeshot.Translators
 			Entities = entities;
 			Layers = layers;
 			Blocks = blocks;
-			Materials = materials;
 			TextStyles = textStyles;
 			LineTypes = lineTypes;
 			Units = units;
-			SelectedOnly = selectedOnly;
-			Drawings = drawings;
 		}
 
 		/// <summary>Entities to write.</summary>
-		public IList<Entity> Entities { get; set; }
+		public IList<Entity> Entities { get; private set; }
 
 		/// <summary>Layers to write.</summary>
-		public LayerKeyedCollection Layers { get; set; }
+		public LayerKeyedCollection Layers { get; private set; }
 
 		/// <summary>Blocks to write.</summary>
-		public BlockKeyedCollection Blocks { get; set; }
-
-		/// <summary>Materials of the model.</summary>
-		public MaterialKeyedCollection Materials { get; set; }
+		public BlockKeyedCollection Blocks { get; private set; }
 
 		/// <summary>Text styles to write.</summary>
-		public TextStyleKeyedCollection TextStyles { get; set; }
+		public TextStyleKeyedCollection TextStyles { get; private set; }
 
 		/// <summary>Line types to write.</summary>
-		public LineTypeKeyedCollection LineTypes { get; set; }
+		public LineTypeKeyedCollection LineTypes { get; private set; }
 
 		/// <summary>Linear units of the written drawing.</summary>
 		public linearUnitsType Units { get; set; }
-
-		/// <summary>Only entities whose Selected is true are written.</summary>
-		public bool SelectedOnly { get; set; }
-
-		/// <summary>Drawings (sheets) to write, if any.</summary>
-		public Drawings Drawings { get; set; }
 	}
 }
