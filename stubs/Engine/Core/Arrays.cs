@@ -8,15 +8,10 @@ using EngineStandIn;
 
 namespace Teigha.Core
 {
-  public class OdGePoint3dArray : IDisposable
+  public class OdGePoint3dArray : ArrayWrapper<OdGePoint3d>
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGePoint3dArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdGePoint3dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGePoint3dArray obj)
@@ -24,64 +19,21 @@ namespace Teigha.Core
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
-    ~OdGePoint3dArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
-
     public OdGePoint3dArray() : this(GeValues.NewArray("OdGePoint3dArray"), true)
     {
     }
 
-    public int Count
-    {
-      get { return GeValues.Items(swigCPtr).Count; }
-    }
-
     // A copy of the element, as the engine hands out values.
-    public OdGePoint3d this[int index]
+    protected override OdGePoint3d FromItem(object item)
     {
-      get { return new OdGePoint3d(Handles.Add(GeValues.Clone((Record)GeValues.Items(swigCPtr)[index])), true); }
-      set { GeValues.Items(swigCPtr)[index] = GeValues.Clone(GeValues.Rec(OdGePoint3d.getCPtr(value))); }
-    }
-
-    public void Add(OdGePoint3d value)
-    {
-      GeValues.Items(swigCPtr).Add(GeValues.Clone(GeValues.Rec(OdGePoint3d.getCPtr(value))));
+      return new OdGePoint3d(Handles.Add(GeValues.Clone((Record)item)), true);
     }
   }
 
-  public class OdGePoint2dArray : IDisposable
+  public class OdGePoint2dArray : ArrayWrapper<OdGePoint2d>
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGePoint2dArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdGePoint2dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGePoint2dArray obj)
@@ -89,108 +41,38 @@ namespace Teigha.Core
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
-    ~OdGePoint2dArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
-
     public OdGePoint2dArray() : this(GeValues.NewArray("OdGePoint2dArray"), true)
     {
     }
 
-    public int Count
-    {
-      get { return GeValues.Items(swigCPtr).Count; }
-    }
-
     // A copy of the element, as the engine hands out values.
-    public OdGePoint2d this[int index]
+    protected override OdGePoint2d FromItem(object item)
     {
-      get { return new OdGePoint2d(Handles.Add(GeValues.Clone((Record)GeValues.Items(swigCPtr)[index])), true); }
-      set { GeValues.Items(swigCPtr)[index] = GeValues.Clone(GeValues.Rec(OdGePoint2d.getCPtr(value))); }
+      return new OdGePoint2d(Handles.Add(GeValues.Clone((Record)item)), true);
     }
 
     public void Add(OdGePoint2d value)
     {
-      GeValues.Items(swigCPtr).Add(GeValues.Clone(GeValues.Rec(OdGePoint2d.getCPtr(value))));
+      Items.Add(GeValues.Clone(GeValues.Rec(OdGePoint2d.getCPtr(value))));
     }
   }
 
-  public class OdGeVector3dArray : IDisposable
+  public class OdGeVector3dArray : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeVector3dArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeVector3dArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeVector3dArray obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdGeVector3dArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdGeDoubleArray : IDisposable
+  public class OdGeDoubleArray : ArrayWrapper<double>
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeDoubleArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeDoubleArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeDoubleArray obj)
@@ -198,107 +80,37 @@ namespace Teigha.Core
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
-    ~OdGeDoubleArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
-
     public OdGeDoubleArray() : this(GeValues.NewArray("OdGeDoubleArray"), true)
     {
     }
 
-    public int Count
+    protected override double FromItem(object item)
     {
-      get { return GeValues.Items(swigCPtr).Count; }
-    }
-
-    public double this[int index]
-    {
-      get { return Convert.ToDouble(GeValues.Items(swigCPtr)[index]); }
-      set { GeValues.Items(swigCPtr)[index] = value; }
+      return Convert.ToDouble(item);
     }
 
     public void Add(double value)
     {
-      GeValues.Items(swigCPtr).Add(value);
+      Items.Add(value);
     }
   }
 
-  public class OdGeCurve3dPtrArray : IDisposable
+  public class OdGeCurve3dPtrArray : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeCurve3dPtrArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeCurve3dPtrArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeCurve3dPtrArray obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdGeCurve3dPtrArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdRxObjectPtrArray : IDisposable, IEnumerable<OdRxObject>
+  public class OdRxObjectPtrArray : ValueWrapper, IEnumerable<OdRxObject>
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdRxObjectPtrArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdRxObjectPtrArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdRxObjectPtrArray obj)
@@ -306,40 +118,8 @@ namespace Teigha.Core
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
-    ~OdRxObjectPtrArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
-
     public OdRxObjectPtrArray() : this(GeValues.NewArray("OdRxObjectPtrArray"), true)
     {
-    }
-
-    public int Count
-    {
-      get { return GeValues.Items(swigCPtr).Count; }
     }
 
     // Engine objects are kept by reference (items: Records or pointers); each comes back as the
@@ -359,147 +139,46 @@ namespace Teigha.Core
     }
   }
 
-  public class OdStringArray : IDisposable
+  public class OdStringArray : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdStringArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdStringArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdStringArray obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdStringArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdGsMarkerArray : IDisposable
+  public class OdGsMarkerArray : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGsMarkerArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdGsMarkerArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGsMarkerArray obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdGsMarkerArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdUInt64Array : IDisposable
+  public class OdUInt64Array : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdUInt64Array(IntPtr cPtr, bool cMemoryOwn)
+    public OdUInt64Array(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdUInt64Array obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdUInt64Array()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdInt32Array : IDisposable
+  public class OdInt32Array : ArrayWrapper<int>
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdInt32Array(IntPtr cPtr, bool cMemoryOwn)
+    public OdInt32Array(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdInt32Array obj)
@@ -507,227 +186,61 @@ namespace Teigha.Core
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
 
-    ~OdInt32Array()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
-
     public OdInt32Array() : this(GeValues.NewArray("OdInt32Array"), true)
     {
     }
 
-    public int Count
+    protected override int FromItem(object item)
     {
-      get { return GeValues.Items(swigCPtr).Count; }
-    }
-
-    public int this[int index]
-    {
-      get { return Convert.ToInt32(GeValues.Items(swigCPtr)[index]); }
-      set { GeValues.Items(swigCPtr)[index] = value; }
-    }
-
-    public void Add(int value)
-    {
-      GeValues.Items(swigCPtr).Add(value);
+      return Convert.ToInt32(item);
     }
   }
 
-  public class OdIntArray : IDisposable
+  public class OdIntArray : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdIntArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdIntArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdIntArray obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdIntArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdBoolArray : IDisposable
+  public class OdBoolArray : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdBoolArray(IntPtr cPtr, bool cMemoryOwn)
+    public OdBoolArray(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBoolArray obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdBoolArray()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdUInt16Array : IDisposable
+  public class OdUInt16Array : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdUInt16Array(IntPtr cPtr, bool cMemoryOwn)
+    public OdUInt16Array(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdUInt16Array obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdUInt16Array()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdUInt8Array : IDisposable
+  public class OdUInt8Array : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdUInt8Array(IntPtr cPtr, bool cMemoryOwn)
+    public OdUInt8Array(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdUInt8Array obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdUInt8Array()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdUInt8Array() : this(GeValues.NewArray("OdUInt8Array"), true)
@@ -736,22 +249,6 @@ namespace Teigha.Core
 
     public OdUInt8Array(int capacity) : this(GeValues.NewArray("OdUInt8Array"), true)
     {
-    }
-
-    public int Count
-    {
-      get { return GeValues.Items(swigCPtr).Count; }
-    }
-
-    public byte this[int index]
-    {
-      get { return Convert.ToByte(GeValues.Items(swigCPtr)[index]); }
-      set { GeValues.Items(swigCPtr)[index] = value; }
-    }
-
-    public void Add(byte value)
-    {
-      GeValues.Items(swigCPtr).Add(value);
     }
 
     public T[] ToArray<T>()

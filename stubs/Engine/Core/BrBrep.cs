@@ -12,33 +12,13 @@ namespace Teigha.Core
 {
   public class OdBrBrep : OdRxObject
   {
-    private HandleRef swigCPtr;
-
     public OdBrBrep(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrBrep obj)
     {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Release(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
+      return OdRxObject.getCPtr(obj);
     }
 
     public OdBrBrep() : this(GeValues.NewValue("OdBrBrep"), true)
@@ -47,7 +27,7 @@ namespace Teigha.Core
 
     public bool getTransformation(OdGeMatrix3d xfm)
     {
-      Record r = Handles.Get(swigCPtr);
+      Record r = Handles.Get(getCPtr(this));
       if (r == null || !(r.Values.TryGetValue("m", out var m) && m is double[] a))
         return false;
       GeValues.Rec(OdGeMatrix3d.getCPtr(xfm)).Values["m"] = a.Clone();
@@ -57,105 +37,37 @@ namespace Teigha.Core
 
   public class OdBrComplex : OdBrEntity
   {
-    private HandleRef swigCPtr;
-
     public OdBrComplex(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrComplex obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
-    }
-
-    public OdBrComplex() : this(GeValues.NewValue("OdBrComplex"), true)
-    {
-    }
   }
 
   public class OdBrShell : OdBrEntity
   {
-    private HandleRef swigCPtr;
-
     public OdBrShell(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrShell obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
-    }
-
-    public OdBrShell() : this(GeValues.NewValue("OdBrShell"), true)
-    {
-    }
   }
 
   public class OdBrFace : OdBrEntity
   {
-    private HandleRef swigCPtr;
-
     public OdBrFace(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrFace obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrFace() : this(GeValues.NewValue("OdBrFace"), true)
@@ -171,69 +83,20 @@ namespace Teigha.Core
 
   public class OdBrLoop : OdBrEntity
   {
-    private HandleRef swigCPtr;
-
     public OdBrLoop(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrLoop obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
-    }
-
-    public OdBrLoop() : this(GeValues.NewValue("OdBrLoop"), true)
-    {
-    }
   }
 
   public class OdBrEdge : OdBrEntity
   {
-    private HandleRef swigCPtr;
-
     public OdBrEdge(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrEdge obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrEdge() : this(GeValues.NewValue("OdBrEdge"), true)
@@ -278,33 +141,13 @@ namespace Teigha.Core
 
   public class OdBrVertex : OdBrEntity
   {
-    private HandleRef swigCPtr;
-
     public OdBrVertex(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrVertex obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrVertex() : this(GeValues.NewValue("OdBrVertex"), true)

@@ -6,135 +6,39 @@ using EngineStandIn;
 
 namespace Teigha.Core
 {
-  public class OdBrEntity : IDisposable
+  public class OdBrEntity : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdBrEntity(IntPtr cPtr, bool cMemoryOwn)
+    public OdBrEntity(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrEntity obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdBrEntity()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdBrMesh2d : IDisposable
+  public class OdBrMesh2d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdBrMesh2d(IntPtr cPtr, bool cMemoryOwn)
+    public OdBrMesh2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrMesh2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdBrMesh2d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdBrMesh2dFilter : IDisposable
+  public class OdBrMesh2dFilter : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdBrMesh2dFilter(IntPtr cPtr, bool cMemoryOwn)
+    public OdBrMesh2dFilter(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdBrMesh2dFilter obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdBrMesh2dFilter()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
   }
 }

@@ -7,50 +7,9 @@ using EngineStandIn;
 
 namespace Teigha.Core
 {
-  public class OdBrTraverser : IDisposable
+  public class OdBrTraverser : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdBrTraverser(IntPtr cPtr, bool cMemoryOwn)
-    {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrTraverser obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdBrTraverser()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
-
-    public OdBrTraverser() : this(GeValues.NewValue("OdBrTraverser"), true)
+    public OdBrTraverser(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
     }
 
@@ -89,33 +48,8 @@ namespace Teigha.Core
 
   public class OdBrBrepComplexTraverser : OdBrTraverser
   {
-    private HandleRef swigCPtr;
-
     public OdBrBrepComplexTraverser(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrBrepComplexTraverser obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrBrepComplexTraverser() : this(GeValues.NewValue("OdBrBrepComplexTraverser"), true)
@@ -136,33 +70,8 @@ namespace Teigha.Core
 
   public class OdBrComplexShellTraverser : OdBrTraverser
   {
-    private HandleRef swigCPtr;
-
     public OdBrComplexShellTraverser(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrComplexShellTraverser obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrComplexShellTraverser() : this(GeValues.NewValue("OdBrComplexShellTraverser"), true)
@@ -183,33 +92,8 @@ namespace Teigha.Core
 
   public class OdBrShellFaceTraverser : OdBrTraverser
   {
-    private HandleRef swigCPtr;
-
     public OdBrShellFaceTraverser(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrShellFaceTraverser obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrShellFaceTraverser() : this(GeValues.NewValue("OdBrShellFaceTraverser"), true)
@@ -230,33 +114,8 @@ namespace Teigha.Core
 
   public class OdBrFaceLoopTraverser : OdBrTraverser
   {
-    private HandleRef swigCPtr;
-
     public OdBrFaceLoopTraverser(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrFaceLoopTraverser obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrFaceLoopTraverser() : this(GeValues.NewValue("OdBrFaceLoopTraverser"), true)
@@ -277,33 +136,8 @@ namespace Teigha.Core
 
   public class OdBrLoopEdgeTraverser : OdBrTraverser
   {
-    private HandleRef swigCPtr;
-
     public OdBrLoopEdgeTraverser(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdBrLoopEdgeTraverser obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdBrLoopEdgeTraverser() : this(GeValues.NewValue("OdBrLoopEdgeTraverser"), true)

@@ -11,33 +11,13 @@ namespace Teigha.Core
 {
   public class OdGeCircArc2d : OdGeCurve2d
   {
-    private HandleRef swigCPtr;
-
     public OdGeCircArc2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeCircArc2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdGeCircArc2d() : this(GeValues.NewValue("OdGeCircArc2d"), true)
@@ -117,33 +97,8 @@ namespace Teigha.Core
 
   public class OdGeEllipArc2d : OdGeCurve2d
   {
-    private HandleRef swigCPtr;
-
     public OdGeEllipArc2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdGeEllipArc2d obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdGeEllipArc2d(OdGePoint2d cent, OdGeVector2d majorAxis, OdGeVector2d minorAxis, double majorRadius, double minorRadius, double startAng, double endAng) : this(GeValues.NewValue("OdGeEllipArc2d"), true)
@@ -198,33 +153,13 @@ namespace Teigha.Core
 
   public class OdGeLineSeg2d : OdGeCurve2d
   {
-    private HandleRef swigCPtr;
-
     public OdGeLineSeg2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeLineSeg2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdGeLineSeg2d(OdGePoint2d point1, OdGePoint2d point2) : this(GeValues.NewValue("OdGeLineSeg2d"), true)
@@ -248,33 +183,13 @@ namespace Teigha.Core
 
   public class OdGeNurbCurve2d : OdGeCurve2d
   {
-    private HandleRef swigCPtr;
-
     public OdGeNurbCurve2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeNurbCurve2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
   }
 }

@@ -10,65 +10,20 @@ namespace Teigha.Core
 {
   public class OdGeCircArc3d : OdGeCurve3d
   {
-    private HandleRef swigCPtr;
-
     public OdGeCircArc3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeCircArc3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
-    }
   }
 
   public class OdGeEllipArc3d : OdGeCurve3d
   {
-    private HandleRef swigCPtr;
-
     public OdGeEllipArc3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdGeEllipArc3d obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdGeEllipArc3d() : this(GeValues.NewValue("OdGeEllipArc3d"), true)
@@ -119,33 +74,13 @@ namespace Teigha.Core
 
   public class OdGeLineSeg3d : OdGeCurve3d
   {
-    private HandleRef swigCPtr;
-
     public OdGeLineSeg3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeLineSeg3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdGeLineSeg3d() : this(GeValues.NewValue("OdGeLineSeg3d"), true)

@@ -7,47 +7,15 @@ using EngineStandIn;
 
 namespace Teigha.Core
 {
-  public class OdGeMatrix3d : IDisposable
+  public class OdGeMatrix3d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeMatrix3d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeMatrix3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeMatrix3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeMatrix3d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGeMatrix3d() : this(GeValues.NewValue("OdGeMatrix3d"), true)
@@ -58,12 +26,6 @@ namespace Teigha.Core
     public double this[int row, int column]
     {
       get { return GeValues.A(swigCPtr, "m", GeValues.Identity())[row * 4 + column]; }
-      set
-      {
-        double[] m = (double[])GeValues.A(swigCPtr, "m", GeValues.Identity()).Clone();
-        m[row * 4 + column] = value;
-        GeValues.SetA(swigCPtr, "m", m);
-      }
     }
 
     // True when the three axes (columns of the linear part) are non-zero and mutually perpendicular.
@@ -109,47 +71,15 @@ namespace Teigha.Core
     }
   }
 
-  public class OdGeMatrix2d : IDisposable
+  public class OdGeMatrix2d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeMatrix2d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeMatrix2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeMatrix2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeMatrix2d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
   }
 }

@@ -8,47 +8,15 @@ using EngineStandIn;
 
 namespace Teigha.Core
 {
-  public class OdGeExtents3d : IDisposable
+  public class OdGeExtents3d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeExtents3d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeExtents3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeExtents3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeExtents3d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGeExtents3d() : this(GeValues.NewValue("OdGeExtents3d"), true)
@@ -69,91 +37,27 @@ namespace Teigha.Core
     }
   }
 
-  public class OdGeExtents2d : IDisposable
+  public class OdGeExtents2d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeExtents2d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeExtents2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeExtents2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdGeExtents2d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdGeScale3d : IDisposable
+  public class OdGeScale3d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeScale3d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeScale3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeScale3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeScale3d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGeScale3d(double factorX, double factorY, double factorZ) : this(GeValues.NewValue("OdGeScale3d"), true)
@@ -182,135 +86,39 @@ namespace Teigha.Core
     }
   }
 
-  public class OdGeTol : IDisposable
+  public class OdGeTol : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeTol(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeTol(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeTol obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdGeTol()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdGeKnotVector : IDisposable
+  public class OdGeKnotVector : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeKnotVector(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeKnotVector(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeKnotVector obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
     }
-
-    ~OdGeKnotVector()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
-    }
   }
 
-  public class OdGeTrMesh : IDisposable
+  public class OdGeTrMesh : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeTrMesh(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeTrMesh(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeTrMesh obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeTrMesh()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
   }
 
@@ -331,9 +139,6 @@ namespace Teigha.Core
 
     public enum OdGeKnotParameterization
     {
-      kChord = 0,
-      kSqrtChord = 1,
-      kUniform = 2
     }
   }
 }

@@ -9,33 +9,8 @@ namespace Teigha.Core
 {
   public class OdGePlanarEnt : OdGeSurface
   {
-    private HandleRef swigCPtr;
-
     public OdGePlanarEnt(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdGePlanarEnt obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public void getCoordSystem(OdGePoint3d origin, OdGeVector3d axis1, OdGeVector3d axis2)
@@ -48,33 +23,13 @@ namespace Teigha.Core
 
   public class OdGePlane : OdGePlanarEnt
   {
-    private HandleRef swigCPtr;
-
     public OdGePlane(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGePlane obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     public OdGePlane() : this(GeValues.NewValue("OdGePlane"), true)

@@ -7,47 +7,15 @@ using EngineStandIn;
 
 namespace Teigha.Core
 {
-  public class OdGePoint3d : IDisposable
+  public class OdGePoint3d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGePoint3d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGePoint3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGePoint3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGePoint3d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGePoint3d() : this(GeValues.NewXYZ("OdGePoint3d", 0, 0, 0), true)
@@ -60,19 +28,16 @@ namespace Teigha.Core
 
     public double x
     {
-      set { GeValues.SetD(swigCPtr, "x", value); }
       get { return GeValues.D(swigCPtr, "x"); }
     }
 
     public double y
     {
-      set { GeValues.SetD(swigCPtr, "y", value); }
       get { return GeValues.D(swigCPtr, "y"); }
     }
 
     public double z
     {
-      set { GeValues.SetD(swigCPtr, "z", value); }
       get { return GeValues.D(swigCPtr, "z"); }
     }
 
@@ -82,47 +47,15 @@ namespace Teigha.Core
     }
   }
 
-  public class OdGePoint2d : IDisposable
+  public class OdGePoint2d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGePoint2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGePoint2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGePoint2d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGePoint2d() : this(GeValues.NewXYZ("OdGePoint2d", 0, 0), true)
@@ -135,13 +68,11 @@ namespace Teigha.Core
 
     public double x
     {
-      set { GeValues.SetD(swigCPtr, "x", value); }
       get { return GeValues.D(swigCPtr, "x"); }
     }
 
     public double y
     {
-      set { GeValues.SetD(swigCPtr, "y", value); }
       get { return GeValues.D(swigCPtr, "y"); }
     }
 
@@ -150,47 +81,15 @@ namespace Teigha.Core
     }
   }
 
-  public class OdGeVector3d : IDisposable
+  public class OdGeVector3d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeVector3d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeVector3d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeVector3d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGeVector3d() : this(GeValues.NewXYZ("OdGeVector3d", 0, 0, 0), true)
@@ -203,19 +102,16 @@ namespace Teigha.Core
 
     public double x
     {
-      set { GeValues.SetD(swigCPtr, "x", value); }
       get { return GeValues.D(swigCPtr, "x"); }
     }
 
     public double y
     {
-      set { GeValues.SetD(swigCPtr, "y", value); }
       get { return GeValues.D(swigCPtr, "y"); }
     }
 
     public double z
     {
-      set { GeValues.SetD(swigCPtr, "z", value); }
       get { return GeValues.D(swigCPtr, "z"); }
     }
 
@@ -231,47 +127,15 @@ namespace Teigha.Core
     }
   }
 
-  public class OdGeVector2d : IDisposable
+  public class OdGeVector2d : ValueWrapper
   {
-    private HandleRef swigCPtr;
-    protected bool swigCMemOwn;
-
-    public OdGeVector2d(IntPtr cPtr, bool cMemoryOwn)
+    public OdGeVector2d(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCMemOwn = cMemoryOwn;
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGeVector2d obj)
     {
       return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    ~OdGeVector2d()
-    {
-      Dispose(false);
-    }
-
-    public void Dispose()
-    {
-      Dispose(true);
-      GC.SuppressFinalize(this);
-    }
-
-    protected virtual void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Free(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-      }
     }
 
     public OdGeVector2d(double xx, double yy) : this(GeValues.NewXYZ("OdGeVector2d", xx, yy), true)
@@ -280,13 +144,11 @@ namespace Teigha.Core
 
     public double x
     {
-      set { GeValues.SetD(swigCPtr, "x", value); }
       get { return GeValues.D(swigCPtr, "x"); }
     }
 
     public double y
     {
-      set { GeValues.SetD(swigCPtr, "y", value); }
       get { return GeValues.D(swigCPtr, "y"); }
     }
   }

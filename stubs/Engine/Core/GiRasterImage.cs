@@ -8,76 +8,25 @@ namespace Teigha.Core
 {
   public class OdGiRasterImage : OdRxObject
   {
-    private HandleRef swigCPtr;
-
     public OdGiRasterImage(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdGiRasterImage obj)
     {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Release(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
+      return OdRxObject.getCPtr(obj);
     }
 
     public enum Units
     {
-      kNone = 0,
-      kMillimeter = 1,
-      kCentimeter = 2,
-      kMeter = 3,
-      kKilometer = 4,
-      kInch = 5,
-      kFoot = 6
+      kInch = 5
     }
   }
 
   public class OdGiRasterImageDesc : OdGiRasterImage
   {
-    private HandleRef swigCPtr;
-
     public OdGiRasterImageDesc(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdGiRasterImageDesc obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        if (swigCPtr.Handle != IntPtr.Zero)
-        {
-          if (swigCMemOwn)
-          {
-            swigCMemOwn = false;
-            Handles.Release(swigCPtr.Handle);
-          }
-          swigCPtr = new HandleRef(null, IntPtr.Zero);
-        }
-        base.Dispose(disposing);
-      }
     }
 
     // A plain image description: "pixelWidth", "pixelHeight", "units".

@@ -10,25 +10,8 @@ namespace Teigha.PRC
 {
   public class OdPrcFile : OdRxObject
   {
-    private HandleRef swigCPtr;
-
     public OdPrcFile(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdPrcFile obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-        base.Dispose(disposing);
-      }
     }
 
     public static OdPrcFile createObject()
@@ -52,14 +35,14 @@ namespace Teigha.PRC
       pStream.getBytes(data);
       if (!PrcContent.IsPrc(data))
         throw new OdError(OdResult.eInvalidInput, "the stream holds no PRC data");
-      GeValues.Rec(swigCPtr).Values["content"] = data;
+      GeValues.Rec(getCPtr(this)).Values["content"] = data;
     }
 
     public void writeFile(OdStreamBuf pStream)
     {
       if (pStream == null)
         throw new OdError(OdResult.eNullPtr, "no stream to write");
-      Record r = GeValues.Rec(swigCPtr);
+      Record r = GeValues.Rec(getCPtr(this));
       if (!(r.Values.TryGetValue("content", out var c) && c is byte[] data))
         throw new OdError(OdResult.eInvalidInput, "nothing was read");
       pStream.putBytes(data);
