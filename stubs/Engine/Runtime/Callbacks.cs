@@ -4,34 +4,27 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Teigha.Core;
 
 namespace EngineStandIn
 {
   public static class Callbacks
   {
-    static Type NativeDelegate(string name)
+    // The function pointer as TD_Db's delegate type of that name.
+    static Delegate NativeDelegate(IntPtr fn, string name)
     {
-      Type tdDb = TypeMap.Find("TD_Db");
-      return tdDb?.GetNestedType(name);
+      return Marshal.GetDelegateForFunctionPointer(fn, TypeMap.Find("TD_Db").GetNestedType(name));
     }
 
-    static object Arg(Type t, object v)
-    {
-      if (v != null && t.IsInstanceOfType(v)) return v;
-      return Native.Convert(v, t);
-    }
-
-    // Calls fn with one fragment record per paragraph of the MText's contents; a zero result stops.
-    public static unsafe void ExplodeFragments(Call c)
+    // Calls fn(fragment, arg) with one fragment record per paragraph of the MText's contents; a
+    // zero result stops.
+    public static void ExplodeFragments(Call c)
     {
       IntPtr fn = c.N > 1 ? Dispatcher.PtrOf(c.Args[1]) : IntPtr.Zero;
       IntPtr prm = c.N > 2 ? Dispatcher.PtrOf(c.Args[2]) : IntPtr.Zero;
       if (fn == IntPtr.Zero || c.Self == null)
         return;
       string contents = c.Self.Values.TryGetValue("contents", out var s) ? s as string ?? "" : "";
-      Type dt = NativeDelegate("OdDbMTextEnumDelegateNative");
-      Delegate d = dt != null ? Marshal.GetDelegateForFunctionPointer(fn, dt) : null;
+      Delegate d = NativeDelegate(fn, "OdDbMTextEnumDelegateNative");
       foreach (string text in contents.Split(new[] { "\\P" }, StringSplitOptions.None))
       {
         Record frag = new Record("OdDbMTextFragment", true);
@@ -43,72 +36,45 @@ namespace EngineStandIn
         object r;
         try
         {
-          if (d != null)
-          {
-            var ps = dt.GetMethod("Invoke").GetParameters();
-            r = d.DynamicInvoke(Arg(ps[0].ParameterType, fp), Arg(ps[1].ParameterType, prm));
-          }
-          else
-            r = ((delegate* unmanaged<IntPtr, IntPtr, int>)fn)(fp, prm);
+          r = d.DynamicInvoke(fp, prm);
         }
         finally
         {
           Handles.Free(fp);
         }
-        if (r != null && Native.ToLong(r) == 0)
+        if (Native.ToLong(r) == 0)
           break;
       }
     }
 
-    // The import reads no PDF: it asks the callback for a preferable font for each font name the
-    // importer was given (Values "fonts"), else for the standard PDF font, and keeps the answers.
+    // The import reads no PDF: it asks the callback (fontName, fontFamily, flags) for a preferable
+    // font for each font name the importer was given (Values "fonts"), else for the standard PDF
+    // font, and keeps the answers.
     public static object Import(Call c)
     {
       IntPtr fn = c.Self.Values["fontcallback"] is IntPtr p ? p : IntPtr.Zero;
       if (fn == IntPtr.Zero)
         return 0;
-      Type dt = NativeDelegate("PreferableFontCallbackDelegateNative");
-      if (dt == null)
-        throw new OdError(OdResult.eNotImplemented, "the font callback's delegate type is missing");
-      Delegate d = Marshal.GetDelegateForFunctionPointer(fn, dt);
-      var ps = dt.GetMethod("Invoke").GetParameters();
+      Delegate d = NativeDelegate(fn, "PreferableFontCallbackDelegateNative");
       List<object> fonts = c.Self.Values.TryGetValue("fonts", out var f) && f is List<object> l ? l : new List<object> { "Helvetica" };
       var answers = new List<object>();
       foreach (object font in fonts)
       {
         string name = font as string ?? "";
-        var args = new object[ps.Length];
-        var allocated = new List<IntPtr>();
-        for (int i = 0; i < ps.Length; i++)
-        {
-          Type t = ps[i].ParameterType;
-          if (i < 2 && t == typeof(IntPtr))
-          {
-            IntPtr sp = Marshal.StringToCoTaskMemUni(name);
-            allocated.Add(sp);
-            args[i] = sp;
-          }
-          else if (i < 2 && t == typeof(string))
-            args[i] = name;
-          else
-            args[i] = Native.Default(t);
-        }
-        object r;
+        IntPtr fontName = Marshal.StringToCoTaskMemUni(name), fontFamily = Marshal.StringToCoTaskMemUni(name);
+        IntPtr answer;
         try
         {
-          r = d.DynamicInvoke(args);
+          answer = (IntPtr)d.DynamicInvoke(fontName, fontFamily, 0);
         }
         finally
         {
-          foreach (IntPtr a in allocated) Marshal.FreeCoTaskMem(a);
+          Marshal.FreeCoTaskMem(fontName);
+          Marshal.FreeCoTaskMem(fontFamily);
         }
-        if (r is IntPtr rp && rp != IntPtr.Zero)
-        {
-          answers.Add(Marshal.PtrToStringAnsi(rp));
-          Marshal.FreeCoTaskMem(rp);
-        }
-        else
-          answers.Add(r as string);
+        answers.Add(answer != IntPtr.Zero ? Marshal.PtrToStringAnsi(answer) : null);
+        if (answer != IntPtr.Zero)
+          Marshal.FreeCoTaskMem(answer);
       }
       c.Self.Values["preferablefonts"] = answers;
       return 0;

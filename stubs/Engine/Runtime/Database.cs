@@ -15,11 +15,12 @@ namespace EngineStandIn
     static readonly object No = Dispatcher.NotHandled;
 
     static bool IsId(Record r) => r != null && r.IsValue && (r.ClassName.EndsWith("ObjectId") || r.ClassName.EndsWith("PointerId") || r.ClassName.EndsWith("OwnershipId") || r.Values.ContainsKey("object"));
-    static bool Is(Record r, string baseName) => r != null && !r.IsValue && TypeMap.Derives(r.ClassName, baseName);
-    static bool IsTable(Record r) => r != null && !r.IsValue && (Is(r, "OdDbSymbolTable") || (r.ClassName.StartsWith("OdDb") && r.ClassName.EndsWith("Table")));
+    static bool IsObj(Record r) => r != null && !r.IsValue;
+    static bool Is(Record r, string baseName) => IsObj(r) && TypeMap.Derives(r.ClassName, baseName);
+    static bool IsTable(Record r) => IsObj(r) && (Is(r, "OdDbSymbolTable") || (r.ClassName.StartsWith("OdDb") && r.ClassName.EndsWith("Table")));
     static bool IsDict(Record r) => Is(r, "OdDbDictionary");
     static bool IsIter(Record r) => r != null && r.Values.ContainsKey("iter");
-    static bool IsDb(Record r) => r != null && !r.IsValue && Is(r, "OdDbDatabase");
+    static bool IsDb(Record r) => Is(r, "OdDbDatabase");
 
     public static Record Target(Record id) => id != null && id.Values.TryGetValue("object", out var o) ? o as Record : null;
 
@@ -41,7 +42,7 @@ namespace EngineStandIn
       return list;
     }
 
-    static string NameOf(Record r) => r != null && r.Values.TryGetValue("name", out var n) ? n as string : null;
+    internal static string NameOf(Record r) => r != null && r.Values.TryGetValue("name", out var n) ? n as string : null;
 
     // Things records of some classes start with.
     internal static void Init(Record r)
@@ -82,6 +83,14 @@ namespace EngineStandIn
               AddToDb(sub, db, r);
     }
 
+    // obj goes into owner's list (Values[key]) and so into owner's database.
+    internal static void Append(Record owner, Record obj, string key = "items")
+    {
+      Items(owner, key).Add(obj);
+      obj.Refs++;
+      AddToDb(obj, owner.Database, owner);
+    }
+
     static Record Table(Record db, string key) => Target(db.Values.TryGetValue(key, out var v) ? v as Record : null);
 
     static Record AddRecord(Record table, string cls, string name)
@@ -92,7 +101,7 @@ namespace EngineStandIn
       return r;
     }
 
-    static Record Point(double x, double y, double z)
+    internal static Record Point(double x, double y, double z)
     {
       Record p = new Record("OdGePoint3d", true);
       p.Values["x"] = x; p.Values["y"] = y; p.Values["z"] = z;
@@ -210,8 +219,6 @@ namespace EngineStandIn
       db.Values["tilemode"] = true;
       db.Values["lwdisplay"] = false;
       db.Values["celweight"] = -1;
-      db.Values["cecolor"] = null;
-      db.Values.Remove("cecolor");
       db.Values["extmin"] = Point(1e20, 1e20, 1e20);
       db.Values["extmax"] = Point(-1e20, -1e20, -1e20);
       db.Values["limmin"] = Point2(0, 0);
@@ -278,38 +285,24 @@ namespace EngineStandIn
     {
       if (table == null || name == null) return null;
       foreach (object o in Items(table))
-        if (o is Record r && !Erased(r) && string.Equals(NameOf(r), name, StringComparison.OrdinalIgnoreCase))
+        if (o is Record r && string.Equals(NameOf(r), name, StringComparison.OrdinalIgnoreCase))
           return r;
       return null;
     }
 
-    static bool Erased(Record r) => r != null && r.Values.TryGetValue("erased", out var e) && e is bool b && b;
-
-    static Record NewIterator(string cls, IEnumerable<object> items, List<object> keys = null)
+    // An iterator over a snapshot of the items, at the first one (or the last one, going back).
+    internal static Record NewIterator(string cls, IEnumerable<object> items, bool atBeginning = true)
     {
       Record it = new Record(cls);
       List<object> snapshot = new List<object>(items);
       it.Values["iter"] = snapshot;
-      if (keys != null) it.Values["iterkeys"] = new List<object>(keys);
-      it.Values["pos"] = 0;
-      it.Values["skip"] = true;
-      Skip(it, 1);
+      it.Values["pos"] = atBeginning ? 0 : snapshot.Count - 1;
       Handles.Add(it);
       return it;
     }
 
     static List<object> IterItems(Record it) => (List<object>)it.Values["iter"];
     static int Pos(Record it) => (int)it.Values["pos"];
-
-    static void Skip(Record it, int dir)
-    {
-      List<object> l = IterItems(it);
-      int p = Pos(it);
-      bool skip = it.Values.TryGetValue("skip", out var s) && s is bool b && b;
-      while (skip && p >= 0 && p < l.Count && Erased(l[p] as Record))
-        p += dir;
-      it.Values["pos"] = p;
-    }
 
     static Record Current(Record it)
     {
@@ -318,12 +311,10 @@ namespace EngineStandIn
       return p >= 0 && p < l.Count ? l[p] as Record : null;
     }
 
-    static object Open(Record obj, bool openErased)
+    static object Open(Record obj)
     {
       if (obj == null)
         throw new OdError(OdResult.eNullObjectId, "Null object id: there is no object to open.");
-      if (Erased(obj) && !openErased)
-        throw new OdError(OdResult.eWasErased, "The object was erased.");
       if (Handles.Get(obj.Ptr) != obj)
         Handles.Add(obj);
       return obj;
@@ -392,7 +383,7 @@ namespace EngineStandIn
     static Record CopyChain(Record rb, Func<Record, bool> stop)
     {
       Record head = null, tail = null;
-      for (Record r = rb; r != null; r = r.Values.TryGetValue("next", out var n) ? n as Record : null)
+      for (Record r = rb; r != null; r = Next(r))
       {
         if (head != null && stop != null && stop(r)) break;
         Record c = new Record(r.ClassName);
@@ -404,6 +395,14 @@ namespace EngineStandIn
         tail = c;
       }
       return head;
+    }
+
+    static Record Next(Record rb) => rb.Values.TryGetValue("next", out var n) ? n as Record : null;
+
+    static Record Last(Record rb)
+    {
+      while (Next(rb) is Record n) rb = n;
+      return rb;
     }
 
     static int Restype(Record rb) => rb != null && rb.Values.TryGetValue("restype", out var t) ? (int)Native.ToLong(t) : 0;
@@ -442,30 +441,25 @@ namespace EngineStandIn
       // ids
       On("kNull_get", c => NewId(null));
       On("isNull", c => c.Self == null ? true : IsId(c.Self) ? Target(c.Self) == null : No);
-      On("isValid", c => c.Self == null ? false : IsId(c.Self) ? Target(c.Self) != null && !Erased(Target(c.Self)) : No);
-      On("isErased", c => IsId(c.Self) ? Erased(Target(c.Self)) : No);
-      On("setNull", c => { if (!IsId(c.Self)) return No; c.Self.Values["object"] = null; return null; });
       Dispatcher.Handler open = c =>
       {
         if (c.Self == null && c.N > 0 && c.Args[0] is HandleRef)
           throw new OdError(OdResult.eNullObjectId, "Null object id: there is no object to open.");
         if (!IsId(c.Self)) return No;
-        bool openErased = c.N > 2 ? c.Bool(2, false) : c.Bool(1, false) && !c.IsInt(1);
-        return Open(Target(c.Self), openErased);
+        return Open(Target(c.Self));
       };
       // openObject gives no object (null) for a null id; safeOpenObject throws.
       On("openObject", c => (c.Self == null && c.N > 0 && c.Args[0] is HandleRef) || IsId(c.Self) && Target(c.Self) == null ? null : open(c));
       On("safeOpenObject", open);
-      foreach (string eq in new[] { "isEqual", "Equals", "equals", "op_Equal", "IsEqual", "isEqualTo", "operatorEqual" })
-        On(eq, c =>
-        {
-          if (!IsId(c.Self) && !(c.Self == null && IsId(c.Rec(1)))) return No;
-          return Target(c.Self) == Target(c.Rec(1));
-        });
+      On("IsEqual", c =>
+      {
+        if (!IsId(c.Self) && !(c.Self == null && IsId(c.Rec(1)))) return No;
+        return Target(c.Self) == Target(c.Rec(1));
+      });
       On("database", c =>
       {
         if (IsId(c.Self)) return Target(c.Self)?.Database;
-        if (c.Self != null && !c.Self.IsValue) return c.Self.Database;
+        if (IsObj(c.Self)) return c.Self.Database;
         return No;
       });
       Dispatcher.Handler handle = c =>
@@ -477,24 +471,8 @@ namespace EngineStandIn
       On("getHandle", handle);
       On("handle", handle);
       On("getDbHandle", handle);
-      On("objectId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : c.Self != null && !c.Self.IsValue ? NewId(c.Self) : No);
-      On("id", c => c.Self != null && !c.Self.IsValue && !IsIter(c.Self) ? NewId(c.Self) : No);
-      On("ownerId", c => c.Self != null && !c.Self.IsValue ? NewId(c.Self.Owner) : No);
-      On("setOwnerId", c => { if (c.Self == null || c.Self.IsValue) return No; c.Self.Owner = Obj(c.Rec(1)); return null; });
-      On("erase", c =>
-      {
-        if (c.Self == null || c.Self.IsValue) return No;
-        c.Self.Values["erased"] = c.Bool(1, true);
-        return null;
-      });
-      On("getHandseed", c => IsDb(c.Self) ? NewHandle((ulong)Native.ToLong(c.Self.Values["handseed"])) : No);
-      On("getOdDbObjectId", c =>
-      {
-        if (!IsDb(c.Self)) return No;
-        Record h = c.Rec(1);
-        ulong want = h != null && h.Values.TryGetValue("value", out var hv) ? (ulong)Native.ToLong(hv) : 0;
-        return NewId(DbFile.FindByHandle(c.Self, want));
-      });
+      On("objectId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : IsObj(c.Self) ? NewId(c.Self) : No);
+      On("id", c => IsObj(c.Self) && !IsIter(c.Self) ? NewId(c.Self) : No);
 
       // colours: setRGB(r, g, b) is read back by red(), green(), blue()
       On("setRGB", c =>
@@ -517,15 +495,14 @@ namespace EngineStandIn
       On("isByBlock", c => c.Self != null && c.Self.ClassName.StartsWith("OdCm") ? ColorMethod(c.Self) == ByColor - 1 : No);
 
       // entities
-      On("setLayer", c => { if (c.Self == null || c.Self.IsValue) return No; SetNamed(c.Self, "layer", "layertableid", c); return null; });
-      On("layer", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "layer", "layertableid", c, false) : No);
-      On("layerId", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "layer", "layertableid", c, true) : No);
-      On("setLinetype", c => { if (c.Self == null || c.Self.IsValue || IsTable(c.Self)) return No; SetNamed(c.Self, "linetype", "linetypetableid", c); return null; });
-      On("linetype", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "linetype", "linetypetableid", c, false) : No);
-      On("linetypeId", c => c.Self != null && !c.Self.IsValue ? GetNamed(c.Self, "linetype", "linetypetableid", c, true) : No);
+      On("setLayer", c => { if (!IsObj(c.Self)) return No; SetNamed(c.Self, "layer", "layertableid", c); return null; });
+      On("layer", c => IsObj(c.Self) ? GetNamed(c.Self, "layer", "layertableid", c, false) : No);
+      On("layerId", c => IsObj(c.Self) ? GetNamed(c.Self, "layer", "layertableid", c, true) : No);
+      On("setLinetype", c => { if (!IsObj(c.Self) || IsTable(c.Self)) return No; SetNamed(c.Self, "linetype", "linetypetableid", c); return null; });
+      On("linetype", c => IsObj(c.Self) ? GetNamed(c.Self, "linetype", "linetypetableid", c, false) : No);
       On("setDatabaseDefaults", c =>
       {
-        if (c.Self == null || c.Self.IsValue) return No;
+        if (!IsObj(c.Self)) return No;
         Defaults(c.Self, Obj(c.Rec(1)) ?? c.Self.Database);
         return null;
       });
@@ -539,9 +516,7 @@ namespace EngineStandIn
         string name = NameOf(rec);
         if (name != null && FindInTable(c.Self, name) != null)
           throw new OdError(OdResult.eDuplicateKey, "A record named '" + name + "' is already in the table.");
-        Items(c.Self).Add(rec);
-        rec.Refs++;
-        AddToDb(rec, c.Self.Database, c.Self);
+        Append(c.Self, rec);
         return NewId(rec);
       });
       On("getAt", c =>
@@ -549,7 +524,7 @@ namespace EngineStandIn
         if (IsTable(c.Self))
         {
           Record r = FindInTable(c.Self, c.Str(1));
-          if (c.IsInt(2)) return r != null ? Open(r, c.Bool(3, false)) : null;
+          if (c.IsInt(2)) return r != null ? Open(r) : null;
           return NewId(r);
         }
         if (IsDict(c.Self))
@@ -558,21 +533,13 @@ namespace EngineStandIn
           Record r = i >= 0 ? Items(c.Self)[i] as Record : null;
           if (c.N > 2 && c.Args[2] is Enum st)
             c.Args[2] = Enum.ToObject(st.GetType(), (int)(r == null ? OdResult.eKeyNotFound : OdResult.eOk));
-          if (c.IsInt(2)) return r != null ? Open(r, false) : null;
+          if (c.IsInt(2)) return r != null ? Open(r) : null;
           return NewId(r);
         }
+        // the class dictionary: the class record of that name
         if (c.Self != null && c.Self.ClassName == "OdRxDictionary" && c.IsStr(1))
-        {
-          if (c.Self.Values.TryGetValue("entry:" + c.Str(1), out var e)) return e;
           return string.IsNullOrEmpty(c.Str(1)) ? null : Rx.ClassRecord(c.Str(1));
-        }
         return No;
-      });
-      On("putAt", c =>
-      {
-        if (c.Self == null || c.Self.ClassName != "OdRxDictionary") return No;
-        Dispatcher.Store(c.Self, "entry:" + c.Str(1), c.Rec(2));
-        return c.Rec(2);
       });
       On("has", c =>
       {
@@ -580,8 +547,6 @@ namespace EngineStandIn
           return c.IsStr(1) ? FindInTable(c.Self, c.Str(1)) != null : Items(c.Self).Contains(Obj(c.Rec(1)));
         if (IsDict(c.Self))
           return c.IsStr(1) ? DictIndex(c.Self, c.Str(1)) >= 0 : Items(c.Self).Contains(Obj(c.Rec(1)));
-        if (c.Self != null && c.Self.ClassName == "OdRxDictionary")
-          return c.Self.Values.ContainsKey("entry:" + c.Str(1)) || TypeMap.Has(c.Str(1));
         return No;
       });
       On("setAt", c =>
@@ -614,33 +579,23 @@ namespace EngineStandIn
       {
         Record s = c.Self;
         if (IsTable(s))
-        {
-          Record it = NewIterator("OdDbSymbolTableIterator", Items(s));
-          if (!c.Bool(1, true)) { it.Values["pos"] = IterItems(it).Count - 1; Skip(it, -1); }
-          return it;
-        }
+          return NewIterator("OdDbSymbolTableIterator", Items(s), c.Bool(1, true));
         if (IsDict(s))
-          return NewIterator("OdDbDictionaryIterator", Items(s), Items(s, "keys"));
-        if (Is(s, "OdDbBlockTableRecord") || (s != null && !s.IsValue && s.ClassName.EndsWith("BlockTableRecord")))
-        {
-          Record it = NewIterator("OdDbObjectIterator", Items(s));
-          if (!c.Bool(1, true)) { it.Values["pos"] = IterItems(it).Count - 1; Skip(it, -1); }
-          return it;
-        }
+          return NewIterator("OdDbDictionaryIterator", Items(s));
+        if (Is(s, "OdDbBlockTableRecord") || (IsObj(s) && s.ClassName.EndsWith("BlockTableRecord")))
+          return NewIterator("OdDbObjectIterator", Items(s), c.Bool(1, true));
         return No;
       });
 
       // block table records, layouts, references
       On("appendOdDbEntity", c =>
       {
-        if (c.Self == null || c.Self.IsValue) return No;
+        if (!IsObj(c.Self)) return No;
         Record ent = Obj(c.Rec(1));
         if (ent == null) throw new OdError(OdResult.eNullPtr, "No entity to append.");
         if (ent.Owner != null && ent.Owner != c.Self)
           throw new OdError(OdResult.eInvalidInput, "The entity is already owned by another record.");
-        Items(c.Self).Add(ent);
-        ent.Refs++;
-        AddToDb(ent, c.Self.Database, c.Self);
+        Append(c.Self, ent);
         Defaults(ent, c.Self.Database);
         return NewId(ent);
       });
@@ -649,86 +604,53 @@ namespace EngineStandIn
       foreach (string k in new[] { "PlotPaperSize", "PlotOrigin", "CustomPrintScale" })
         On("get" + k, c =>
         {
-          if (c.Self == null || c.Self.IsValue || c.N < 3) return No;
+          if (!IsObj(c.Self) || c.N < 3) return No;
           double d = k == "CustomPrintScale" ? 1.0 : 0.0;
           string key = k.ToLowerInvariant();
           c.Args[1] = c.Self.Values.TryGetValue(key, out var a) ? Native.ToDouble(a) : d;
           c.Args[2] = c.Self.Values.TryGetValue(key + "#2", out var b) ? Native.ToDouble(b) : d;
           return null;
         });
-      On("isLayout", c => c.Self != null && !c.Self.IsValue && Is(c.Self, "OdDbBlockTableRecord") ? Target(c.Self.Values.TryGetValue("layoutid", out var l) ? l as Record : null) != null : No);
+      On("isLayout", c => Is(c.Self, "OdDbBlockTableRecord") ? Target(c.Self.Values.TryGetValue("layoutid", out var l) ? l as Record : null) != null : No);
       On("appendAttribute", c =>
       {
-        if (c.Self == null || c.Self.IsValue) return No;
+        if (!IsObj(c.Self)) return No;
         Record att = Obj(c.Rec(1));
         if (att == null) throw new OdError(OdResult.eNullPtr, "No attribute to append.");
-        Items(c.Self, "attributes").Add(att);
-        att.Refs++;
-        AddToDb(att, c.Self.Database, c.Self);
+        Append(c.Self, att, "attributes");
         Defaults(att, c.Self.Database);
         return NewId(att);
       });
-      On("attributeIterator", c => c.Self != null && !c.Self.IsValue ? NewIterator("OdDbObjectIterator", Items(c.Self, "attributes")) : No);
+      On("attributeIterator", c => IsObj(c.Self) ? NewIterator("OdDbObjectIterator", Items(c.Self, "attributes")) : No);
 
       // iterators
       On("start", c =>
       {
         if (!IsIter(c.Self)) return No;
-        bool atBeginning = c.Bool(1, true);
-        c.Self.Values["skip"] = c.Bool(2, true);
-        c.Self.Values["pos"] = atBeginning ? 0 : IterItems(c.Self).Count - 1;
-        Skip(c.Self, atBeginning ? 1 : -1);
+        c.Self.Values["pos"] = c.Bool(1, true) ? 0 : IterItems(c.Self).Count - 1;
         return null;
       });
       On("done", c => IsIter(c.Self) ? Current(c.Self) == null : No);
-      Dispatcher.Handler step = c =>
+      On("step", c =>
       {
         if (!IsIter(c.Self)) return No;
-        bool forward = c.Bool(1, true);
-        if (c.IsBool(2)) c.Self.Values["skip"] = c.Bool(2, true);
-        c.Self.Values["pos"] = Pos(c.Self) + (forward ? 1 : -1);
-        Skip(c.Self, forward ? 1 : -1);
+        c.Self.Values["pos"] = Pos(c.Self) + (c.Bool(1, true) ? 1 : -1);
         return c.Ret == typeof(bool) ? Current(c.Self) != null : (object)null;
-      };
-      On("step", step);
-      On("next", c => IsIter(c.Self) ? step(new Call { Entry = c.Entry, Cls = c.Cls, Member = c.Member, Ret = c.Ret, Args = new object[] { c.Args[0] }, Self = c.Self }) : No);
-      On("getRecordId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : No);
+      });
       Dispatcher.Handler current = c =>
       {
         if (!IsIter(c.Self)) return No;
         Record r = Current(c.Self);
         if (r == null) throw new OdError(OdResult.eNullObjectId, "The iterator is done: there is no object to open.");
-        return Open(r, true);
+        return Open(r);
       };
       On("entity", current);
       On("getRecord", current);
-      On("getObject", c =>
-      {
-        if (IsIter(c.Self)) return current(c);
-        if (c.Self != null && c.Self.ClassName == "OdDbObjectId") return Open(Target(c.Self), c.Bool(2, false));
-        return No;
-      });
-      On("objectAt", current);
-      On("name", c =>
-      {
-        if (!IsIter(c.Self) || !c.Self.Values.ContainsKey("iterkeys")) return No;
-        List<object> keys = (List<object>)c.Self.Values["iterkeys"];
-        int p = Pos(c.Self);
-        return p >= 0 && p < keys.Count ? keys[p] : "";
-      });
-      On("seek", c =>
-      {
-        if (!IsIter(c.Self)) return No;
-        Record want = Obj(c.Rec(1));
-        int i = IterItems(c.Self).IndexOf(want);
-        if (i >= 0) c.Self.Values["pos"] = i;
-        return c.Ret == typeof(bool) ? i >= 0 : (object)null;
-      });
 
       // xdata
       On("setXData", c =>
       {
-        if (c.Self == null || c.Self.IsValue) return No;
+        if (!IsObj(c.Self)) return No;
         Record rb = c.Rec(1);
         List<object> chains = Items(c.Self, "xdata");
         // One chain per application (a 1001 item names it); a new chain for an application
@@ -745,9 +667,7 @@ namespace EngineStandIn
           // A chain of the application name alone removes the application's data.
           if (app == null || chain.Values.ContainsKey("next"))
             chains.Add(chain);
-          Record n = r;
-          do n = n.Values.TryGetValue("next", out var nx) ? nx as Record : null; while (n != null && Restype(n) != 1001);
-          r = n;
+          do r = Next(r); while (r != null && Restype(r) != 1001);
         }
         return null;
       });
@@ -761,11 +681,11 @@ namespace EngineStandIn
       On("getValue", c => c.Self != null && c.N == 1 && c.Self.Values.TryGetValue("variant", out var v) ? Helpers.MarshalVariant(v) : No);
       On("deleteVariant", c => { Helpers.FreeVariant(c.N > 0 ? Dispatcher.PtrOf(c.Args[0]) : IntPtr.Zero); return null; });
       // an xrecord's chain: kept as a copy, handed out as a copy
-      On("setFromRbChain", c => { if (c.Self == null || c.Self.IsValue) return No; c.Self.Values["rbchain"] = CopyChain(c.Rec(1), null); return 0; });
-      On("rbChain", c => c.Self != null && !c.Self.IsValue ? CopyChain(c.Self.Values.TryGetValue("rbchain", out var rb) ? rb as Record : null, null) : No);
+      On("setFromRbChain", c => { if (!IsObj(c.Self)) return No; c.Self.Values["rbchain"] = CopyChain(c.Rec(1), null); return 0; });
+      On("rbChain", c => IsObj(c.Self) ? CopyChain(c.Self.Values.TryGetValue("rbchain", out var rb) ? rb as Record : null, null) : No);
       On("xData", c =>
       {
-        if (c.Self == null || c.Self.IsValue) return No;
+        if (!IsObj(c.Self)) return No;
         string app = c.Str(1);
         Record head = null, tail = null;
         foreach (object o in Items(c.Self, "xdata"))
@@ -775,7 +695,7 @@ namespace EngineStandIn
             continue;
           Record copy = CopyChain(chain, null);
           if (tail == null) head = copy; else Dispatcher.Store(tail, "next", copy);
-          for (tail = copy; tail.Values.TryGetValue("next", out var n) && n is Record nr; tail = nr) { }
+          tail = Last(copy);
         }
         return head;
       });
@@ -794,9 +714,7 @@ namespace EngineStandIn
       On("last", c =>
       {
         if (c.Self == null || c.Self.ClassName != "OdResBuf") return No;
-        Record r = c.Self;
-        while (r.Values.TryGetValue("next", out var n) && n is Record nr) r = nr;
-        return r;
+        return Last(c.Self);
       });
       On("insert", c =>
       {
@@ -823,10 +741,7 @@ namespace EngineStandIn
           db.Values["sydrawingmgr"] = Dispatcher.NewRecord("OdSyDrawingMgr", null);
         return db.Values.TryGetValue("sydrawingmgr", out var mgr) ? mgr : null;
       });
-      On("isDerivedFrom", c => c.Self != null && c.Self.ClassName == "OdRxClass" ? TypeMap.Derives(NameOf(c.Self), NameOf(c.Rec(1))) : No);
       On("loadApp", c => Rx.Module(c.Str(1) ?? ""));
-      On("loadModule", c => Rx.Module(c.Str(1) ?? ""));
-      On("unloadModule", c => true);
 
       // callbacks
       On("explodeFragments", c => { Callbacks.ExplodeFragments(c); return null; });

@@ -60,25 +60,13 @@ namespace EngineStandIn
     // Class records, modules and other databases (xrefs) are not saved as part of this one.
     static bool IsExternal(Record r) => r.Permanent;
 
-    public static Record FindByHandle(Record db, ulong handle)
-    {
-      foreach (Record r in Reachable(db))
-        if (r.Database == db && r.Values.TryGetValue("handle", out var h) && (ulong)Native.ToLong(h) == handle)
-          return r;
-      return null;
-    }
-
     public static void WriteFile(Record db, string fileName)
     {
       try
       {
         File.WriteAllText(fileName, Write(db), new UTF8Encoding(false));
       }
-      catch (IOException e)
-      {
-        throw new OdError(OdResult.eCantOpenFile, "cannot write '" + fileName + "': " + e.Message);
-      }
-      catch (UnauthorizedAccessException e)
+      catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
       {
         throw new OdError(OdResult.eCantOpenFile, "cannot write '" + fileName + "': " + e.Message);
       }

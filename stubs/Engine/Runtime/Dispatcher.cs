@@ -5,13 +5,12 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
-using Teigha.Core;
 
 namespace EngineStandIn
 {
   public sealed class Call
   {
-    public string Entry, Cls, Member;
+    public string Cls, Member;
     public Type Ret;
     public object[] Args;
     public Record Self;
@@ -21,7 +20,6 @@ namespace EngineStandIn
     public bool IsStr(int i) => i < Args.Length && Args[i] is string;
     public string Str(int i) => i < Args.Length ? Args[i] as string : null;
     public bool IsInt(int i) => i < Args.Length && (Args[i] is int || Args[i] is uint || Args[i] is short || Args[i] is ushort || Args[i] is long || Args[i] is byte || Args[i] is sbyte || Args[i] is ulong);
-    public bool IsBool(int i) => i < Args.Length && Args[i] is bool;
     public bool Bool(int i, bool d) => i < Args.Length && Args[i] is bool b ? b : d;
     public long Int(int i, long d) => IsInt(i) ? Native.ToLong(Args[i]) : d;
   }
@@ -102,7 +100,7 @@ namespace EngineStandIn
     public static object Dispatch(string entry, Type ret, object[] args)
     {
       string name = swigSuffix.Replace(entry, "");
-      if (name == "odInitialize" || name.EndsWith("_odInitialize") || name == "odActivate" || name.EndsWith("_odActivate"))
+      if (name == "odInitialize")
         throw Native.LicenceRefused();
       if (name.StartsWith("new_"))
         return NewRecord(name.Substring(4), args);
@@ -113,7 +111,7 @@ namespace EngineStandIn
         return null;
       }
       Split(name, out string cls, out string member);
-      Call c = new Call { Entry = name, Cls = cls, Member = member, Ret = ret, Args = args };
+      Call c = new Call { Cls = cls, Member = member, Ret = ret, Args = args };
       c.Self = args.Length > 0 ? RecordOf(args[0]) : null;
       List<Handler> list = null;
       lock (handlers)
@@ -157,10 +155,7 @@ namespace EngineStandIn
       if (args != null)
       {
         if (args.Length == 1 && RecordOf(args[0]) is Record src && src.ClassName == cls)
-        {
-          foreach (var kv in src.Values)
-            r.Values[kv.Key] = Handles.CloneValue(kv.Value);
-        }
+          Handles.CopyInto(r, src);
         else
           for (int i = 0; i < args.Length; i++)
             r.Values["ctor" + i] = In(args[i]);
@@ -215,6 +210,13 @@ namespace EngineStandIn
       return true;
     }
 
+    // Whether the record is of the class that the class record names, or derives from it.
+    static bool IsKindOf(Record self, Record classRecord)
+    {
+      string want = Database.NameOf(classRecord);
+      return self != null && want != null && TypeMap.Derives(self.ClassName, want);
+    }
+
     static bool Prefixed(string m, string p) => m.Length > p.Length && m.StartsWith(p) && char.IsUpper(m[p.Length]);
 
     static object Generic(Call c)
@@ -233,17 +235,9 @@ namespace EngineStandIn
         case "getRealClassName":
           return self != null ? self.ClassName : c.Cls;
         case "queryX":
-          {
-            Record cl = c.Rec(1);
-            string want = cl != null && cl.Values.TryGetValue("name", out var nm) ? nm as string : null;
-            return self != null && want != null && TypeMap.Derives(self.ClassName, want) ? self.Ptr : IntPtr.Zero;
-          }
+          return IsKindOf(self, c.Rec(1)) ? self.Ptr : IntPtr.Zero;
         case "isKindOf":
-          {
-            Record cl = c.Rec(1);
-            string want = cl != null && cl.Values.TryGetValue("name", out var nm) ? nm as string : null;
-            return self != null && want != null && TypeMap.Derives(self.ClassName, want);
-          }
+          return IsKindOf(self, c.Rec(1));
         case "createObject":
           return NewRecord(c.Cls, null);
         case "copyFrom":
@@ -336,8 +330,7 @@ namespace EngineStandIn
         if (v is Record vr && vr.IsValue && target != null && target.IsValue && target != self)
         {
           target.Values.Clear();
-          foreach (var kv in vr.Values)
-            target.Values[kv.Key] = Handles.CloneValue(kv.Value);
+          Handles.CopyInto(target, vr);
           filled = true;
         }
         else if (target == null && last != null && !(last is HandleRef) && (v is string || (v != null && v.GetType().IsPrimitive)))

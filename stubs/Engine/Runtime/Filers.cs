@@ -16,7 +16,7 @@ namespace EngineStandIn
     static void Fill(Record target, Record src)
     {
       target.Values.Clear();
-      foreach (var kv in src.Values) target.Values[kv.Key] = Handles.CloneValue(kv.Value);
+      Handles.CopyInto(target, src);
     }
 
     internal static void RegisterAll()

@@ -15,8 +15,10 @@ namespace EngineStandIn
     static List<object> Verts(Record r) => Database.Items(r, "vertices");
     static bool HasVerts(Record r) => Obj(r) && r.Values.ContainsKey("vertices");
 
-    static Record Vertex(Call c, int i)
+    // The vertex at the index given as the first argument.
+    static Record Vertex(Call c)
     {
+      int i = (int)c.Int(1, 0);
       List<object> l = Verts(c.Self);
       if (i < 0 || i >= l.Count)
         throw new OdError(OdResult.eInvalidInput, "vertex index " + i + " out of range");
@@ -25,9 +27,8 @@ namespace EngineStandIn
 
     static void Fill(Record target, Record src)
     {
-      if (target == null || src == null) return;
-      foreach (var kv in src.Values)
-        target.Values[kv.Key] = Handles.CloneValue(kv.Value);
+      if (target != null && src != null)
+        Handles.CopyInto(target, src);
     }
 
     static double D(Record r, string k) => r != null && r.Values.TryGetValue(k, out var v) ? Native.ToDouble(v) : 0;
@@ -66,7 +67,7 @@ namespace EngineStandIn
       On("getPointAt", c =>
       {
         if (!HasVerts(c.Self)) return No;
-        Record p = Vertex(c, (int)c.Int(1, 0)).Values["point"] as Record;
+        Record p = Vertex(c).Values["point"] as Record;
         Record t = c.Rec(c.N - 1);
         if (t != null && t.IsValue && p != null)
         {
@@ -78,13 +79,13 @@ namespace EngineStandIn
         }
         return p;
       });
-      On("setPointAt", c => { if (!HasVerts(c.Self)) return No; Vertex(c, (int)c.Int(1, 0)).Values["point"] = Dispatcher.In(c.Args[2]); return null; });
-      On("getBulgeAt", c => HasVerts(c.Self) ? D(Vertex(c, (int)c.Int(1, 0)), "bulge") : No);
-      On("setBulgeAt", c => { if (!HasVerts(c.Self)) return No; Vertex(c, (int)c.Int(1, 0)).Values["bulge"] = Native.ToDouble(c.Args[2]); return null; });
+      On("setPointAt", c => { if (!HasVerts(c.Self)) return No; Vertex(c).Values["point"] = Dispatcher.In(c.Args[2]); return null; });
+      On("getBulgeAt", c => HasVerts(c.Self) ? D(Vertex(c), "bulge") : No);
+      On("setBulgeAt", c => { if (!HasVerts(c.Self)) return No; Vertex(c).Values["bulge"] = Native.ToDouble(c.Args[2]); return null; });
       On("setWidthsAt", c =>
       {
         if (!HasVerts(c.Self)) return No;
-        Record v = Vertex(c, (int)c.Int(1, 0));
+        Record v = Vertex(c);
         v.Values["startwidth"] = Native.ToDouble(c.Args[2]);
         v.Values["endwidth"] = Native.ToDouble(c.Args[3]);
         return null;
@@ -92,7 +93,7 @@ namespace EngineStandIn
       On("getWidthsAt", c =>
       {
         if (!HasVerts(c.Self)) return No;
-        Record v = Vertex(c, (int)c.Int(1, 0));
+        Record v = Vertex(c);
         if (c.N > 3)
         {
           c.Args[2] = Native.Convert(D(v, "startwidth"), c.Args[2]?.GetType() ?? typeof(double));
@@ -100,7 +101,7 @@ namespace EngineStandIn
         }
         return null;
       });
-      On("vertexAt", c => HasVerts(c.Self) ? Vertex(c, (int)c.Int(1, 0)).Values["point"] : No);
+      On("vertexAt", c => HasVerts(c.Self) ? Vertex(c).Values["point"] : No);
       On("appendVertex", c =>
       {
         if (!Obj(c.Self)) return No;
@@ -113,9 +114,7 @@ namespace EngineStandIn
           return c.Ret == typeof(bool) ? (object)true : null;
         }
         if (x == null) throw new OdError(OdResult.eNullPtr, "No vertex to append.");
-        Database.Items(c.Self).Add(x);
-        x.Refs++;
-        Database.AddToDb(x, c.Self.Database, c.Self);
+        Database.Append(c.Self, x);
         return c.Ret == typeof(IntPtr) ? Database.NewId(x) : null;
       });
       On("appendFaceRecord", c =>
@@ -123,20 +122,13 @@ namespace EngineStandIn
         if (!Obj(c.Self)) return No;
         Record x = c.Rec(1);
         if (x == null) throw new OdError(OdResult.eNullPtr, "No face record to append.");
-        Database.Items(c.Self).Add(x);
-        x.Refs++;
-        Database.AddToDb(x, c.Self.Database, c.Self);
+        Database.Append(c.Self, x);
         return c.Ret == typeof(IntPtr) ? Database.NewId(x) : null;
       });
       On("vertexIterator", c =>
       {
         if (!Obj(c.Self)) return No;
-        Record it = new Record("OdDbObjectIterator");
-        it.Values["iter"] = new List<object>(Database.Items(c.Self));
-        it.Values["pos"] = 0;
-        it.Values["skip"] = true;
-        Handles.Add(it);
-        return it;
+        return Database.NewIterator("OdDbObjectIterator", Database.Items(c.Self));
       });
 
       // hatch loops: (type, edges) or (type, vertices, bulges)
@@ -189,11 +181,7 @@ namespace EngineStandIn
         if (!Obj(c.Self) || mr == null || !(mr.Values.TryGetValue("m", out var mv) && mv is double[] m)) return No;
         // a text or attribute not placed yet sits at the origin
         if (TypeMap.Derives(c.Self.ClassName, "OdDbText") && !c.Self.Values.ContainsKey("position"))
-        {
-          Record o = new Record("OdGePoint3d", true);
-          o.Values["x"] = 0.0; o.Values["y"] = 0.0; o.Values["z"] = 0.0;
-          c.Self.Values["position"] = o;
-        }
+          c.Self.Values["position"] = Database.Point(0, 0, 0);
         void Apply(Record p, bool vector)
         {
           double x = D(p, "x"), y = D(p, "y"), z = p.Values.ContainsKey("z") ? D(p, "z") : D(c.Self, "elevation"), w = vector ? 0 : 1;

@@ -33,58 +33,29 @@ namespace Teigha.Core
 
   public class RxSystemServicesImpl : OdRxObject
   {
-    private HandleRef swigCPtr;
-
     public RxSystemServicesImpl() : this(Handles.New("RxSystemServicesImpl"), true)
     {
     }
 
     public RxSystemServicesImpl(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(RxSystemServicesImpl obj)
     {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+      return OdRxObject.getCPtr(obj);
     }
 
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-        base.Dispose(disposing);
-      }
-    }
-
-    // A stream over a real file.
+    // A stream over a real file (kCreateAlways creates or truncates it, else it is opened; kFileWrite
+    // writes, else it reads; kShareDenyNo lets others read and write it).
     public OdStreamBuf createFile(string filename, FileAccessMode accessMode, FileShareMode shareMode, FileCreationDisposition creationDisposition)
     {
-      FileMode mode;
-      switch (creationDisposition)
-      {
-        case FileCreationDisposition.kCreateNew: mode = FileMode.CreateNew; break;
-        case FileCreationDisposition.kCreateAlways: mode = FileMode.Create; break;
-        case FileCreationDisposition.kOpenAlways: mode = FileMode.OpenOrCreate; break;
-        case FileCreationDisposition.kTruncateExisting: mode = FileMode.Truncate; break;
-        default: mode = FileMode.Open; break;
-      }
-      FileAccess access = FileAccess.Read;
-      if ((accessMode & FileAccessMode.kFileWrite) != 0)
-        access = (accessMode & FileAccessMode.kFileRead) != 0 ? FileAccess.ReadWrite : FileAccess.Write;
-      FileShare share;
-      switch (shareMode)
-      {
-        case FileShareMode.kShareDenyReadWrite: share = FileShare.None; break;
-        case FileShareMode.kShareDenyWrite: share = FileShare.Read; break;
-        case FileShareMode.kShareDenyRead: share = FileShare.Write; break;
-        default: share = FileShare.ReadWrite; break;
-      }
+      FileMode mode = creationDisposition == FileCreationDisposition.kCreateAlways ? FileMode.Create : FileMode.Open;
+      FileAccess access = (accessMode & FileAccessMode.kFileWrite) != 0 ? FileAccess.Write : FileAccess.Read;
       Stream s;
       try
       {
-        s = new FileStream(filename, mode, access, share);
+        s = new FileStream(filename, mode, access, FileShare.ReadWrite);
       }
       catch (Exception e)
       {
@@ -92,30 +63,21 @@ namespace Teigha.Core
       }
       return new OdStreamBuf(Streams.NewStreamRecord("OdStreamBuf", s, filename), true);
     }
-
   }
 
   [Flags]
   public enum FileAccessMode
   {
-    kFileRead = unchecked((int)0x80000000),
     kFileWrite = 0x40000000
   }
 
   public enum FileShareMode
   {
-    kShareDenyReadWrite = 0x10,
-    kShareDenyWrite = 0x20,
-    kShareDenyRead = 0x30,
     kShareDenyNo = 0x40
   }
 
   public enum FileCreationDisposition
   {
-    kCreateNew = 1,
-    kCreateAlways = 2,
-    kOpenExisting = 3,
-    kOpenAlways = 4,
-    kTruncateExisting = 5
+    kCreateAlways = 2
   }
 }

@@ -81,9 +81,15 @@ namespace EngineStandIn
         public static Record Clone(Record r)
         {
             Record c = new Record(r.ClassName, r.IsValue);
-            foreach (var kv in r.Values)
-                c.Values[kv.Key] = CloneValue(kv.Value);
+            CopyInto(c, r);
             return c;
+        }
+
+        // Copies src's values into target: nested values copied, engine objects shared.
+        public static void CopyInto(Record target, Record src)
+        {
+            foreach (var kv in src.Values)
+                target.Values[kv.Key] = CloneValue(kv.Value);
         }
 
         public static object CloneValue(object v)

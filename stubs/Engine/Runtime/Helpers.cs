@@ -38,6 +38,17 @@ namespace Teigha.Core
       return obj as T;
     }
 
+    // The wrapper a create or cast hands out: within a transaction the transaction keeps an owning
+    // wrapper and the caller gets one that does not own; else the caller's wrapper owns the record.
+    internal static OdRxObject CreateOwned(Type type, IntPtr ptr)
+    {
+      MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      if (mt == null)
+        return (OdRxObject)Create(type, ptr, true);
+      mt.AddObject(Create(type, ptr, true));
+      return (OdRxObject)Create(type, ptr, false);
+    }
+
     static readonly Dictionary<Type, ConstructorInfo> ctors = new Dictionary<Type, ConstructorInfo>();
 
     internal static object Create(Type type, IntPtr ptr, bool memoryOwn)

@@ -3,33 +3,24 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using EngineStandIn;
 
 namespace Teigha.Core
 {
   public enum OdResult
   {
     eOk = 0,
-    eNotImplementedYet,
-    eNotApplicable,
     eInvalidInput,
     eKeyNotFound,
     eDuplicateKey,
     eNullObjectId,
     eNullPtr,
-    eWrongObjectType,
-    eNotThatKindOfClass,
     eCantOpenFile,
     eFileNotFound,
     eEndOfFile,
     eBadDwgHeader,
-    eInvalidExtents,
     eDegenerateGeometry,
     eUndefined,
-    eLicenseFailed,
-    eNotImplemented,
-    eWasErased,
-    eNotInitializedYet
+    eLicenseFailed
   }
 
   public class OdError : Exception
@@ -46,18 +37,9 @@ namespace Teigha.Core
       this.result = code;
     }
 
-    public OdError(string message) : this(OdResult.eUndefined, message)
-    {
-    }
-
     public OdResult code()
     {
       return result;
-    }
-
-    public string description()
-    {
-      return Message;
     }
 
     public static HandleRef getCPtr(OdError obj)

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Text.RegularExpressions;
 using Teigha.Core;
 
 namespace EngineStandIn
@@ -107,11 +106,6 @@ namespace EngineStandIn
     static object ConvertInteger(object v, Type t)
     {
       long l = ToLong(v);
-      return Narrow(l, t, v is ulong u ? u : unchecked((ulong)l));
-    }
-
-    static object Narrow(long l, Type t, ulong u)
-    {
       unchecked
       {
         if (t == typeof(int)) return (int)l;
@@ -121,7 +115,7 @@ namespace EngineStandIn
         if (t == typeof(byte)) return (byte)l;
         if (t == typeof(sbyte)) return (sbyte)l;
         if (t == typeof(long)) return l;
-        if (t == typeof(ulong)) return u;
+        if (t == typeof(ulong)) return v is ulong u ? u : (ulong)l;
         if (t == typeof(char)) return (char)l;
         if (t == typeof(IntPtr)) return new IntPtr(l);
         if (t == typeof(bool)) return l != 0;
@@ -183,54 +177,6 @@ namespace EngineStandIn
     static int assemblyCount = -1;
     static readonly object sync = new object();
 
-    static readonly Dictionary<string, string> builtinParents = new Dictionary<string, string>
-    {
-      { "OdDbDatabase", "OdRxObject" },
-      { "OdDbObject", "OdRxObject" },
-      { "OdDbEntity", "OdDbObject" },
-      { "OdDbSymbolTable", "OdDbObject" },
-      { "OdDbSymbolTableRecord", "OdDbObject" },
-      { "OdDbDictionary", "OdDbObject" },
-      { "OdDbPlotSettings", "OdDbObject" },
-      { "OdDbLayout", "OdDbPlotSettings" },
-      { "OdDbVisualStyle", "OdDbObject" },
-      { "OdDbPlaceHolder", "OdDbObject" },
-      { "OdDbMlineStyle", "OdDbObject" },
-      { "OdDbMaterial", "OdDbObject" },
-      { "OdDbTableStyle", "OdDbObject" },
-      { "OdDbMLeaderStyle", "OdDbObject" },
-      { "OdDbDictionaryWithDefault", "OdDbDictionary" },
-      { "OdDbBlockTable", "OdDbSymbolTable" },
-      { "OdDbLayerTable", "OdDbSymbolTable" },
-      { "OdDbTextStyleTable", "OdDbSymbolTable" },
-      { "OdDbLinetypeTable", "OdDbSymbolTable" },
-      { "OdDbViewTable", "OdDbAbstractViewTable" },
-      { "OdDbViewportTable", "OdDbAbstractViewTable" },
-      { "OdDbAbstractViewTable", "OdDbSymbolTable" },
-      { "OdDbUCSTable", "OdDbSymbolTable" },
-      { "OdDbRegAppTable", "OdDbSymbolTable" },
-      { "OdDbDimStyleTable", "OdDbSymbolTable" },
-      { "OdDbBlockTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbLayerTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbTextStyleTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbLinetypeTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbViewTableRecord", "OdDbAbstractViewTableRecord" },
-      { "OdDbViewportTableRecord", "OdDbAbstractViewTableRecord" },
-      { "OdDbAbstractViewTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbUCSTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbRegAppTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbDimStyleTableRecord", "OdDbSymbolTableRecord" },
-      { "OdDbBlockReference", "OdDbEntity" },
-      { "OdDbText", "OdDbEntity" },
-      { "OdDbAttribute", "OdDbText" },
-      { "OdDbAttributeDefinition", "OdDbText" },
-      { "OdDbSymbolTableIterator", "OdRxObject" },
-      { "OdDbObjectIterator", "OdRxObject" },
-      { "OdDbDictionaryIterator", "OdRxObject" },
-      { "OdResBuf", "OdRxObject" },
-      { "OdDbMTextFragment", "OdRxObject" },
-    };
-
     static void Refresh()
     {
       Assembly[] all = AppDomain.CurrentDomain.GetAssemblies();
@@ -282,17 +228,6 @@ namespace EngineStandIn
       for (Type t = Find(cls); t != null; t = t.BaseType)
         if (t.Name == baseName)
           return true;
-      string c = cls;
-      while (c != null && builtinParents.TryGetValue(c, out var p))
-      {
-        if (p == baseName)
-          return true;
-        // Past a known wrapper type, its own base chain decides.
-        for (Type t = Find(p); t != null; t = t.BaseType)
-          if (t.Name == baseName)
-            return true;
-        c = p;
-      }
       return false;
     }
 
@@ -302,8 +237,6 @@ namespace EngineStandIn
       Type t = Find(cls);
       if (t != null)
         return !typeof(OdRxObject).IsAssignableFrom(t);
-      if (builtinParents.ContainsKey(cls))
-        return false;
       return cls.StartsWith("OdGe") || cls.EndsWith("Array") || cls.EndsWith("ObjectId") || cls.EndsWith("Id")
         || cls == "OdDbHandle" || cls.StartsWith("OdCm") || cls == "OdDbAuditInfo";
     }
@@ -338,9 +271,7 @@ namespace EngineStandIn
     public static Record Module(string name)
     {
       // A module loaded under the name of its wrapper class is a record of that class.
-      Record r = Handles.Get(Permanent(TypeMap.Derives(name, "OdRxModule") ? name : "OdRxModule", name));
-      r.Values["modulename"] = name;
-      return r;
+      return Handles.Get(Permanent(TypeMap.Derives(name, "OdRxModule") ? name : "OdRxModule", name));
     }
   }
 }

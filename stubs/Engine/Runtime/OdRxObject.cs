@@ -51,19 +51,7 @@ namespace Teigha.Core
 
     public static OdRxObject cast(OdRxObject pObj)
     {
-      IntPtr cPtr = getCPtr(pObj).Handle;
-      MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-      if (mt != null)
-      {
-        mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
-        return Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
-      }
-      return Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
-    }
-
-    public static OdRxClass desc()
-    {
-      return (OdRxClass)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxClass), RxCall.Ptr("OdRxObject_desc"), false);
+      return Helpers.CreateOwned(typeof(OdRxObject), getCPtr(pObj).Handle);
     }
 
     public virtual OdRxClass isA()
@@ -79,23 +67,6 @@ namespace Teigha.Core
     public virtual void copyFrom(OdRxObject pSource)
     {
       RxCall.Void("OdRxObject_copyFrom", swigCPtr, getCPtr(pSource));
-    }
-
-    public static OdRxObject createObject()
-    {
-      IntPtr cPtr = RxCall.Ptr("OdRxObject_createObject");
-      MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-      if (mt != null)
-      {
-        mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true));
-        return Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, false);
-      }
-      return Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), cPtr, true);
-    }
-
-    protected static string getRealClassName(IntPtr ptr)
-    {
-      return (string)RxCall.Call("OdRxObject_getRealClassName", typeof(string), ptr);
     }
 
     public bool isKindOf(OdRxClass pClass)

@@ -10,25 +10,21 @@ namespace Teigha.Core
 {
   public class OdStreamBuf : OdRxObject
   {
-    private HandleRef swigCPtr;
-
     public OdStreamBuf(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
     }
 
     public static HandleRef getCPtr(OdStreamBuf obj)
     {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+      return OdRxObject.getCPtr(obj);
     }
 
     protected override void Dispose(bool disposing)
     {
       lock (this)
       {
-        if (swigCMemOwn && swigCPtr.Handle != IntPtr.Zero)
-          Streams.Close(swigCPtr.Handle);
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
+        if (swigCMemOwn && getCPtr(this).Handle != IntPtr.Zero)
+          Streams.Close(getCPtr(this).Handle);
         base.Dispose(disposing);
       }
     }
@@ -37,17 +33,11 @@ namespace Teigha.Core
     {
       get
       {
-        Stream s = Streams.Of(swigCPtr.Handle);
+        Stream s = Streams.Of(getCPtr(this).Handle);
         if (s == null)
           throw new OdError(OdResult.eNullPtr, "the stream is not open");
         return s;
       }
-    }
-
-    public string fileName()
-    {
-      Record r = Handles.Get(swigCPtr);
-      return r != null && r.Values.TryGetValue("fileName", out var n) ? n as string ?? "" : "";
     }
 
     public ulong length()
@@ -58,11 +48,6 @@ namespace Teigha.Core
     public ulong tell()
     {
       return (ulong)S.Position;
-    }
-
-    public ulong seek(long offset, FilerSeekType seekType)
-    {
-      return (ulong)S.Seek(offset, (SeekOrigin)(int)seekType);
     }
 
     public void rewind()
@@ -88,9 +73,7 @@ namespace Teigha.Core
       byte[] data = new byte[numBytes];
       S.Position = (long)startPos;
       int n = S.Read(data, 0, (int)numBytes);
-      List<object> items = Streams.Items(OdUInt8Array.getCPtr(buffer).Handle);
-      if (items == null)
-        throw new OdError(OdResult.eNullPtr, "no byte array");
+      List<object> items = GeValues.Items(OdUInt8Array.getCPtr(buffer));
       items.Clear();
       for (int i = 0; i < n; i++)
         items.Add(data[i]);
@@ -99,50 +82,14 @@ namespace Teigha.Core
 
   public class OdMemoryStream : OdStreamBuf
   {
-    private HandleRef swigCPtr;
-
     public OdMemoryStream(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
     {
-      swigCPtr = new HandleRef(this, cPtr);
-    }
-
-    public static HandleRef getCPtr(OdMemoryStream obj)
-    {
-      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
-    }
-
-    protected override void Dispose(bool disposing)
-    {
-      lock (this)
-      {
-        swigCPtr = new HandleRef(null, IntPtr.Zero);
-        base.Dispose(disposing);
-      }
-    }
-
-    public static OdMemoryStream createNew(ulong pageDataSize)
-    {
-      IntPtr cPtr = Streams.NewStreamRecord("OdMemoryStream", new MemoryStream(), null);
-      MemoryTransaction mt = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-      if (mt != null)
-      {
-        mt.AddObject(new OdMemoryStream(cPtr, true));
-        return new OdMemoryStream(cPtr, false);
-      }
-      return new OdMemoryStream(cPtr, true);
     }
 
     public static OdMemoryStream createNew()
     {
-      return createNew(0x1000);
+      return (OdMemoryStream)Helpers.CreateOwned(typeof(OdMemoryStream), Streams.NewStreamRecord("OdMemoryStream", new MemoryStream(), null));
     }
-  }
-
-  public enum FilerSeekType
-  {
-    kSeekFromStart = 0,
-    kSeekFromCurrent = 1,
-    kSeekFromEnd = 2
   }
 }
 
@@ -171,17 +118,6 @@ namespace EngineStandIn
       Record r = Handles.Get(p);
       if (r != null && r.Values.TryGetValue("stream", out var s) && s is FileStream fs)
         fs.Dispose();
-    }
-
-    // The item list of an array record (Values["items"]), made when missing.
-    public static List<object> Items(IntPtr p)
-    {
-      Record r = Handles.Get(p);
-      if (r == null)
-        return null;
-      if (!(r.Values.TryGetValue("items", out var l) && l is List<object> list))
-        r.Values["items"] = list = new List<object>();
-      return list;
     }
   }
 }
