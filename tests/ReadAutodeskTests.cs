@@ -232,6 +232,12 @@ public class RuntimeTests
         var first = Assert.Throws<OdError>(() => ReadAutodesk.InitializeRuntime());
         var second = Assert.Throws<OdError>(() => ReadAutodesk.InitializeRuntime());
         Assert.Equal(first.Message, second.Message);
+        // Append's public start stops at the refusal too: nothing is written and the log holds it.
+        var output = new MemoryStream();
+        var append = new AppendAutodesk(new WriteAutodeskParams(WriteAutodeskTests.MakeModel()), WriteAutodeskTests.Write(WriteAutodeskTests.MakeModel()), output);
+        append.DoWork();
+        Assert.Equal(0, output.Length);
+        Assert.Contains(first.Message, typeof(WriteFileAsync).GetField("errorLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(append).ToString());
         // A refused start leaves no services behind whose finalizer would throw.
         GC.Collect();
         GC.WaitForPendingFinalizers();

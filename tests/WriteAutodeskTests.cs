@@ -73,7 +73,7 @@ public class WriteAutodeskTests
         var more = new Model();
         more.Entities.Add(new Line(0, 0, 0, 0, 20, 0) { LayerName = "Added" });
         var output = new MemoryStream();
-        new AppendAutodesk(new WriteAutodeskParams(more), input, output).DoWork();
+        new AppendAutodesk(new WriteAutodeskParams(more), input, output).AppendAll(null, null);
         var e = Read(output).Entities;
         Assert.Equal(6, e.Length);
         Assert.Equal("Added", e[5].LayerName);

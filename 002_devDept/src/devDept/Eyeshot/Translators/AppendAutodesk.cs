@@ -139,125 +139,135 @@ namespace devDept.Eyeshot.Translators
         {
             try
             {
-                var layerList = new LayerKeyedCollection();
-                var textStyleList = new TextStyleKeyedCollection();
-                var lineTypeList = new LineTypeKeyedCollection();
-                var blockList = new BlockKeyedCollection();
-
-                var mapBlockNames = new Dictionary<string, string>();
-                var mapLweightNames = new Dictionary<string, string>();
-
-                // These out arguments replace the collections created just above. Only what
-                // PrepareForWriting assigns is used from here on.
-                PrepareForWriting(string.Empty, null, entities, layers, blocks, textStyles, lineTypes,
-                                  out layerList, out textStyleList, out lineTypeList, out mapLweightNames, out mapBlockNames,
-                                  out blockList);
-
-
-                var app = new ExHostAppServices();
-                try
-                {
-					app.disableOutput(true);
-					OdDbDatabase inputDB = app.createDatabase(false);
-                    try
-                    {
-						Stream readerStream;
-						bool needClose = false;
-
-						// A file is opened here and closed in the finally below. A caller-supplied
-						// stream is left open.
-						if (!string.IsNullOrEmpty(_inputFileName))
-						{
-							// FileShare.Read lets other readers keep the file open while it is
-							// read.
-							readerStream = new FileStream(_inputFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
-							needClose = true;
-						}
-						else
-							readerStream = _inputStream;
-
-						// Path.GetDirectoryName returns null when there is no file name, so a
-						// stream input leaves the current directory unchanged. The current
-						// directory is process-wide, so other threads see this change until it is
-						// restored below.
-						var workingDir = Path.GetDirectoryName(_inputFileName);
-						var previousWorkingDir = Directory.GetCurrentDirectory();
-						if (!string.IsNullOrEmpty(workingDir))
-							Directory.SetCurrentDirectory(workingDir);
-                        try
-                        {
-							var readerMemoryStream = OdMemoryStream.createNew();
-                            try
-                            {
-								// readerStream.Length must be available, so the stream has to be
-								// seekable. The whole drawing is copied into memory before Teigha
-								// parses it.
-								var bytes = new byte[readerStream.Length];
-								for (int i = 0; i < readerStream.Length; ++i)
-									bytes[i] = (byte)(readerStream.ReadByte());
-
-								readerMemoryStream.putBytes(bytes);
-
-								var auditInfo = new OdDbAuditInfo();
-								// The password comes from the base writer. The audit info only
-								// lives for the duration of this call.
-								inputDB.readFile(readerMemoryStream, false, auditInfo, password, false);
-
-								auditInfo.Dispose();
-                            }
-                            finally
-                            {
-                                if (readerMemoryStream != null)
-								    readerMemoryStream.Dispose();
-                            }
-
-							// This runs only after a successful read. If the read fails, units
-							// keeps its earlier value.
-							units = WriteDatabase.ToLinearUnitsType(inputDB.getINSUNITS());
-                        }
-                        catch (Exception ex)
-                        {
-                            errorLog.AppendLine(ex.Message);
-                            errorLog.AppendLine();
-                        }
-                        finally
-						{
-							if (needClose)
-								readerStream.Close();
-
-							// Restores the directory only when it was changed. This holds even if
-							// reading threw.
-							if (!string.IsNullOrEmpty(workingDir))
-								Directory.SetCurrentDirectory(previousWorkingDir);
-                        }
-
-                        DimensionHelper.Reset();
-
-                        // The content is written into inputDB, the database that was just read.
-                        // Because of this, the output keeps the original drawing plus the appended
-                        // entities.
-                        WriteDatabaseInternal(string.Empty, entities, worker, doWorkEventArgs, inputDB,
-                                              layerList, blockList, mapBlockNames, textStyleList, lineTypeList,
-                                              attributeReferenceVisibilityMode, true);
-                        WriteFile(inputDB);
-                    }
-                    finally
-                    {
-                        // This inner finally disposes the database before the outer finally
-                        // disposes the host services that created it.
-                        if (inputDB != null)
-							inputDB.Dispose();
-                    }
-                }
-                finally
-                {
-					app.Dispose();
-                }
+                ReadAutodesk.InitializeRuntime();
+                AppendAll(worker, doWorkEventArgs);
 			}
 			catch (Exception ex)
             {
                 errorLog.AppendLine(ex.Message);
                 errorLog.AppendLine();
+            }
+        }
+
+        /// <summary>
+        /// The part of DoWork that follows the runtime start: reads the existing drawing, writes
+        /// the model content into it and saves it.
+        /// </summary>
+        internal void AppendAll(BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+        {
+            var layerList = new LayerKeyedCollection();
+            var textStyleList = new TextStyleKeyedCollection();
+            var lineTypeList = new LineTypeKeyedCollection();
+            var blockList = new BlockKeyedCollection();
+
+            var mapBlockNames = new Dictionary<string, string>();
+            var mapLweightNames = new Dictionary<string, string>();
+
+            // These out arguments replace the collections created just above. Only what
+            // PrepareForWriting assigns is used from here on.
+            PrepareForWriting(string.Empty, null, entities, layers, blocks, textStyles, lineTypes,
+                              out layerList, out textStyleList, out lineTypeList, out mapLweightNames, out mapBlockNames,
+                              out blockList);
+
+
+            var app = new ExHostAppServices();
+            try
+            {
+				app.disableOutput(true);
+				OdDbDatabase inputDB = app.createDatabase(false);
+                try
+                {
+					Stream readerStream;
+					bool needClose = false;
+
+					// A file is opened here and closed in the finally below. A caller-supplied
+					// stream is left open.
+					if (!string.IsNullOrEmpty(_inputFileName))
+					{
+						// FileShare.Read lets other readers keep the file open while it is
+						// read.
+						readerStream = new FileStream(_inputFileName, FileMode.Open, FileAccess.Read, FileShare.Read);
+						needClose = true;
+					}
+					else
+						readerStream = _inputStream;
+
+					// Path.GetDirectoryName returns null when there is no file name, so a
+					// stream input leaves the current directory unchanged. The current
+					// directory is process-wide, so other threads see this change until it is
+					// restored below.
+					var workingDir = Path.GetDirectoryName(_inputFileName);
+					var previousWorkingDir = Directory.GetCurrentDirectory();
+					if (!string.IsNullOrEmpty(workingDir))
+						Directory.SetCurrentDirectory(workingDir);
+                    try
+                    {
+						var readerMemoryStream = OdMemoryStream.createNew();
+                        try
+                        {
+							// readerStream.Length must be available, so the stream has to be
+							// seekable. The whole drawing is copied into memory before Teigha
+							// parses it.
+							var bytes = new byte[readerStream.Length];
+							for (int i = 0; i < readerStream.Length; ++i)
+								bytes[i] = (byte)(readerStream.ReadByte());
+
+							readerMemoryStream.putBytes(bytes);
+
+							var auditInfo = new OdDbAuditInfo();
+							// The password comes from the base writer. The audit info only
+							// lives for the duration of this call.
+							inputDB.readFile(readerMemoryStream, false, auditInfo, password, false);
+
+							auditInfo.Dispose();
+                        }
+                        finally
+                        {
+                            if (readerMemoryStream != null)
+							    readerMemoryStream.Dispose();
+                        }
+
+						// This runs only after a successful read. If the read fails, units
+						// keeps its earlier value.
+						units = WriteDatabase.ToLinearUnitsType(inputDB.getINSUNITS());
+                    }
+                    catch (Exception ex)
+                    {
+                        errorLog.AppendLine(ex.Message);
+                        errorLog.AppendLine();
+                    }
+                    finally
+					{
+						if (needClose)
+							readerStream.Close();
+
+						// Restores the directory only when it was changed. This holds even if
+						// reading threw.
+						if (!string.IsNullOrEmpty(workingDir))
+							Directory.SetCurrentDirectory(previousWorkingDir);
+                    }
+
+                    DimensionHelper.Reset();
+
+                    // The content is written into inputDB, the database that was just read.
+                    // Because of this, the output keeps the original drawing plus the appended
+                    // entities.
+                    WriteDatabaseInternal(string.Empty, entities, worker, doWorkEventArgs, inputDB,
+                                          layerList, blockList, mapBlockNames, textStyleList, lineTypeList,
+                                          attributeReferenceVisibilityMode, true);
+                    WriteFile(inputDB);
+                }
+                finally
+                {
+                    // This inner finally disposes the database before the outer finally
+                    // disposes the host services that created it.
+                    if (inputDB != null)
+						inputDB.Dispose();
+                }
+            }
+            finally
+            {
+				app.Dispose();
             }
         }
     }
