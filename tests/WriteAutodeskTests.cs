@@ -29,10 +29,12 @@ public class WriteAutodeskTests
         return model;
     }
 
-    internal static MemoryStream Write(Model model)
+    internal static MemoryStream Write(Model model) => Write(new WriteAutodeskParams(model));
+
+    internal static MemoryStream Write(WriteAutodeskParams p)
     {
         var ms = new MemoryStream();
-        new WriteAutodesk(new WriteAutodeskParams(model), ms).WriteAll(null, null);
+        new WriteAutodesk(p, ms).WriteAll(null, null);
         return ms;
     }
 
@@ -63,6 +65,22 @@ public class WriteAutodeskTests
         Assert.Equal(7, br.Transformation[0, 3], 6);
         Assert.Equal("door", br.Attributes["NAME"].Value);
         Assert.Contains("Notes", read.Layers.Select(l => l.Name));
+
+        // A view written with ExplodeViews is its block's lines at the view's place.
+        var views = new Model();
+        views.Blocks.Add(new Block("FRONT"));
+        views.Blocks["FRONT"].Entities.AddRange(new Entity[] { new Line(0, 0, 0, 10, 0, 0), new Line(0, 0, 0, 0, 10, 0) });
+        views.Entities.Add(new VectorView(150, 100, new Camera(), 0.5, "FRONT", 80, 60));
+        e = Read(Write(new WriteAutodeskParams(views, null, false, true))).Entities;
+        Assert.Equal(new[] { "Line", "Line" }, e.Select(x => x.GetType().Name));
+        Assert.Equal(160, ((Line)e[0]).EndPoint.X, 6);
+
+        // With selectedOnly, only the selected line of three is written.
+        var lines = new Model();
+        for (int i = 0; i < 3; i++)
+            lines.Entities.Add(new Line(0, i, 0, 5, i, 0) { Selected = i == 1 });
+        e = Read(Write(new WriteAutodeskParams(lines, null, true))).Entities;
+        Assert.Equal(1, ((Line)e.Single()).StartPoint.Y, 6);
     }
 
     [Fact]

@@ -73,6 +73,20 @@ namespace devDept.Eyeshot.Entities
             return parent == null ? (Transformation)t.Clone() : parent * t;
         }
 
+        /// <summary>Copies of the block's entities placed by the reference's transformation (none when the block is unknown).</summary>
+        public Entity[] Explode(BlockKeyedCollection blocks)
+        {
+            if (blocks == null || !blocks.TryGetValue(BlockName, out Block block)) return new Entity[0];
+            Transformation t = GetFullTransformation(blocks);
+            Entity[] r = new Entity[block.Entities.Count];
+            for (int i = 0; i < r.Length; i++)
+            {
+                r[i] = (Entity)block.Entities[i].Clone();
+                r[i].TransformBy(t);
+            }
+            return r;
+        }
+
         public override void TransformBy(Transformation transformation)
         {
             Transformation = transformation * Transformation;

@@ -54,6 +54,7 @@ namespace devDept.Eyeshot.Entities
         public float LineWeight { get; set; }
         public colorMethodType LineWeightMethod { get; set; }
         public bool Visible { get; set; } = true;
+        public bool Selected { get; set; }
         public object EntityData { get; set; }
         public List<KeyValuePair<short, object>> XData { get; set; }
         public regenType RegenMode { get; set; } = regenType.RegenAndCompile;

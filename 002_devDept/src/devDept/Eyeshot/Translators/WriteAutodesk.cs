@@ -75,7 +75,8 @@ namespace devDept.Eyeshot.Translators
 
 		#region Constructors
 
-		// The deviation, explodeViews, selectedOnly and dimScale arguments are taken but not used.
+		// The deviation and dimScale arguments are taken but not used; nor is selectedOnly by the
+		// external reference writer, whose entities come through WriteFile.
 
 		/// <summary>
 		/// Writes what the parameters give to the stream.
@@ -99,7 +100,7 @@ namespace devDept.Eyeshot.Translators
 		public WriteAutodesk(Environment environment, Stream stream, versionType version, double deviation, bool aciColors, bool asciiStream, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(new WriteDatabaseParams(environment, null, selectedOnly), stream)
 		{
-			SetOptions(version, null, aciColors, lineWeightUnits);
+			SetOptions(version, null, aciColors, lineWeightUnits, explodeViews);
 			format = asciiStream ? formatType.dxf : formatType.dwg;
 		}
 
@@ -112,7 +113,7 @@ namespace devDept.Eyeshot.Translators
 		public WriteAutodesk(Environment environment, string fileName, versionType version, string password, double deviation, bool aciColors, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(new WriteDatabaseParams(environment, null, selectedOnly), fileName)
 		{
-			SetOptions(version, password, aciColors, lineWeightUnits);
+			SetOptions(version, password, aciColors, lineWeightUnits, explodeViews);
 		}
 
 		public WriteAutodesk(IList<Entity> entList, IEnumerable<Layer> layerList, IDictionary<string, Block> blockDict, IDictionary<string, TextStyle> textStyleDict, IDictionary<string, LinePattern> lineTypes,
@@ -127,7 +128,7 @@ namespace devDept.Eyeshot.Translators
 			Stream stream, linearUnitsType units, versionType version, double deviation, bool aciColors, bool asciiStream, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(ToParams(entList, layerList, blockDict, textStyleDict, lineTypes, units, selectedOnly), stream)
 		{
-			SetOptions(version, null, aciColors, lineWeightUnits);
+			SetOptions(version, null, aciColors, lineWeightUnits, explodeViews);
 			format = asciiStream ? formatType.dxf : formatType.dwg;
 		}
 
@@ -143,7 +144,7 @@ namespace devDept.Eyeshot.Translators
 			string fileName, linearUnitsType units, versionType version, string password, double deviation, bool aciColors, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(ToParams(entList, layerList, blockDict, textStyleDict, lineTypes, units, selectedOnly), fileName)
 		{
-			SetOptions(version, password, aciColors, lineWeightUnits);
+			SetOptions(version, password, aciColors, lineWeightUnits, explodeViews);
 		}
 
 		/// <summary>
@@ -153,7 +154,7 @@ namespace devDept.Eyeshot.Translators
 		public WriteAutodesk(string fileName, versionType version, string folder, double dimScale, bool generateThumbnail, bool selectedOnly, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 			: base(null, fileName)
 		{
-			SetOptions(version, null, false, lineWeightUnits);
+			SetOptions(version, null, false, lineWeightUnits, explodeViews);
 			this.outputFolder = folder;
 			this.generateThumbnail = generateThumbnail;
 		}
@@ -165,10 +166,12 @@ namespace devDept.Eyeshot.Translators
 			version = writeParams.Version;
 			format = writeParams.Format;
 			password = writeParams.Password ?? string.Empty;
+			explodeViews = writeParams.ExplodeViews;
 		}
 
-		private void SetOptions(versionType version, string password, bool aciColors, lineWeightUnitsType lineWeightUnits)
+		private void SetOptions(versionType version, string password, bool aciColors, lineWeightUnitsType lineWeightUnits, bool explodeViews)
 		{
+			this.explodeViews = explodeViews;
 			this.version = version;
 			this.password = password ?? string.Empty;
 			this.aciColors = aciColors;

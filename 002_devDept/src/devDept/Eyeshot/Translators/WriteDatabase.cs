@@ -33,6 +33,8 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>True writes entity colours as colour indices where an index gives the exact colour.</summary>
 		protected bool aciColors;
+		/// <summary>True writes each view as its block's entities placed by the view, not as a viewport.</summary>
+		protected bool explodeViews;
 		/// <summary>The unit of the LineWeight values of the model.</summary>
 		protected lineWeightUnitsType lineWeightUnits = lineWeightUnitsType.Millimeters;
 		/// <summary>Folder where the images and external reference files are written; empty means the folder of FileName.</summary>
@@ -240,9 +242,16 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>
 		/// An entity that fails is logged and skipped, so one bad entity does not stop the file.
+		/// With explodeViews, a view is written as its block's entities placed by the view.
 		/// </summary>
 		private void WriteOneEntity(Entity ent, ExportContext context, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
 		{
+			if (explodeViews && ent is View view)
+			{
+				foreach (Entity part in view.Explode(context.GetBlocks()))
+					WriteOneEntity(part, context, worker, doWorkEventArgs);
+				return;
+			}
 			try
 			{
 				DatabaseEntityWriter.WriteEntity(ent, context, worker, doWorkEventArgs);

@@ -1,12 +1,14 @@
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Translators
 {
 	/// <summary>
-	/// What a database writer writes: the entities and the tables they use, and the units. The
-	/// drawings, materials and selected-only arguments are taken but not used by the writers.
+	/// What a database writer writes: the entities and the tables they use, and the units. With
+	/// selectedOnly, only the entities whose Selected is true. The drawings and materials
+	/// arguments are taken but not used by the writers.
 	/// </summary>
 	public class WriteDatabaseParams
 	{
@@ -17,7 +19,7 @@ namespace devDept.Eyeshot.Translators
 		{
 			if (environment != null)
 			{
-				Entities = environment.Entities;
+				Entities = Select(environment.Entities, selectedOnly);
 				Layers = environment.Layers;
 				Blocks = environment.Blocks;
 				TextStyles = environment.TextStyles;
@@ -33,12 +35,17 @@ namespace devDept.Eyeshot.Translators
 		public WriteDatabaseParams(IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks, MaterialKeyedCollection materials,
 			TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes, linearUnitsType units, bool selectedOnly, Drawings drawings)
 		{
-			Entities = entities;
+			Entities = Select(entities, selectedOnly);
 			Layers = layers;
 			Blocks = blocks;
 			TextStyles = textStyles;
 			LineTypes = lineTypes;
 			Units = units;
+		}
+
+		private static IList<Entity> Select(IList<Entity> entities, bool selectedOnly)
+		{
+			return selectedOnly && entities != null ? entities.Where(e => e.Selected).ToList() : entities;
 		}
 
 		/// <summary>Entities to write.</summary>
