@@ -611,6 +611,16 @@ namespace EngineStandIn
           c.Args[2] = c.Self.Values.TryGetValue(key + "#2", out var b) ? Native.ToDouble(b) : d;
           return null;
         });
+      // A layout added to the layout dictionary goes in under its name and is the layout of the given block record.
+      On("addToLayoutDict", c =>
+      {
+        Record db = Obj(c.Rec(1)), block = Obj(c.Rec(2));
+        if (!Is(c.Self, "OdDbLayout") || !IsDb(db) || block == null) return No;
+        DictSet(Target((Record)db.Values["layoutdictionaryid"]), c.Self.Values.TryGetValue("layoutname", out var n) ? n as string : "", c.Self);
+        Dispatcher.Store(c.Self, "blocktablerecordid", NewId(block));
+        block.Values["layoutid"] = NewId(c.Self);
+        return null;
+      });
       On("isLayout", c => Is(c.Self, "OdDbBlockTableRecord") ? Target(c.Self.Values.TryGetValue("layoutid", out var l) ? l as Record : null) != null : No);
       On("appendAttribute", c =>
       {

@@ -197,8 +197,8 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>
 		/// Writes the model into db: header units and attribute mode, line types, text styles,
-		/// layers, block definitions and the entities of model space. With append, records whose
-		/// name is already in db are kept as they are.
+		/// layers, block definitions, the entities of model space and the sheets of the drawings.
+		/// With append, records whose name is already in db are kept as they are.
 		/// </summary>
 		internal void WriteDatabaseInternal(string name, IList<Entity> entities, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs, OdDbDatabase db,
 			LayerKeyedCollection layers, BlockKeyedCollection blocks, Dictionary<string, string> mapBlockNames, TextStyleKeyedCollection textStyles,
@@ -236,6 +236,43 @@ namespace devDept.Eyeshot.Translators
 						}
 						WriteOneEntity(entities[i], context, worker, doWorkEventArgs);
 					}
+				}
+
+				if (writeParams.Drawings != null)
+					WriteSheets(db, writeParams.Drawings.Sheets, context, worker, doWorkEventArgs);
+			}
+		}
+
+		/// <summary>
+		/// Each sheet becomes a layout of its name: a new paper-space block record holding the
+		/// sheet's entities, tied to the layout in the layout dictionary. Paper size and plot
+		/// rotation stay at their defaults, since no wrapper of the first commit sets them.
+		/// </summary>
+		private void WriteSheets(OdDbDatabase db, SheetKeyedCollection sheets, ExportContext context, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
+		{
+			foreach (Sheet sheet in sheets)
+			{
+				OdDbObjectId blockId;
+				using (OdDbSymbolTable table = (OdDbSymbolTable)db.getBlockTableId().openObject(OpenMode.kForWrite))
+				using (OdDbBlockTableRecord record = OdDbBlockTableRecord.createObject())
+				{
+					int n = 0;
+					while (table.has("*Paper_Space" + n))
+						n++;
+					record.setName("*Paper_Space" + n);
+					blockId = table.add(record);
+				}
+				using (OdDbLayout layout = OdDbLayout.createObject())
+				{
+					layout.setLayoutName(sheet.Name);
+					layout.setBlockTableRecordId(blockId);
+					layout.addToLayoutDict(db, blockId);
+				}
+				using (OdDbBlockTableRecord record = (OdDbBlockTableRecord)blockId.openObject(OpenMode.kForWrite))
+				{
+					context.SetModelSpace(record);
+					foreach (Entity ent in sheet.Entities)
+						WriteOneEntity(ent, context, worker, doWorkEventArgs);
 				}
 			}
 		}

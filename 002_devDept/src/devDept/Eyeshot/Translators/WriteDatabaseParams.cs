@@ -6,9 +6,9 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Translators
 {
 	/// <summary>
-	/// What a database writer writes: the entities and the tables they use, and the units. With
-	/// selectedOnly, only the entities whose Selected is true. The drawings and materials
-	/// arguments are taken but not used by the writers.
+	/// What a database writer writes: the entities and the tables they use, the units, and the
+	/// drawings whose sheets become layouts. With selectedOnly, only the entities whose Selected
+	/// is true. The materials argument is taken but not used by the writers.
 	/// </summary>
 	public class WriteDatabaseParams
 	{
@@ -26,6 +26,7 @@ namespace devDept.Eyeshot.Translators
 				LineTypes = environment.LineTypes;
 				Units = environment.Units;
 			}
+			Drawings = drawings;
 		}
 
 		/// <summary>
@@ -41,6 +42,7 @@ namespace devDept.Eyeshot.Translators
 			TextStyles = textStyles;
 			LineTypes = lineTypes;
 			Units = units;
+			Drawings = drawings;
 		}
 
 		private static IList<Entity> Select(IList<Entity> entities, bool selectedOnly)
@@ -62,6 +64,9 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>Line types to write.</summary>
 		public LineTypeKeyedCollection LineTypes { get; private set; }
+
+		/// <summary>Drawings whose sheets are written as layouts; null writes none.</summary>
+		public Drawings Drawings { get; private set; }
 
 		/// <summary>Linear units of the written drawing.</summary>
 		public linearUnitsType Units { get; set; }
