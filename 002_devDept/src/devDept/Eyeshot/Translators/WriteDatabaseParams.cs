@@ -1,12 +1,14 @@
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Translators
 {
 	/// <summary>
-	/// What a database writer writes: the entities and the tables they use, and the units. The
-	/// drawings, materials and selected-only arguments are taken but not used by the writers.
+	/// What a database writer writes: the entities and the tables they use, the units, and the
+	/// drawings whose sheets become layouts. With selectedOnly, only the entities whose Selected
+	/// is true. The materials argument is taken but not used by the writers.
 	/// </summary>
 	public class WriteDatabaseParams
 	{
@@ -17,13 +19,14 @@ namespace devDept.Eyeshot.Translators
 		{
 			if (environment != null)
 			{
-				Entities = environment.Entities;
+				Entities = Select(environment.Entities, selectedOnly);
 				Layers = environment.Layers;
 				Blocks = environment.Blocks;
 				TextStyles = environment.TextStyles;
 				LineTypes = environment.LineTypes;
 				Units = environment.Units;
 			}
+			Drawings = drawings;
 		}
 
 		/// <summary>
@@ -33,12 +36,18 @@ namespace devDept.Eyeshot.Translators
 		public WriteDatabaseParams(IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks, MaterialKeyedCollection materials,
 			TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes, linearUnitsType units, bool selectedOnly, Drawings drawings)
 		{
-			Entities = entities;
+			Entities = Select(entities, selectedOnly);
 			Layers = layers;
 			Blocks = blocks;
 			TextStyles = textStyles;
 			LineTypes = lineTypes;
 			Units = units;
+			Drawings = drawings;
+		}
+
+		private static IList<Entity> Select(IList<Entity> entities, bool selectedOnly)
+		{
+			return selectedOnly && entities != null ? entities.Where(e => e.Selected).ToList() : entities;
 		}
 
 		/// <summary>Entities to write.</summary>
@@ -55,6 +64,9 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>Line types to write.</summary>
 		public LineTypeKeyedCollection LineTypes { get; private set; }
+
+		/// <summary>Drawings whose sheets are written as layouts; null writes none.</summary>
+		public Drawings Drawings { get; private set; }
 
 		/// <summary>Linear units of the written drawing.</summary>
 		public linearUnitsType Units { get; set; }
