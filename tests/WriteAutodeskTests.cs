@@ -63,6 +63,10 @@ public class WriteAutodeskTests
         Assert.Equal(7, br.Transformation[0, 3], 6);
         Assert.Equal("door", br.Attributes["NAME"].Value);
         Assert.Contains("Notes", read.Layers.Select(l => l.Name));
+        Assert.Equal(WriteAutodesk.DefaultVersion, read.OriginalFileVersion);
+        var r14 = new MemoryStream();
+        new WriteAutodesk(new WriteAutodeskParams(MakeModel()) { Version = WriteAutodesk.versionType.Release14 }, r14).WriteAll(null, null);
+        Assert.Equal(WriteAutodesk.versionType.Release14, Read(r14).OriginalFileVersion);
     }
 
     [Fact]

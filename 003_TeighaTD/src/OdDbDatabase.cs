@@ -158,6 +158,12 @@ public class OdDbDatabase : OdRxObject {
     return ret;
   }
 
+  public Teigha.Core.DwgVersion originalFileVersion() {
+    Teigha.Core.DwgVersion ret = (Teigha.Core.DwgVersion)TD_DbPINVOKE.OdDbDatabase_originalFileVersion(swigCPtr);
+    if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public void readFile(Teigha.Core.OdStreamBuf pStreamBuf, bool allowCPConversion, OdDbAuditInfo pAuditInfo, string password, bool partialLoad) {
     TD_DbPINVOKE.OdDbDatabase_readFile(swigCPtr, Teigha.Core.OdStreamBuf.getCPtr(pStreamBuf), allowCPConversion, OdDbAuditInfo.getCPtr(pAuditInfo), password, partialLoad);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

@@ -424,8 +424,9 @@ namespace EngineStandIn
       On("writeFile", c =>
       {
         if (!IsDb(c.Self)) return No;
-        if (c.IsStr(1)) DbFile.WriteFile(c.Self, c.Str(1));
-        else DbFile.WriteStream(c.Self, Streams.Of(Dispatcher.PtrOf(c.Args[1])));
+        int saveType = (int)c.Int(2, 0), version = (int)c.Int(3, 0);
+        if (c.IsStr(1)) DbFile.WriteFile(c.Self, c.Str(1), saveType, version);
+        else DbFile.WriteStream(c.Self, Streams.Of(Dispatcher.PtrOf(c.Args[1])), saveType, version);
         return null;
       });
 

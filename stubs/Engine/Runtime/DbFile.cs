@@ -4,7 +4,8 @@
 //
 // Format: a first line "EngineStandIn database 1", then one JSON object per line and record:
 //   {"n":number,"c":class,"o":owner number or -1,"d":in the database,"r":refs,"v":{key:value}}
-// Record 0 is the database. Values are tagged arrays: ["n"] null, ["b",bool], ["s",text],
+// Record 0 is the database; its values also keep the save type ("savetype") and the version
+// ("originalfileversion") writeFile was given, which a read gives back to the database. Values are tagged arrays: ["n"] null, ["b",bool], ["s",text],
 // ["i"|"u"|"h"|"H"|"y"|"Y"|"l"|"L", integer] int/uint/short/ushort/byte/sbyte/long/ulong,
 // ["d"|"f", number or "NaN"/"Infinity"/"-Infinity"] double/float, ["r",number] an engine object,
 // ["v",class,{key:value}] a value record, ["a",[values]] a list, ["D",[numbers]] double[],
@@ -60,11 +61,11 @@ namespace EngineStandIn
     // Class records, modules and other databases (xrefs) are not saved as part of this one.
     static bool IsExternal(Record r) => r.Permanent;
 
-    public static void WriteFile(Record db, string fileName)
+    public static void WriteFile(Record db, string fileName, int saveType, int version)
     {
       try
       {
-        File.WriteAllText(fileName, Write(db), new UTF8Encoding(false));
+        File.WriteAllText(fileName, Write(db, saveType, version), new UTF8Encoding(false));
       }
       catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
       {
@@ -72,10 +73,10 @@ namespace EngineStandIn
       }
     }
 
-    public static void WriteStream(Record db, Stream s)
+    public static void WriteStream(Record db, Stream s, int saveType, int version)
     {
       if (s == null) throw new OdError(OdResult.eNullPtr, "No stream to write the database to.");
-      byte[] data = new UTF8Encoding(false).GetBytes(Write(db));
+      byte[] data = new UTF8Encoding(false).GetBytes(Write(db, saveType, version));
       s.Write(data, 0, data.Length);
       s.Flush();
     }
@@ -104,7 +105,7 @@ namespace EngineStandIn
       Read(db, new UTF8Encoding(false).GetString(ms.ToArray()), fileName);
     }
 
-    public static string Write(Record db)
+    public static string Write(Record db, int saveType, int version)
     {
       List<Record> all = Reachable(db);
       var num = new Dictionary<Record, int>();
@@ -123,6 +124,11 @@ namespace EngineStandIn
           ["r"] = r.Refs,
           ["v"] = Values(r, num),
         };
+        if (i == 0)
+        {
+          o["v"]["savetype"] = Tag("i", saveType);
+          o["v"]["originalfileversion"] = Tag("i", version);
+        }
         sb.Append(o.ToJsonString()).Append('\n');
       }
       return sb.ToString();

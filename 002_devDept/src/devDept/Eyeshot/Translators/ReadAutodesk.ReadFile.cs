@@ -47,6 +47,7 @@ namespace devDept.Eyeshot.Translators
 							readerMemoryStream.rewind();
 							auditInfo.setFixErrors(FixErrors);
 							database.readFile(readerMemoryStream, false, auditInfo, Password ?? string.Empty, false);
+							originalVersion = WriteAutodesk.FromDwgVersion(database.originalFileVersion()) ?? originalVersion;
 						}
 					}
 					finally

@@ -276,6 +276,17 @@ namespace devDept.Eyeshot.Translators
 		}
 
 		/// <summary>
+		/// The version of a drawing format number (the inverse of ToDwgVersion), null for a number no version has.
+		/// </summary>
+		internal static versionType? FromDwgVersion(DwgVersion dwgVersion)
+		{
+			foreach (versionType v in System.Enum.GetValues(typeof(versionType)))
+				if (ToDwgVersion(v) == dwgVersion)
+					return v;
+			return null;
+		}
+
+		/// <summary>
 		/// Writes an ExternalReferenceOverwrite block to its own file, next to this one.
 		/// </summary>
 		internal void WriteExternalBlock(BlockEx block, string blockName, string extension)
