@@ -155,19 +155,47 @@ public class ReadAutodeskTests
     [Fact]
     public void CreateXRefMovesTheReadDrawingIntoAPrefixedBlockOfTheEnvironment()
     {
+        string dir = Directory.CreateTempSubdirectory().FullName, plant = Path.Combine(dir, "x.dwg");
+        File.WriteAllBytes(plant, Saved(Drawing()));
         var env = new Model();
         var ra = Read(Drawing());
-        var xref = ra.CreateXRef("X", new Point3D(1, 2, 0), env, "x.dwg");
+        var xref = ra.CreateXRef("X", new Point3D(1, 2, 0), env, plant);
 
         Assert.Equal(("X", -1.0, -2.0), (xref.BlockName, xref.Transformation[0, 3], xref.Transformation[1, 3]));
         var block = (BlockEx)env.Blocks["X"];
-        Assert.Equal(("x.dwg", WriteAutodesk.blockExportType.ExternalReference), (block.XRefPath, block.ExportMode));
+        Assert.Equal((plant, WriteAutodesk.blockExportType.ExternalReference), (block.XRefPath, block.ExportMode));
         Assert.Equal(new[] { "X-WALLS", "X-0", "X-HIDE" }, block.Entities.Take(3).Select(e => e.LayerName));
         Assert.Equal("X-TAG", ((BlockReference)block.Entities[6]).BlockName);
         Assert.True(env.Layers.Contains("X-WALLS") && env.Blocks.Contains("X-TAG") && env.TextStyles.Contains("X-NOTES") && env.LineTypes.Contains("X-DASHED"));
         Assert.Equal("X-DASHED", env.Layers["X-WALLS"].LineTypeName);
         Assert.Null(ra.Entities);
         Assert.Throws<EyeshotException>(() => Read(Drawing()).CreateXRef("X", Point3D.Origin, env));
+
+        // The site (the reference and a line) written and read back loads the drawing from its
+        // file; moved away, the reference fails to load unless a search folder names its folder.
+        env.Entities.Add(xref);
+        env.Entities.Add(new Line(0, 0, 0, 5, 0, 0));
+        // Regenerated as a program does with what it shows, so the dimension has its vertices.
+        foreach (var en in block.Entities) en.Regen(0.1);
+        var written = new MemoryStream();
+        var writer = new WriteAutodesk(new WriteAutodeskParams(env), written);
+        writer.WriteAll(null, null);
+        Assert.Equal("", typeof(WriteFileAsync).GetField("errorLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(writer).ToString());
+        (ReadAutodesk, BlockReference[]) ReadSite(params string[] searchFolders)
+        {
+            var site = new ReadAutodesk(written);
+            site.SearchFolders.AddRange(searchFolders);
+            written.Position = 0;
+            site.OpenAndReadDatabase(written, out _, out _, out var failed, out _, out _, null, null);
+            return (site, failed);
+        }
+        var loaded = (BlockEx)ReadSite().Item1.Blocks["X_XREF"];
+        Assert.Equal((plant, 7), (loaded.XRefPath, loaded.Entities.Count));
+        string moved = Directory.CreateDirectory(Path.Combine(dir, "moved")).FullName;
+        File.Move(plant, Path.Combine(moved, "x.dwg"));
+        Assert.Equal("X_XREF", ReadSite().Item2.Single().BlockName);
+        Assert.Equal(Path.Combine(moved, "x.dwg"), ((BlockEx)ReadSite(moved).Item1.Blocks["X_XREF"]).XRefPath);
+        Directory.Delete(dir, true);
     }
 
     [Fact]
@@ -212,13 +240,18 @@ public class ReadAutodeskTests
         foreach (bool fix in new[] { false, true })
             Assert.Throws<OdError>(() => OpenAndRead(Encoding.UTF8.GetBytes("not a drawing"), fix));
 
+        Assert.Equal(7, OpenAndRead(Saved(Drawing()), true).Length);
+    }
+
+    static byte[] Saved(OdDbDatabase db)
+    {
         using var saved = OdMemoryStream.createNew();
-        Drawing().writeFile(saved, SaveType.kDwg, default(DwgVersion), false);
+        db.writeFile(saved, SaveType.kDwg, default(DwgVersion), false);
         int n = (int)saved.length();
         saved.rewind();
         var bytes = new OdUInt8Array(n);
         saved.getBytesByNum(bytes, 0, (uint)n);
-        Assert.Equal(7, OpenAndRead(bytes.ToArray<byte>(), true).Length);
+        return bytes.ToArray<byte>();
     }
 }
 

@@ -40,6 +40,7 @@ namespace EngineStandIn
       Geometry.RegisterAll();
       Lists.RegisterAll();
       Filers.RegisterAll();
+      XRefs.RegisterAll();
     }
 
     public static void Register(string member, Handler h)

@@ -1,6 +1,7 @@
 // Stand-in for the native engine's list types behind the wrapper collections (the IEnumerable
-// arrays of Teigha.TD and the hatch loops' EdgeArray): the record keeps "items", values copied in,
-// engine objects by reference; an index out of range is the engine's out-of-range error.
+// arrays of Teigha.TD, its other ...Array wrappers, and the hatch loops' EdgeArray): the record
+// keeps "items", values copied in, engine objects by reference; an index out of range is the
+// engine's out-of-range error.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +16,7 @@ namespace EngineStandIn
     {
       if (cls == "EdgeArray") return true;
       Type t = TypeMap.Find(cls);
-      return t != null && t.Namespace == "Teigha.TD" && typeof(IEnumerable).IsAssignableFrom(t);
+      return t != null && t.Namespace == "Teigha.TD" && (typeof(IEnumerable).IsAssignableFrom(t) || cls.EndsWith("Array"));
     }
 
     // What the list keeps of an element argument: a raw pointer stays as it is.

@@ -81,7 +81,7 @@ namespace devDept.Eyeshot
             return i >= 0;
         }
 
-        public int IndexOf(T item) { return items.IndexOf(item); }
+        public int IndexOf(T item) { return item == null ? -1 : IndexOfKey(item.GetKey()); }
         public virtual void Clear() { items.Clear(); }
         public bool Remove(T item) { return items.Remove(item); }
         public void RemoveAt(int index) { items.RemoveAt(index); }

@@ -369,6 +369,9 @@ namespace devDept.Eyeshot.Translators
 					}
 
 					BlockEx blockEx = block as BlockEx;
+					// References to an Append block are repointed (WriteBlockReference) to its own record.
+					if (blockEx != null && blockEx.ExportMode == WriteAutodesk.blockExportType.Append)
+						context.GetExternalReferences()[block.Name] = new ExportContext.ExternalReference(records[records.Count - 1].Value);
 					if (blockEx != null && blockEx.ExportMode != WriteAutodesk.blockExportType.Native && blockEx.ExportMode != WriteAutodesk.blockExportType.Append)
 					{
 						WriteAutodesk autodesk = this as WriteAutodesk;
