@@ -67,6 +67,8 @@ public class WriteAutodeskTests
         Assert.Equal(7, br.Transformation[0, 3], 6);
         Assert.Equal("door", br.Attributes["NAME"].Value);
         Assert.Contains("Notes", read.Layers.Select(l => l.Name));
+        Assert.Equal(WriteAutodesk.DefaultVersion, read.OriginalFileVersion);
+        Assert.Equal(WriteAutodesk.versionType.Release14, Read(Write(new WriteAutodeskParams(MakeModel()) { Version = WriteAutodesk.versionType.Release14 })).OriginalFileVersion);
 
         // A view written with ExplodeViews is its block's lines at the view's place.
         var views = new Model();
