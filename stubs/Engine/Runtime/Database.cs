@@ -370,6 +370,10 @@ namespace EngineStandIn
         ent.Values["layer"] = Target(db.Values["clayer"] as Record) ?? FindInTable(Table(db, "layertableid"), "0");
       if (!ent.Values.ContainsKey("linetype"))
         ent.Values["linetype"] = Target(db.Values["celtype"] as Record);
+      // an entity with a dimension or text style gets the database's current one
+      foreach (var (member, header) in new[] { ("dimensionStyle", "dimstyle"), ("textStyle", "textstyle") })
+        if (!ent.Values.ContainsKey(member.ToLowerInvariant()) && TypeMap.Find(ent.ClassName)?.GetMethod(member, Type.EmptyTypes) != null)
+          ent.Values[member.ToLowerInvariant()] = Handles.CloneValue(db.Values[header]);
       foreach (string k in new[] { "layer", "linetype" })
         if (ent.Values.TryGetValue(k, out var v) && v is string s)
         {

@@ -40,6 +40,7 @@ namespace EngineStandIn
       Geometry.RegisterAll();
       Lists.RegisterAll();
       Filers.RegisterAll();
+      Entities.RegisterAll();
     }
 
     public static void Register(string member, Handler h)

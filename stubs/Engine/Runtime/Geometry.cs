@@ -189,6 +189,21 @@ namespace EngineStandIn
           p.Values["y"] = m[4] * x + m[5] * y + m[6] * z + m[7] * w;
           if (p.Values.ContainsKey("z")) p.Values["z"] = m[8] * x + m[9] * y + m[10] * z + m[11] * w;
         }
+        double[] Turn(double[] v) => new[] { m[0] * v[0] + m[1] * v[1] + m[2] * v[2], m[4] * v[0] + m[5] * v[1] + m[6] * v[2], m[8] * v[0] + m[9] * v[1] + m[10] * v[2] };
+        // an entity placed at a position turns its rotation (about its normal, from the normal's
+        // arbitrary X axis) and scales its scale factors as the matrix turns and stretches its axes
+        if (c.Self.Values.ContainsKey("position"))
+        {
+          double[] n = Entities.Normal(c.Self), ax = Entities.AxisX(n), ay = Entities.Cross(n, ax);
+          double r = D(c.Self, "rotation");
+          double[] dx = { Math.Cos(r) * ax[0] + Math.Sin(r) * ay[0], Math.Cos(r) * ax[1] + Math.Sin(r) * ay[1], Math.Cos(r) * ax[2] + Math.Sin(r) * ay[2] };
+          double[] tx = Turn(dx), ty = Turn(Entities.Cross(n, dx)), tn = Turn(n), n2 = Entities.Unit(tn), ax2 = Entities.AxisX(n2);
+          double r2 = Math.Atan2(Entities.Dot(tx, Entities.Cross(n2, ax2)), Entities.Dot(tx, ax2));
+          c.Self.Values["rotation"] = r2 < 0 ? r2 + 2 * Math.PI : r2;
+          if (c.Self.Values.TryGetValue("scalefactors", out var sv) && sv is Record s)
+            foreach (var (k, v) in new[] { ("sx", tx), ("sy", ty), ("sz", tn) })
+              s.Values[k] = (s.Values.ContainsKey(k) ? D(s, k) : 1) * Math.Sqrt(Entities.Dot(v, v));
+        }
         foreach (var kv in new List<KeyValuePair<string, object>>(c.Self.Values))
           if (kv.Value is Record r && r.IsValue && (r.ClassName == "OdGePoint3d" || r.ClassName == "OdGeVector3d"))
             Apply(r, r.ClassName == "OdGeVector3d");

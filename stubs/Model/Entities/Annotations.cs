@@ -124,9 +124,10 @@ namespace devDept.Eyeshot.Entities
         public arrowheadType LeftArrowhead { get; set; }
         public arrowheadType RightArrowhead { get; set; }
 
+        /// <summary>The dimension keeps the plane it is given (a text's plane moves to its insertion point).</summary>
         protected Dimension(Plane plane, Point3D dimLinePosition, double textHeight) : base(plane, (Point3D)dimLinePosition.Clone(), null, textHeight)
         {
-            DimLinePosition = dimLinePosition;
+            Plane = plane; DimLinePosition = dimLinePosition;
         }
 
         protected Dimension(Dimension another) : base(another)

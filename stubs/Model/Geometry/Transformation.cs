@@ -62,10 +62,12 @@ namespace devDept.Geometry
                 }
         }
 
-        /// <summary>Makes this the rotation that turns the axes of one plane into those of the other (origins are ignored).</summary>
+        /// <summary>Makes this the motion that maps one plane onto the other: its origin onto the other's, its axes onto the other's axes.</summary>
         public void Rotation(Plane from, Plane to)
         {
             Rotation(from.AxisX, from.AxisY, from.AxisZ, to.AxisX, to.AxisY, to.AxisZ);
+            for (int i = 0; i < 3; i++)
+                matrix[i, 3] = Comp(to.Origin, i) - (matrix[i, 0] * from.Origin.X + matrix[i, 1] * from.Origin.Y + matrix[i, 2] * from.Origin.Z);
         }
 
         /// <summary>Makes this the rotation of the given angle (radians) about an axis through a point.</summary>

@@ -120,8 +120,9 @@ namespace devDept.Eyeshot.Translators
 
 		/// <summary>
 		/// Gathers what is written: the layers (with layer "0" and the ones the entities use but the
-		/// collection lacks), text styles, line types and blocks, and the maps from each block and
-		/// line type name to the name it gets in the drawing. name and fileNames are not used.
+		/// collection lacks), text styles (with the ones texts use but the collection lacks), line
+		/// types and blocks, and the maps from each block and line type name to the name it gets in
+		/// the drawing. name and fileNames are not used.
 		/// </summary>
 		internal void PrepareForWriting(string name, Dictionary<string, string> fileNames, IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks,
 			TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes,
@@ -140,9 +141,18 @@ namespace devDept.Eyeshot.Translators
 			if (entities != null) used.AddRange(entities);
 			foreach (Block b in blockList)
 				used.AddRange(b.Entities);
+			// So are the text styles of texts (the default style when they name none).
 			foreach (Entity ent in used)
+			{
 				if (!string.IsNullOrEmpty(ent.LayerName) && !layerList.Contains(ent.LayerName))
 					layerList.Add(new Layer(ent.LayerName));
+				if (ent is Text text)
+				{
+					string style = string.IsNullOrEmpty(text.StyleName) ? EntityList.defaultTextStyleName : text.StyleName;
+					if (!textStyleList.Contains(style))
+						textStyleList.Add(new TextStyle(style, null, System.Drawing.FontStyle.Regular));
+				}
+			}
 
 			mapLineTypeNames = new Dictionary<string, string>();
 			foreach (LinePattern lp in lineTypeList)

@@ -1,0 +1,126 @@
+// Stand-in for the native drawing-database engine's entity behaviour that the translators rest on:
+// the plane of an entity (its stored normal with the drawing format's arbitrary-axis rule),
+// polyline bulges, the ordinate dimension's axis, the raster image dictionary, and multilines that
+// keep their vertices and explode into the lines between them.
+using System;
+using System.Collections.Generic;
+using Teigha.Core;
+
+namespace EngineStandIn
+{
+  public static class Entities
+  {
+    static void On(string member, Dispatcher.Handler h) => Dispatcher.Register(member, h);
+    static readonly object No = Dispatcher.NotHandled;
+
+    static bool IsEntity(Record r) => r != null && !r.IsValue && TypeMap.Derives(r.ClassName, "OdDbEntity");
+
+    internal static double[] XYZ(object v) => v is Record r ? new[] { D(r, "x"), D(r, "y"), D(r, "z") } : null;
+    static double D(Record r, string k) => r.Values.TryGetValue(k, out var v) ? Native.ToDouble(v) : 0;
+    internal static double Dot(double[] a, double[] b) => a[0] * b[0] + a[1] * b[1] + a[2] * b[2];
+    internal static double[] Cross(double[] a, double[] b) => new[] { a[1] * b[2] - a[2] * b[1], a[2] * b[0] - a[0] * b[2], a[0] * b[1] - a[1] * b[0] };
+    internal static double[] Unit(double[] a)
+    {
+      double l = Math.Sqrt(Dot(a, a));
+      return l == 0 ? a : new[] { a[0] / l, a[1] / l, a[2] / l };
+    }
+
+    // The X axis of the plane with normal n by the arbitrary-axis rule (Y is n x X).
+    internal static double[] AxisX(double[] n)
+    {
+      n = Unit(n);
+      return Unit(Math.Abs(n[0]) < 1.0 / 64 && Math.Abs(n[1]) < 1.0 / 64 ? Cross(new double[] { 0, 1, 0 }, n) : Cross(new double[] { 0, 0, 1 }, n));
+    }
+
+    internal static double[] Normal(Record e) => Unit(XYZ(e.Values.TryGetValue("normal", out var n) ? n : null) ?? new double[] { 0, 0, 1 });
+
+    // The point the entity's plane goes through: its elevation along the normal, else its first
+    // vertex or stored point, else the origin.
+    static double[] Through(Record e, double[] n)
+    {
+      if (e.Values.TryGetValue("elevation", out var z))
+        return new[] { n[0] * Native.ToDouble(z), n[1] * Native.ToDouble(z), n[2] * Native.ToDouble(z) };
+      if (e.Values.TryGetValue("vertices", out var l) && l is List<object> vs && vs.Count > 0 && vs[0] is Record v0)
+        return XYZ(v0.Values["point"]);
+      foreach (object v in e.Values.Values)
+        if (v is Record p && p.IsValue && p.ClassName == "OdGePoint3d")
+          return XYZ(p);
+      return new double[3];
+    }
+
+    static void Line(Record owner, List<object> pieces, object from, object to)
+    {
+      Record line = Dispatcher.NewRecord("OdDbLine", null);
+      line.Values["startpoint"] = Handles.CloneValue(from);
+      line.Values["endpoint"] = Handles.CloneValue(to);
+      foreach (string k in new[] { "layer", "color", "linetype", "normal" })
+        if (owner.Values.TryGetValue(k, out var v))
+          Dispatcher.Store(line, k, Handles.CloneValue(v));
+      pieces.Add(line);
+    }
+
+    internal static void RegisterAll()
+    {
+      // getPlane(plane[, out planarity]): the plane of the stored normal
+      On("getPlane", c =>
+      {
+        Record plane = c.Rec(1);
+        if (!IsEntity(c.Self) || plane == null) return No;
+        double[] n = Normal(c.Self), x = AxisX(n);
+        plane.Values["origin"] = Through(c.Self, n);
+        plane.Values["uAxis"] = x;
+        plane.Values["vAxis"] = Cross(n, x);
+        if (c.N > 2) c.Args[2] = Native.Convert(1, c.Args[2]?.GetType() ?? typeof(int));
+        return c.Ret == typeof(void) ? null : (object)0;
+      });
+      On("hasBulges", c =>
+      {
+        if (!IsEntity(c.Self)) return No;
+        if (c.Self.Values.TryGetValue("vertices", out var l) && l is List<object> vs)
+          foreach (object o in vs)
+            if (o is Record v && v.Values.TryGetValue("bulge", out var b) && Native.ToDouble(b) != 0) return true;
+        return false;
+      });
+      // the ordinate dimension measures along X after useXAxis, along Y after useYAxis
+      On("useXAxis", c => { if (!IsEntity(c.Self)) return No; c.Self.Values["usingxaxis"] = true; return null; });
+      On("useYAxis", c => { if (!IsEntity(c.Self)) return No; c.Self.Values["usingxaxis"] = false; return null; });
+
+      // the raster image dictionary in the named objects dictionary: found, or made when asked to create it
+      Dispatcher.Handler images = c =>
+      {
+        Record db = c.Self;
+        if (db == null || !TypeMap.Derives(db.ClassName, "OdDbDatabase")) return No;
+        Record nod = Database.Target(db.Values["namedobjectsdictionaryid"] as Record);
+        int i = Database.Items(nod, "keys").IndexOf("ACAD_IMAGE_DICT");
+        Record dict = i >= 0 ? (Record)Database.Items(nod)[i] : null;
+        if (dict == null && c.Member == "createImageDictionary")
+          Database.DictSet(nod, "ACAD_IMAGE_DICT", dict = Database.NewObject("OdDbDictionary", db, nod));
+        return Database.NewId(dict);
+      };
+      On("imageDictionary", images);
+      On("createImageDictionary", images);
+
+      // multilines: appendSeg keeps a vertex; exploding gives the lines between the vertices
+      // (closed: back to the first)
+      On("appendSeg", c =>
+      {
+        if (!IsEntity(c.Self) || c.Rec(1) == null) return No;
+        Record v = new Record("vertex", true);
+        v.Values["point"] = Dispatcher.In(c.Args[1]);
+        Database.Items(c.Self, "vertices").Add(v);
+        return null;
+      });
+      On("explodeGeometry", c =>
+      {
+        Record set = c.Rec(1);
+        if (!IsEntity(c.Self) || set == null || !TypeMap.Derives(c.Self.ClassName, "OdDbMline")) return No;
+        List<object> vs = Database.Items(c.Self, "vertices"), pieces = Database.Items(set);
+        for (int i = 1; i < vs.Count; i++)
+          Line(c.Self, pieces, ((Record)vs[i - 1]).Values["point"], ((Record)vs[i]).Values["point"]);
+        if (vs.Count > 2 && c.Self.Values.TryGetValue("closedmline", out var closed) && closed is bool b && b)
+          Line(c.Self, pieces, ((Record)vs[vs.Count - 1]).Values["point"], ((Record)vs[0]).Values["point"]);
+        return 0;
+      });
+    }
+  }
+}
