@@ -25,6 +25,17 @@ namespace EngineStandIn
       return l == 0 ? a : new[] { a[0] / l, a[1] / l, a[2] / l };
     }
 
+    // The product of two 4x4 matrices (row-major).
+    internal static double[] Product(double[] a, double[] b)
+    {
+      double[] r = new double[16];
+      for (int i = 0; i < 4; i++)
+        for (int j = 0; j < 4; j++)
+          for (int k = 0; k < 4; k++)
+            r[i * 4 + j] += a[i * 4 + k] * b[k * 4 + j];
+      return r;
+    }
+
     // The X axis of the plane with normal n by the arbitrary-axis rule (Y is n x X).
     internal static double[] AxisX(double[] n)
     {
@@ -61,7 +72,7 @@ namespace EngineStandIn
 
     internal static void RegisterAll()
     {
-      // getPlane(plane[, out planarity]): the plane of the stored normal
+      // getPlane(plane[, out planarity]): the plane of the stored normal, through the entity
       On("getPlane", c =>
       {
         Record plane = c.Rec(1);
@@ -70,6 +81,13 @@ namespace EngineStandIn
         plane.Values["origin"] = Through(c.Self, n);
         plane.Values["uAxis"] = x;
         plane.Values["vAxis"] = Cross(n, x);
+        // hatch loops are kept as they were given, so their plane is the placement they were moved to
+        if (c.Self.Values.ContainsKey("loops") && c.Self.Values.TryGetValue("placement", out var pv) && pv is double[] p)
+        {
+          plane.Values["origin"] = new[] { p[3], p[7], p[11] };
+          plane.Values["uAxis"] = Unit(new[] { p[0], p[4], p[8] });
+          plane.Values["vAxis"] = Unit(new[] { p[1], p[5], p[9] });
+        }
         if (c.N > 2) c.Args[2] = Native.Convert(1, c.Args[2]?.GetType() ?? typeof(int));
         return c.Ret == typeof(void) ? null : (object)0;
       });

@@ -215,6 +215,8 @@ namespace EngineStandIn
               Apply(p, false);
           c.Self.Values["elevation"] = m[8] * 0 + m[11] + m[10] * z0;
         }
+        // the placement the entity is moved to (its hatch loops are kept as given, in it)
+        c.Self.Values["placement"] = Entities.Product(m, c.Self.Values.TryGetValue("placement", out var pv) && pv is double[] was ? was : GeValues.Identity());
         return null;
       });
 
