@@ -1,10 +1,9 @@
 // Stand-in for the native drawing-database engine's entity behaviour that the translators rest on:
-// the plane of an entity (its stored normal with the drawing format's arbitrary-axis rule),
-// polyline bulges, the ordinate dimension's axis, the raster image dictionary, and multilines that
+// the plane of an entity (its stored normal with the drawing format's arbitrary-axis rule; for a
+// hatch, the placement it was moved to), polyline bulges, the ordinate dimension's axis, the raster image dictionary, and multilines that
 // keep their vertices and explode into the lines between them.
 using System;
 using System.Collections.Generic;
-using Teigha.Core;
 
 namespace EngineStandIn
 {
