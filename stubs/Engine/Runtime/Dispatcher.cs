@@ -41,6 +41,7 @@ namespace EngineStandIn
       Lists.RegisterAll();
       Filers.RegisterAll();
       XRefs.RegisterAll();
+      Entities.RegisterAll();
     }
 
     public static void Register(string member, Handler h)
