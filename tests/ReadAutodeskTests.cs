@@ -180,7 +180,7 @@ public class ReadAutodeskTests
         var written = new MemoryStream();
         var writer = new WriteAutodesk(new WriteAutodeskParams(env), written);
         writer.WriteAll(null, null);
-        Assert.Equal("", typeof(WriteFileAsync).GetField("errorLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(writer).ToString());
+        Assert.Equal("", WriteAutodeskTests.Log(writer));
         (ReadAutodesk, BlockReference[]) ReadSite(params string[] searchFolders)
         {
             var site = new ReadAutodesk(written);
@@ -270,7 +270,7 @@ public class RuntimeTests
         var append = new AppendAutodesk(new WriteAutodeskParams(WriteAutodeskTests.MakeModel()), WriteAutodeskTests.Write(WriteAutodeskTests.MakeModel()), output);
         append.DoWork();
         Assert.Equal(0, output.Length);
-        Assert.Contains(first.Message, typeof(WriteFileAsync).GetField("errorLog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(append).ToString());
+        Assert.Contains(first.Message, WriteAutodeskTests.Log(append));
         // A refused start leaves no services behind whose finalizer would throw.
         GC.Collect();
         GC.WaitForPendingFinalizers();
