@@ -5,7 +5,9 @@
 // types come from the arguments (`ref`/`out` kept), the return type from where the result goes.
 // Every member hands its name and arguments to the engine stand-in's dispatcher
 // (`EngineStandIn.Native.Invoke`), which returns a boxed value of the return type and writes back
-// the ref/out slots; `SWIGPendingException` reads the stand-in's pending error.
+// the ref/out slots; `SWIGPendingException` reads the stand-in's pending error. Each member also
+// hands the name of the wrapper parameter each argument comes from (lower case, "&" for a ref/out
+// slot, null when the argument is no parameter), so the stand-in can keep a value under it.
 using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Linq;
@@ -25,13 +27,14 @@ namespace EngineStandIn.Generator
         const string HandleRef = "global::System.Runtime.InteropServices.HandleRef";
 
         // One call site: name, return type (null = not known from this site), parameters
-        // ("ref T" / "out T" / "T", joined by '\n'), and where it is (for ordering).
+        // ("ref T" / "out T" / "T", joined by '\n'), the wrapper parameter names of the arguments
+        // (joined by '\n'), and where it is (for ordering).
         sealed class Site
         {
-            public string Name, Return, Params, File;
+            public string Name, Return, Params, Names, File;
             public int Pos;
-            public override bool Equals(object o) => o is Site s && s.Name == Name && s.Return == Return && s.Params == Params && s.File == File && s.Pos == Pos;
-            public override int GetHashCode() => (Name + "\n" + Return + "\n" + Params + "\n" + File).GetHashCode() ^ Pos;
+            public override bool Equals(object o) => o is Site s && s.Name == Name && s.Return == Return && s.Params == Params && s.Names == Names && s.File == File && s.Pos == Pos;
+            public override int GetHashCode() => (Name + "\n" + Return + "\n" + Params + "\n" + Names + "\n" + File).GetHashCode() ^ Pos;
         }
 
         public void Initialize(IncrementalGeneratorInitializationContext context)
@@ -51,9 +54,28 @@ namespace EngineStandIn.Generator
                 Name = ((MemberAccessExpressionSyntax)inv.Expression).Name.Identifier.ValueText,
                 Return = Ret(inv, m, 0, ct),
                 Params = string.Join("\n", ps),
+                Names = string.Join("\n", inv.ArgumentList.Arguments.Select(a => ParamName(a, m, ct))),
                 File = inv.SyntaxTree.FilePath,
                 Pos = inv.SpanStart,
             };
+        }
+
+        // The wrapper parameter an argument comes from (`p`, `(int)p`, `X.getCPtr(p)`, `....Handle`).
+        static string ParamName(ArgumentSyntax a, SemanticModel m, CancellationToken ct)
+        {
+            if (!a.RefKindKeyword.IsKind(SyntaxKind.None)) return "&";
+            var e = a.Expression;
+            while (true)
+                switch (e)
+                {
+                    case ParenthesizedExpressionSyntax p: e = p.Expression; continue;
+                    case CastExpressionSyntax c: e = c.Expression; continue;
+                    case MemberAccessExpressionSyntax ma when ma.Name.Identifier.ValueText == "Handle": e = ma.Expression; continue;
+                    case InvocationExpressionSyntax i when MethodName(i) == "getCPtr" && i.ArgumentList.Arguments.Count == 1: e = i.ArgumentList.Arguments[0].Expression; continue;
+                    case IdentifierNameSyntax id when m.GetSymbolInfo(id, ct).Symbol is IParameterSymbol:
+                        return id.Identifier.ValueText.ToLowerInvariant();
+                    default: return "";
+                }
         }
 
         // ---- types -------------------------------------------------------------------------
@@ -212,24 +234,32 @@ namespace EngineStandIn.Generator
             foreach (var g in groups)
             {
                 var any = g.Select(s => s.Return).FirstOrDefault(r => r != null && r != "void");
+                int n = 0;
                 foreach (var o in g.GroupBy(s => s.Params))
                     Member(sb, g.Key, o.Select(s => s.Return).FirstOrDefault(r => r != null && r != "void") ?? any
-                        ?? (g.Any(s => s.Return == "void") ? "void" : IntPtr), o.Key);
+                        ?? (g.Any(s => s.Return == "void") ? "void" : IntPtr), o.Key, o.First().Names, n++);
             }
             sb.Append("  }\n}\n");
             spc.AddSource("TD_DbPINVOKE.g.cs", sb.ToString());
         }
 
-        static void Member(StringBuilder sb, string name, string ret, string parameters)
+        static void Member(StringBuilder sb, string name, string ret, string parameters, string names, int overload)
         {
             var ps = parameters.Length == 0 ? new string[0] : parameters.Split('\n');
+            var field = "null";
+            if (names.Trim('\n').Length > 0)
+            {
+                field = "__n_" + name + "_" + overload;
+                sb.Append("\n    static readonly string[] ").Append(field).Append(" = { ")
+                  .Append(string.Join(", ", names.Split('\n').Select(x => x.Length == 0 ? "null" : "\"" + x + "\""))).Append(" };");
+            }
             sb.Append("\n    public static ").Append(ret).Append(' ').Append(name).Append('(')
               .Append(string.Join(", ", ps.Select((p, i) => p + " a" + i))).Append(") {\n");
             sb.Append("      object[] __a = ").Append(ps.Length == 0 ? "new object[0]" : "new object[] { "
                 + string.Join(", ", ps.Select((p, i) => p.StartsWith("out ") ? "default(" + p.Substring(4) + ")" : "a" + i)) + " }")
               .Append(";\n      ");
             if (ret != "void") sb.Append("object __r = ");
-            sb.Append("global::EngineStandIn.Native.Invoke(\"").Append(name).Append("\", typeof(").Append(ret).Append("), __a);\n");
+            sb.Append("global::EngineStandIn.Native.Invoke(\"").Append(name).Append("\", typeof(").Append(ret).Append("), __a, ").Append(field).Append(");\n");
             var back = ps.Select((p, i) => p.StartsWith("out ") || p.StartsWith("ref ") ? "a" + i + " = (" + p.Substring(4) + ")__a[" + i + "];" : null)
                 .Where(x => x != null).ToList();
             if (back.Count > 0) sb.Append("      ").Append(string.Join(" ", back)).Append('\n');

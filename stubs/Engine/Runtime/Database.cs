@@ -470,7 +470,7 @@ namespace EngineStandIn
       };
       On("getHandle", handle);
       On("handle", handle);
-      On("getDbHandle", handle);
+      On("getDbHandle", c => TypeMap.Derives(c.Cls, "OdDbObject") ? handle(c) : No);
       On("objectId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : IsObj(c.Self) ? NewId(c.Self) : No);
       On("id", c => IsObj(c.Self) && !IsIter(c.Self) ? NewId(c.Self) : No);
 
@@ -674,7 +674,7 @@ namespace EngineStandIn
       // variants (a raw pointer from Helpers.MarshalVariant, freed by the caller): the value is kept
       On("setValue", c =>
       {
-        if (c.Self == null || c.N < 2 || !(c.Args[1] is IntPtr p) || p == IntPtr.Zero || Handles.Get(p) != null) return No;
+        if (c.Self == null || c.N < 2 || !(c.Args[1] is IntPtr p) || !Helpers.IsVariant(p)) return No;
         c.Self.Values["variant"] = Helpers.UnMarshalVariant(p);
         return null;
       });

@@ -3,6 +3,7 @@
 // handle table. Special behaviour (database, tables, ids, ...) is registered in Database.cs.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
@@ -13,6 +14,8 @@ namespace EngineStandIn
     public string Cls, Member;
     public Type Ret;
     public object[] Args;
+    // The wrapper parameter each argument comes from (lower case, "&" for a ref/out slot), if known.
+    public string[] Names;
     public Record Self;
 
     public int N => Args.Length;
@@ -22,6 +25,19 @@ namespace EngineStandIn
     public bool IsInt(int i) => i < Args.Length && (Args[i] is int || Args[i] is uint || Args[i] is short || Args[i] is ushort || Args[i] is long || Args[i] is byte || Args[i] is sbyte || Args[i] is ulong);
     public bool Bool(int i, bool d) => i < Args.Length && Args[i] is bool b ? b : d;
     public long Int(int i, long d) => IsInt(i) ? Native.ToLong(Args[i]) : d;
+    public string Name(int i) => Names != null && i < Names.Length ? Names[i] : null;
+    public bool IsOut(int i) => Name(i) == "&";
+
+    // The slot an argument selects (a whole number or enum, a string, the id of an object), else null.
+    public string Key(int i)
+    {
+      if (i >= Args.Length || IsOut(i)) return null;
+      object a = Args[i];
+      if (IsInt(i) || a is Enum) return Native.ToLong(a).ToString(CultureInfo.InvariantCulture);
+      if (a is string s) return s;
+      Record o = a is HandleRef || a is IntPtr ? Database.Target(Rec(i)) : null;
+      return o == null ? null : "&" + (o.Values.TryGetValue("handle", out var h) ? h : o.Ptr);
+    }
   }
 
   public static class Dispatcher
@@ -97,13 +113,13 @@ namespace EngineStandIn
         splitCache[name] = new[] { cls, member };
     }
 
-    public static object Dispatch(string entry, Type ret, object[] args)
+    public static object Dispatch(string entry, Type ret, object[] args, string[] names = null)
     {
       string name = swigSuffix.Replace(entry, "");
       if (name == "odInitialize")
         throw Native.LicenceRefused();
       if (name.StartsWith("new_"))
-        return NewRecord(name.Substring(4), args);
+        return NewRecord(name.Substring(4), args, names);
       if (name.StartsWith("delete_"))
       {
         if (args.Length > 0)
@@ -111,7 +127,7 @@ namespace EngineStandIn
         return null;
       }
       Split(name, out string cls, out string member);
-      Call c = new Call { Cls = cls, Member = member, Ret = ret, Args = args };
+      Call c = new Call { Cls = cls, Member = member, Ret = ret, Args = args, Names = names };
       c.Self = args.Length > 0 ? RecordOf(args[0]) : null;
       List<Handler> list = null;
       lock (handlers)
@@ -148,8 +164,9 @@ namespace EngineStandIn
       }
     }
 
-    // A new record of class cls (value-like classes are values); a copy constructor copies.
-    public static Record NewRecord(string cls, object[] args)
+    // A new record of class cls (value-like classes are values); a copy constructor copies. Each
+    // constructor argument is kept as ctor<i> and under the name of its parameter.
+    public static Record NewRecord(string cls, object[] args, string[] names = null)
     {
       Record r = new Record(cls, TypeMap.IsValueClass(cls));
       if (args != null)
@@ -158,7 +175,11 @@ namespace EngineStandIn
           Handles.CopyInto(r, src);
         else
           for (int i = 0; i < args.Length; i++)
+          {
             r.Values["ctor" + i] = In(args[i]);
+            if (names != null && i < names.Length && !string.IsNullOrEmpty(names[i]) && names[i] != "&")
+              r.Values[names[i]] = In(args[i]);
+          }
       }
       Database.Init(r);
       Handles.Add(r);
@@ -197,11 +218,20 @@ namespace EngineStandIn
 
     static string Lower(string s) => s.ToLowerInvariant();
 
-    // Writes a stored string or number into an out/ref slot of the call.
+    // Writes a stored value into a slot of the call: a value record of the caller is filled in
+    // place; an out/ref slot gets the value (a string as a native string where it is a pointer).
     static bool Fill(Call c, int i, object v)
     {
       object slot = c.Args[i];
-      if (slot is IntPtr && v is string s)
+      Record target = RecordOf(slot);
+      if (target != null)
+      {
+        if (!(v is Record vr && vr.IsValue && target.IsValue && target != c.Self))
+          return false;
+        target.Values.Clear();
+        Handles.CopyInto(target, vr);
+      }
+      else if (slot is IntPtr && v is string s)
         c.Args[i] = Marshal.StringToCoTaskMemUni(s);
       else if (slot != null && (slot.GetType().IsPrimitive || slot.GetType().IsEnum))
         c.Args[i] = Native.Convert(v, slot.GetType());
@@ -257,88 +287,212 @@ namespace EngineStandIn
         Store(self, Lower(m.Substring(0, m.Length - 4)), In(c.Args[1]));
         return null;
       }
+      object r;
       if (m.EndsWith("_get"))
-        return Get(c, Lower(m.Substring(0, m.Length - 4)));
-      if (Prefixed(m, "set") && c.N >= 2)
       {
-        string key = Lower(m.Substring(3));
-        // setFooAt(index, value): one slot per index.
-        if (c.N == 3 && c.IsInt(1) && !c.IsInt(2))
-        {
-          Store(self, key + "@" + c.Int(1, 0), In(c.Args[2]));
-          return null;
-        }
-        // setFoo(row, col, value): one slot per cell.
-        if (c.N == 4 && c.IsInt(1) && c.IsInt(2) && !c.IsInt(3))
-        {
-          Store(self, key + "@" + c.Int(1, 0) + "," + c.Int(2, 0), In(c.Args[3]));
-          return null;
-        }
-        Store(self, key, In(c.Args[1]));
-        for (int i = 2; i < c.N; i++)
-          Store(self, key + "#" + i, In(c.Args[i]));
+        string f = Lower(m.Substring(0, m.Length - 4));
+        // a field m_foo reads what the constructor's parameter foo (or an abbreviation of it) gave
+        if (TryGet(c, out r, f, f.StartsWith("m_") ? f.Substring(2) : f) || !f.StartsWith("m_"))
+          return r;
+        foreach (var kv in self.Values)
+          if (kv.Key.Length >= 3 && f.Length - 2 >= kv.Key.Length && string.CompareOrdinal(f, 2, kv.Key, 0, kv.Key.Length) == 0)
+            return kv.Value;
         return null;
+      }
+      if ((Prefixed(m, "set") || m == "set") && c.N >= 2)
+      {
+        Set(c, Lower(m.Substring(3)));
+        return null;
+      }
+      // addFoo(x): x goes to the end of the list that fooCount / numFoos count and getFoo(i) reads
+      if (Prefixed(m, "add") && c.N >= 2)
+      {
+        object x = In(c.Args[1]);
+        if (x is Record o && !o.IsValue)
+          o.Refs++;
+        Database.Items(self, Lower(m.Substring(3)) + "*").Add(x);
+        return c.Ret == typeof(bool) ? (object)true : null;
       }
       string k = Lower(m);
-      if (Prefixed(m, "get"))
-        return Get(c, Lower(m.Substring(3)), k);
-      if (Prefixed(m, "is"))
-        return Get(c, k, Lower(m.Substring(2)));
-      return Get(c, k);
+      // foo(x) that gives nothing back sets the value that foo() reads
+      object a = c.N == 2 ? c.Args[1] : null;
+      if (a != null && c.Ret == typeof(void) && !c.IsOut(1) && !(a is IntPtr) && (a is string || a.GetType().IsPrimitive || a is Enum) && !Prefixed(m, "get") && !Prefixed(m, "is"))
+      {
+        Store(self, k, a);
+        return null;
+      }
+      if (Prefixed(m, "get") || m == "get")
+      {
+        if (TryGet(c, out r, Lower(m.Substring(3)), k))
+          return r;
+      }
+      else if (TryGet(c, out r, k, Prefixed(m, "is") ? Lower(m.Substring(2)) : k))
+        return r;
+      return Count(self, m);
     }
 
-    // Reads back what a setter stored: returned, or written into the last argument (a value record
-    // or an out/ref slot).
-    static object Get(Call c, params string[] keys)
+    // setFoo(...): which argument is the value and which select its slot. The value is the argument
+    // whose parameter is named like foo (or abbreviates it), and arguments before it that are keys
+    // select its slot; else leading keys and then a value that is no whole number (setFoo(i, v),
+    // setFoo(row, col, v), setFoo(name, v)); else for setFooAt the first argument; else a value
+    // followed by keys only (setFoo(v, view)). Any other argument is kept beside the value as
+    // #<position>. A bare set(a, b, ...) also keeps each argument under its parameter's name.
+    static void Set(Call c, string key)
+    {
+      int n = c.N, vi = 0, k0 = 0, k1 = -1;
+      if (key.Length == 0)
+        for (int i = 1; i < n; i++)
+          if (c.Name(i) is string p && p.Length > 0 && p != "&")
+            Store(c.Self, p, In(c.Args[i]));
+      for (int i = 1; i < n && vi == 0 && key.Length > 0; i++)
+        if (c.Name(i) is string p && Math.Min(p.Length, key.Length) >= 3 && (key.StartsWith(p, StringComparison.Ordinal) || p.StartsWith(key, StringComparison.Ordinal)))
+          vi = i;
+      bool NumKey(int i) => c.Key(i) != null && !(c.Args[i] is string);
+      bool AllKeys(int from, int to)
+      {
+        for (int i = from; i <= to; i++)
+          if (!NumKey(i) && !(i == 1 && c.Key(i) != null)) return false;
+        return true;
+      }
+      if (vi > 1)
+      {
+        if (AllKeys(1, vi - 1)) { k0 = 1; k1 = vi - 1; }
+      }
+      else if (vi == 0 && n >= 3 && c.Key(1) != null)
+      {
+        int lead = 1;
+        while (lead < n - 2 && NumKey(lead + 1)) lead++;
+        if (!NumKey(lead + 1) || c.Member.EndsWith("At")) { k0 = 1; k1 = lead; vi = lead + 1; }
+      }
+      if (k1 < 0 && vi <= 1 && n >= 3 && c.Key(1) == null && AllKeys(2, n - 1) && NumKey(2))
+      {
+        k0 = 2; k1 = n - 1; vi = 1;
+      }
+      if (vi == 0)
+        vi = 1;
+      string slot = k1 < k0 ? key : key + "@" + KeyText(c, k0, k1);
+      Store(c.Self, slot, In(c.Args[vi]));
+      for (int i = 1; i < n; i++)
+        if (i != vi && (i < k0 || i > k1))
+          Store(c.Self, slot + "#" + i, In(c.Args[i]));
+    }
+
+    static string KeyText(Call c, int from, int to)
+    {
+      string t = c.Key(from);
+      for (int i = from + 1; i <= to; i++)
+        t += "," + c.Key(i);
+      return t;
+    }
+
+    // Reads back what a setter stored under one of the keys: in the slot that the getter's key
+    // arguments select (all of them, then fewer, then none), else item i of an addFoo list. The
+    // value is returned, or written into the getter's free arguments (value records of the caller
+    // or out/ref slots): the first gets the value, the others what was given beside it.
+    static bool TryGet(Call c, out object v, params string[] keys)
     {
       Record self = c.Self;
-      object v = null;
-      bool found = false;
+      v = null;
+      List<int> ks = null;
+      for (int i = 1; i < c.N; i++)
+        if (c.Key(i) != null)
+          (ks ??= new List<int>()).Add(i);
+      string found = null;
+      int used = 0;
       foreach (string key in keys)
       {
-        if (c.N >= 3 && c.IsInt(1) && c.IsInt(2) && self.Values.TryGetValue(key + "@" + c.Int(1, 0) + "," + c.Int(2, 0), out v))
+        for (int n = ks?.Count ?? 0; n >= 0 && found == null; n--)
         {
-          found = true;
-          break;
+          string slot = n == 0 ? key : key + "@" + KeyText(c, ks, n);
+          if (self.Values.TryGetValue(slot, out v))
+          {
+            found = slot;
+            used = n;
+          }
         }
-        if (c.N >= 2 && c.IsInt(1) && self.Values.TryGetValue(key + "@" + c.Int(1, 0), out v))
-        {
-          found = true;
+        if (found != null)
           break;
-        }
-        if (self.Values.TryGetValue(key, out v))
-        {
-          found = true;
-          break;
-        }
       }
-      if (!found)
-        return null;
+      if (found == null && ks != null && c.IsInt(ks[0]))
+        foreach (string key in keys)
+        {
+          string stem = key.EndsWith("at") ? key.Substring(0, key.Length - 2) : key;
+          if ((self.Values.TryGetValue(key + "*", out object l) || self.Values.TryGetValue(stem + "*", out l)) && l is List<object> list)
+          {
+            long i = c.Int(ks[0], -1);
+            if (i < 0 || i >= list.Count)
+              return false;
+            v = list[(int)i];
+            found = key + "*";
+            used = 1;
+            break;
+          }
+        }
+      if (found == null)
+        return false;
+      bool Used(int i) => ks != null && ks.IndexOf(i) is int p && p >= 0 && p < used;
       bool filled = false;
-      // foo(out a, out b, ...) after setFoo(a, b, ...): each slot from its own stored value.
-      if (c.N >= 3 && self.Values.ContainsKey(keys[0] + "#2"))
+      if (c.N - 1 - used >= 2 && self.Values.ContainsKey(found + "#" + (c.N - 1)))
       {
+        bool first = true;
         for (int i = 1; i < c.N; i++)
-          if (self.Values.TryGetValue(i == 1 ? keys[0] : keys[0] + "#" + i, out object part))
-            Fill(c, i, part);
-        return c.Ret == typeof(void) ? null : v;
+        {
+          if (Used(i))
+            continue;
+          if (first)
+            filled |= Fill(c, i, v);
+          else if (self.Values.TryGetValue(found + "#" + i, out object part))
+            filled |= Fill(c, i, part);
+          first = false;
+        }
+        if (c.Ret == typeof(void))
+          v = null;
       }
-      if (c.N >= 2)
+      else if (c.N >= 2 && !Used(c.N - 1))
       {
         object last = c.Args[c.N - 1];
         Record target = RecordOf(last);
-        if (v is Record vr && vr.IsValue && target != null && target.IsValue && target != self)
-        {
-          target.Values.Clear();
-          Handles.CopyInto(target, vr);
-          filled = true;
-        }
-        else if (target == null && last != null && !(last is HandleRef) && (v is string || (v != null && v.GetType().IsPrimitive)))
+        if (target != null ? v is Record vr && vr.IsValue && target.IsValue && target != self
+            : last != null && !(last is HandleRef) && (c.Names == null || c.IsOut(c.N - 1)) && (v is string || (v != null && v.GetType().IsPrimitive)))
           filled = Fill(c, c.N - 1, v);
       }
       if (filled && (c.Ret == typeof(void) || c.Ret == typeof(int) || c.Ret == typeof(bool)))
-        return c.Ret == typeof(bool) ? (object)true : null;
-      return v;
+        v = c.Ret == typeof(bool) ? (object)true : null;
+      return true;
+    }
+
+    static string KeyText(Call c, List<int> ks, int n)
+    {
+      string t = c.Key(ks[0]);
+      for (int i = 1; i < n; i++)
+        t += "," + c.Key(ks[i]);
+      return t;
+    }
+
+    // numFoos / numberOfFoos / fooCount / getFooCount: how many items addFoo... added and how many
+    // slots setFoo(key, ...) filled.
+    static object Count(Record self, string m)
+    {
+      string s = m.StartsWith("numberOf") && m.Length > 8 ? m.Substring(8) : Prefixed(m, "num") ? m.Substring(3) : m.EndsWith("Count") ? m.Substring(0, m.Length - 5) : null;
+      if (s == null)
+        return null;
+      if (Prefixed(s, "get"))
+        s = s.Substring(3);
+      s = Lower(s);
+      if (s.EndsWith("s"))
+        s = s.Substring(0, s.Length - 1);
+      if (s.Length == 0)
+        return null;
+      int count = 0;
+      foreach (var kv in self.Values)
+        if (kv.Key.StartsWith(s, StringComparison.Ordinal))
+        {
+          if (kv.Key.EndsWith("*") && kv.Value is List<object> l)
+            count += l.Count;
+          else if (kv.Key.Length > s.Length && kv.Key[s.Length] == '@' && kv.Key.IndexOf('#', s.Length) < 0)
+            count++;
+        }
+      return count;
     }
   }
 }

@@ -105,10 +105,11 @@ namespace Teigha.Core
         Marshal.WriteByte(p, i, 0);
       if (OperatingSystem.IsWindows())
         Marshal.GetNativeVariantForObject(value, p);
-      else
-        Variants.Put(p, value);
+      Variants.Put(p, value);
       return p;
     }
+
+    internal static bool IsVariant(IntPtr ptr) => Variants.Has(ptr);
 
     public static object UnMarshalVariant(IntPtr ptr)
     {
@@ -128,12 +129,13 @@ namespace Teigha.Core
     }
   }
 
-  // Off Windows there is no native variant: the value is kept beside the pointer.
+  // The variants handed out (off Windows there is no native variant: the value is kept beside the pointer).
   static class Variants
   {
     static readonly Dictionary<IntPtr, object> values = new Dictionary<IntPtr, object>();
     public static void Put(IntPtr p, object v) { lock (values) values[p] = v; }
     public static object Get(IntPtr p) { lock (values) return values.TryGetValue(p, out var v) ? v : null; }
+    public static bool Has(IntPtr p) { lock (values) return values.ContainsKey(p); }
     public static void Remove(IntPtr p) { lock (values) values.Remove(p); }
   }
 }

@@ -35,11 +35,12 @@ namespace EngineStandIn
     }
 
     // Never throws: a failure becomes the pending exception and the default of returnType comes back.
-    public static object Invoke(string entry, Type returnType, object[] args)
+    // names: the wrapper parameter of each argument (lower case, "&" for a ref/out slot), if known.
+    public static object Invoke(string entry, Type returnType, object[] args, string[] names = null)
     {
       try
       {
-        object r = Dispatcher.Dispatch(entry, returnType, args ?? new object[0]);
+        object r = Dispatcher.Dispatch(entry, returnType, args ?? new object[0], names);
         return Convert(r, returnType);
       }
       catch (Exception e)
