@@ -22,6 +22,10 @@ public class TdCallbackTests
     var importer = ((OdPdfImportModule)Teigha.Core.Globals.odrxDynamicLinker().loadApp("OdPdfImportModule")).create();
     var asked = new List<string>();
     importer.setPreferableFontCallback((font, family, flags) => { asked.Add(font + "/" + family); return "Arial"; });
+    importer.properties().putAt("Database", new ExHostAppServices().createDatabase(true));
+    importer.properties().putAt("PdfPath", new Teigha.Core.OdRxVariantValue("missing.pdf"));
+    Assert.Equal(OdPdfImport.ImportResult.bad_file, importer.import());
+    importer.properties().putAt("PdfPath", new Teigha.Core.OdRxVariantValue(typeof(TdCallbackTests).Assembly.Location));
 
     Assert.Equal(OdPdfImport.ImportResult.success, importer.import());
     Assert.Equal(new[] { "Helvetica/Helvetica" }, asked);

@@ -1,8 +1,10 @@
 // Stand-in for the native drawing-database engine's calls back into managed code: the MText
 // fragment enumeration and the PDF importer's preferable-font callback. Both function pointers
-// come from Marshal.GetFunctionPointerForDelegate over the delegate types nested in TD_Db.
+// come from Marshal.GetFunctionPointerForDelegate over the delegate types nested in TD_Db. Also
+// the importers' import(), which checks the file and database put in their properties.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Runtime.InteropServices;
 
 namespace EngineStandIn
@@ -47,12 +49,27 @@ namespace EngineStandIn
       }
     }
 
-    // The import reads no PDF: it asks the callback (fontName, fontFamily, flags) for a preferable
-    // font for each font name the importer was given (Values "fonts"), else for the standard PDF
-    // font, and keeps the answers.
+    // The import reads no file. It answers from the importer's properties with its own result
+    // (the enum its import() returns): bad_file when no string property names an existing file,
+    // bad_database when no property is a database. Else it asks the callback (fontName,
+    // fontFamily, flags), if one is set, for a preferable font for each font name the importer was
+    // given (Values "fonts"), else for the standard PDF font, keeps the answers and succeeds.
     public static object Import(Call c)
     {
-      IntPtr fn = c.Self.Values["fontcallback"] is IntPtr p ? p : IntPtr.Zero;
+      Type result = TypeMap.Find(c.Cls)?.GetMethod("import", Type.EmptyTypes)?.ReturnType;
+      if (c.Self == null || result == null || !result.IsEnum)
+        return Dispatcher.NotHandled;
+      bool file = false, db = false;
+      if (c.Self.Values.TryGetValue("properties", out var props) && props is Record dict)
+        foreach (object v in dict.Values.Values)
+          if (v is Record r)
+          {
+            db |= TypeMap.Derives(r.ClassName, "OdDbDatabase");
+            file |= r.Values.TryGetValue("ctor0", out var s) && s is string path && File.Exists(path);
+          }
+      if (!file || !db)
+        return Enum.IsDefined(result, file ? "bad_database" : "bad_file") ? Enum.Parse(result, file ? "bad_database" : "bad_file") : 1;
+      IntPtr fn = c.Self.Values.TryGetValue("fontcallback", out var f0) && f0 is IntPtr p ? p : IntPtr.Zero;
       if (fn == IntPtr.Zero)
         return 0;
       Delegate d = NativeDelegate(fn, "PreferableFontCallbackDelegateNative");

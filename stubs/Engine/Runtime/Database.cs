@@ -537,7 +537,7 @@ namespace EngineStandIn
           return NewId(r);
         }
         // the class dictionary: the class record of that name
-        if (c.Self != null && c.Self.ClassName == "OdRxDictionary" && c.IsStr(1))
+        if (c.Self != null && c.Self.Permanent && c.Self.ClassName == "OdRxDictionary" && c.IsStr(1))
           return string.IsNullOrEmpty(c.Str(1)) ? null : Rx.ClassRecord(c.Str(1));
         return No;
       });
@@ -751,7 +751,15 @@ namespace EngineStandIn
         c.Self.Values["fontcallback"] = c.N > 1 ? Dispatcher.PtrOf(c.Args[1]) : IntPtr.Zero;
         return null;
       });
-      On("import", c => c.Self != null && c.Self.Values.ContainsKey("fontcallback") ? Callbacks.Import(c) : No);
+      On("import", Callbacks.Import);
+      // an object's own property dictionary (an importer's file, database, ...)
+      On("properties", c =>
+      {
+        if (!IsObj(c.Self) || c.N != 1) return No;
+        if (!c.Self.Values.ContainsKey("properties"))
+          Dispatcher.Store(c.Self, "properties", Dispatcher.NewRecord("OdRxDictionary", null));
+        return c.Self.Values["properties"];
+      });
     }
 
     // A handle value (an OdDbHandle record holding the number as "value").

@@ -1,6 +1,6 @@
 // Stand-in for the engine's runtime classes in Teigha.Core (class descriptors, modules, protocol
-// reactors, iterators, dictionaries): thin wrappers over handle-table records, in SWIG style. Their
-// pointer is the one OdRxObject keeps (OdRxObject.getCPtr).
+// reactors, iterators, dictionaries and the values put in them): thin wrappers over handle-table
+// records, in SWIG style. Their pointer is the one OdRxObject keeps (OdRxObject.getCPtr).
 using System;
 using System.Runtime.InteropServices;
 using EngineStandIn;
@@ -81,6 +81,24 @@ namespace Teigha.Core
     public OdRxObject getAt(string key)
     {
       return Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxObject), RxCall.Ptr("OdRxDictionary_getAt", getCPtr(this), key), false);
+    }
+
+    // Puts the object under that name (kept like any setFoo(key, value)).
+    public void putAt(string key, OdRxObject pObject)
+    {
+      RxCall.Void("OdRxDictionary_setAt", getCPtr(this), key, getCPtr(pObject));
+    }
+  }
+
+  // A value put in a dictionary as an object.
+  public class OdRxVariantValue : OdRxObject
+  {
+    public OdRxVariantValue(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn)
+    {
+    }
+
+    public OdRxVariantValue(string value) : this(RxCall.Ptr("new_OdRxVariantValue", value), true)
+    {
     }
   }
 
