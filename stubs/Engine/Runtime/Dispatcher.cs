@@ -292,12 +292,28 @@ namespace EngineStandIn
       {
         string f = Lower(m.Substring(0, m.Length - 4));
         // a field m_foo reads what the constructor's parameter foo (or an abbreviation of it) gave
-        if (TryGet(c, out r, f, f.StartsWith("m_") ? f.Substring(2) : f) || !f.StartsWith("m_"))
+        if (TryGet(c, out r, f, f.StartsWith("m_") ? f.Substring(2) : f))
           return r;
-        foreach (var kv in self.Values)
-          if (kv.Key.Length >= 3 && f.Length - 2 >= kv.Key.Length && string.CompareOrdinal(f, 2, kv.Key, 0, kv.Key.Length) == 0)
-            return kv.Value;
-        return null;
+        if (f.StartsWith("m_"))
+        {
+          foreach (var kv in self.Values)
+            if (kv.Key.Length >= 3 && f.Length - 2 >= kv.Key.Length && string.CompareOrdinal(f, 2, kv.Key, 0, kv.Key.Length) == 0)
+              return kv.Value;
+          return null;
+        }
+        // a field of a wrapper type that nothing set: made from the constructor's parameters that
+        // name members of that type
+        Type t = TypeMap.Find(c.Cls)?.GetProperty(m.Substring(0, m.Length - 4))?.PropertyType;
+        if (t == null || TypeMap.Find(t.Name) != t)
+          return null;
+        Record part = new Record(t.Name, TypeMap.IsValueClass(t.Name));
+        foreach (var p in t.GetProperties())
+          if (self.Values.TryGetValue(Lower(p.Name), out object x))
+            part.Values[Lower(p.Name)] = Handles.CloneValue(x);
+        if (part.Values.Count == 0)
+          return null;
+        Store(self, f, part);
+        return part;
       }
       if ((Prefixed(m, "set") || m == "set") && c.N >= 2)
       {
