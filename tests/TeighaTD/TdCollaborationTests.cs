@@ -17,5 +17,6 @@ public class TdCollaborationTests
     Assert.Equal("me", info.annotation.author);
     Assert.Single(info.parents);
     Assert.Equal("markup", trace.m_traceName);
+    Assert.Equal("you", new OdTfCommitInfo("you", "msg").annotation.author);
   }
 }
