@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 
@@ -380,26 +381,20 @@ namespace EngineStandIn
         while (lead < n - 2 && NumKey(lead + 1)) lead++;
         if (!NumKey(lead + 1) || c.Member.EndsWith("At")) { k0 = 1; k1 = lead; vi = lead + 1; }
       }
-      if (k1 < 0 && vi <= 1 && n >= 3 && c.Key(1) == null && AllKeys(2, n - 1) && NumKey(2))
+      if (k1 < 0 && vi <= 1 && n >= 3 && c.Key(1) == null && AllKeys(2, n - 1))
       {
         k0 = 2; k1 = n - 1; vi = 1;
       }
       if (vi == 0)
         vi = 1;
-      string slot = k1 < k0 ? key : key + "@" + KeyText(c, k0, k1);
+      string slot = k1 < k0 ? key : key + "@" + KeyText(c, Enumerable.Range(k0, k1 - k0 + 1));
       Store(c.Self, slot, In(c.Args[vi]));
       for (int i = 1; i < n; i++)
         if (i != vi && (i < k0 || i > k1))
           Store(c.Self, slot + "#" + i, In(c.Args[i]));
     }
 
-    static string KeyText(Call c, int from, int to)
-    {
-      string t = c.Key(from);
-      for (int i = from + 1; i <= to; i++)
-        t += "," + c.Key(i);
-      return t;
-    }
+    static string KeyText(Call c, IEnumerable<int> args) => string.Join(",", args.Select(c.Key));
 
     // Reads back what a setter stored under one of the keys: in the slot that the getter's key
     // arguments select (all of them, then fewer, then none), else item i of an addFoo list. The
@@ -419,7 +414,7 @@ namespace EngineStandIn
       {
         for (int n = ks?.Count ?? 0; n >= 0 && found == null; n--)
         {
-          string slot = n == 0 ? key : key + "@" + KeyText(c, ks, n);
+          string slot = n == 0 ? key : key + "@" + KeyText(c, ks.Take(n));
           if (self.Values.TryGetValue(slot, out v))
           {
             found = slot;
@@ -475,14 +470,6 @@ namespace EngineStandIn
       if (filled && (c.Ret == typeof(void) || c.Ret == typeof(int) || c.Ret == typeof(bool)))
         v = c.Ret == typeof(bool) ? (object)true : null;
       return true;
-    }
-
-    static string KeyText(Call c, List<int> ks, int n)
-    {
-      string t = c.Key(ks[0]);
-      for (int i = 1; i < n; i++)
-        t += "," + c.Key(ks[i]);
-      return t;
     }
 
     // numFoos / numberOfFoos / fooCount / getFooCount: how many items addFoo... added and how many
