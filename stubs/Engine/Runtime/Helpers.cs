@@ -129,7 +129,8 @@ namespace Teigha.Core
     }
   }
 
-  // The variants handed out (off Windows there is no native variant: the value is kept beside the pointer).
+  // The variants handed out, each value kept beside its pointer (off Windows there is no native
+  // variant to read it from).
   static class Variants
   {
     static readonly Dictionary<IntPtr, object> values = new Dictionary<IntPtr, object>();
