@@ -475,7 +475,7 @@ namespace EngineStandIn
       };
       On("getHandle", handle);
       On("handle", handle);
-      On("getDbHandle", handle);
+      On("getDbHandle", c => TypeMap.Derives(c.Cls, "OdDbObject") ? handle(c) : No);
       On("objectId", c => IsIter(c.Self) ? NewId(Current(c.Self)) : IsObj(c.Self) ? NewId(c.Self) : No);
       On("id", c => IsObj(c.Self) && !IsIter(c.Self) ? NewId(c.Self) : No);
 
@@ -542,7 +542,7 @@ namespace EngineStandIn
           return NewId(r);
         }
         // the class dictionary: the class record of that name
-        if (c.Self != null && c.Self.ClassName == "OdRxDictionary" && c.IsStr(1))
+        if (c.Self != null && c.Self.Permanent && c.Self.ClassName == "OdRxDictionary" && c.IsStr(1))
           return string.IsNullOrEmpty(c.Str(1)) ? null : Rx.ClassRecord(c.Str(1));
         return No;
       });
@@ -689,7 +689,7 @@ namespace EngineStandIn
       // variants (a raw pointer from Helpers.MarshalVariant, freed by the caller): the value is kept
       On("setValue", c =>
       {
-        if (c.Self == null || c.N < 2 || !(c.Args[1] is IntPtr p) || p == IntPtr.Zero || Handles.Get(p) != null) return No;
+        if (c.Self == null || c.N < 2 || !(c.Args[1] is IntPtr p) || !Helpers.IsVariant(p)) return No;
         c.Self.Values["variant"] = Helpers.UnMarshalVariant(p);
         return null;
       });
@@ -766,7 +766,15 @@ namespace EngineStandIn
         c.Self.Values["fontcallback"] = c.N > 1 ? Dispatcher.PtrOf(c.Args[1]) : IntPtr.Zero;
         return null;
       });
-      On("import", c => c.Self != null && c.Self.Values.ContainsKey("fontcallback") ? Callbacks.Import(c) : No);
+      On("import", Callbacks.Import);
+      // an object's own property dictionary (an importer's file, database, ...)
+      On("properties", c =>
+      {
+        if (!IsObj(c.Self) || c.N != 1) return No;
+        if (!c.Self.Values.ContainsKey("properties"))
+          Dispatcher.Store(c.Self, "properties", Dispatcher.NewRecord("OdRxDictionary", null));
+        return c.Self.Values["properties"];
+      });
     }
 
     // A handle value (an OdDbHandle record holding the number as "value").
