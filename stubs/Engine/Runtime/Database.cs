@@ -237,7 +237,7 @@ namespace EngineStandIn
       return p;
     }
 
-    static Record Vector(double x, double y, double z)
+    internal static Record Vector(double x, double y, double z)
     {
       Record p = new Record("OdGeVector3d", true);
       p.Values["x"] = x; p.Values["y"] = y; p.Values["z"] = z;

@@ -1,7 +1,8 @@
 // Stand-in for the native drawing-database engine's entity behaviour that the translators rest on:
 // the plane of an entity (its stored normal with the drawing format's arbitrary-axis rule; for a
-// hatch, the placement it was moved to), polyline bulges, the ordinate dimension's axis, the raster image dictionary, and multilines that
-// keep their vertices and explode into the lines between them.
+// hatch, the placement it was moved to), an ellipse's minor axis and parameters, polyline bulges,
+// the ordinate dimension's axis, the raster image dictionary, and multilines that keep their
+// vertices and explode into the lines between them.
 using System;
 using System.Collections.Generic;
 
@@ -116,6 +117,25 @@ namespace EngineStandIn
       };
       On("imageDictionary", images);
       On("createImageDictionary", images);
+
+      // an ellipse's minor axis (normal x major axis, by the radius ratio) and its start and end
+      // parameters (of its start and end angles, measured from the major axis)
+      Dispatcher.Handler ellipse = c =>
+      {
+        if (!IsEntity(c.Self) || !TypeMap.Derives(c.Self.ClassName, "OdDbEllipse")) return No;
+        double ratio = D(c.Self, "radiusratio");
+        if (c.Member == "minorAxis")
+        {
+          c.Self.Values.TryGetValue("majoraxis", out var major);
+          double[] m = Cross(c.Self.Values.TryGetValue("unitnormal", out var n) ? Unit(XYZ(n)) : Normal(c.Self), XYZ(major) ?? new double[3]);
+          return Database.Vector(m[0] * ratio, m[1] * ratio, m[2] * ratio);
+        }
+        double a = D(c.Self, c.Member == "getStartParam" ? "startangle" : "endangle"), t = Math.Atan2(Math.Sin(a) / ratio, Math.Cos(a));
+        c.Args[1] = t + 2 * Math.PI * Math.Round((a - t) / (2 * Math.PI));
+        return c.Ret == typeof(void) ? null : (object)0;
+      };
+      foreach (string m in new[] { "minorAxis", "getStartParam", "getEndParam" })
+        On(m, ellipse);
 
       // multilines: appendSeg keeps a vertex; exploding gives the lines between the vertices
       // (closed: back to the first)
