@@ -190,9 +190,11 @@ namespace EngineStandIn
           if (p.Values.ContainsKey("z")) p.Values["z"] = m[8] * x + m[9] * y + m[10] * z + m[11] * w;
         }
         double[] Turn(double[] v) => new[] { m[0] * v[0] + m[1] * v[1] + m[2] * v[2], m[4] * v[0] + m[5] * v[1] + m[6] * v[2], m[8] * v[0] + m[9] * v[1] + m[10] * v[2] };
-        // an entity placed at a position turns its rotation (about its normal, from the normal's
-        // arbitrary X axis) and scales its scale factors as the matrix turns and stretches its axes
-        if (c.Self.Values.ContainsKey("position"))
+        double[] n0 = Entities.Normal(c.Self), ax0 = Entities.AxisX(n0), ay0 = Entities.Cross(n0, ax0);
+        // an entity with a position or a rotation turns its rotation (about its normal, from the
+        // normal's arbitrary X axis) and scales its scale factors as the matrix turns and stretches
+        // its axes
+        if (c.Self.Values.ContainsKey("position") || c.Self.Values.ContainsKey("rotation"))
         {
           double[] n = Entities.Normal(c.Self), ax = Entities.AxisX(n), ay = Entities.Cross(n, ax);
           double r = D(c.Self, "rotation");
@@ -207,13 +209,26 @@ namespace EngineStandIn
         foreach (var kv in new List<KeyValuePair<string, object>>(c.Self.Values))
           if (kv.Value is Record r && r.IsValue && (r.ClassName == "OdGePoint3d" || r.ClassName == "OdGeVector3d"))
             Apply(r, r.ClassName == "OdGeVector3d");
+        // 2D vertices are in the plane of the normal at the elevation: moved in the world, then
+        // taken into the plane of the moved normal
         if (HasVerts(c.Self))
         {
           double z0 = D(c.Self, "elevation");
+          double[] n2 = Entities.Normal(c.Self), ax2 = Entities.AxisX(n2), ay2 = Entities.Cross(n2, ax2);
+          double[] Move(double x, double y)
+          {
+            double[] w = Turn(new[] { x * ax0[0] + y * ay0[0] + z0 * n0[0], x * ax0[1] + y * ay0[1] + z0 * n0[1], x * ax0[2] + y * ay0[2] + z0 * n0[2] });
+            return new[] { w[0] + m[3], w[1] + m[7], w[2] + m[11] };
+          }
           foreach (object o in Verts(c.Self))
             if (o is Record v && v.Values.TryGetValue("point", out var pt) && pt is Record p)
-              Apply(p, false);
-          c.Self.Values["elevation"] = m[8] * 0 + m[11] + m[10] * z0;
+            {
+              if (p.Values.ContainsKey("z")) { Apply(p, false); continue; }
+              double[] w = Move(D(p, "x"), D(p, "y"));
+              p.Values["x"] = Entities.Dot(w, ax2);
+              p.Values["y"] = Entities.Dot(w, ay2);
+            }
+          c.Self.Values["elevation"] = Entities.Dot(Move(0, 0), n2);
         }
         // the placement the entity is moved to (its hatch loops are kept as given, in it)
         c.Self.Values["placement"] = Entities.Product(m, c.Self.Values.TryGetValue("placement", out var pv) && pv is double[] was ? was : GeValues.Identity());

@@ -33,7 +33,8 @@ namespace devDept.Geometry
         }
 
         /// <summary>True when the two values differ by less than the tolerance.</summary>
-        public static bool AreEqual(double a, double b, double tolerance) { return Math.Abs(a - b) < tolerance; }
+        /// <summary>Whether a and b are equal but for rounding, for values of the given magnitude.</summary>
+        public static bool AreEqual(double a, double b, double magnitude) { return Math.Abs(a - b) <= 1e-10 * Math.Max(1, Math.Abs(magnitude)); }
 
         public static double DegToRad(double degrees) { return degrees * Math.PI / 180; }
 

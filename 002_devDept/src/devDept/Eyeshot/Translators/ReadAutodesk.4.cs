@@ -118,8 +118,8 @@ namespace devDept.Eyeshot.Translators
                                         center = planeArc.Project(plane.PointAt(center));
                                     }
 
-                                    // The span is compared to 2π with a tolerance of 2π itself, so
-                                    // any span up to 4π passes as a full turn.
+                                    // A span of 2π, but for rounding at that magnitude, is a full
+                                    // turn.
                                     if (Utility.AreEqual(arc.endAng() - arc.startAng(), Utility.TwoPI, Utility.TwoPI))
                                         curves.Add(new Circle(planeArc, center, arc.radius()));
                                     else

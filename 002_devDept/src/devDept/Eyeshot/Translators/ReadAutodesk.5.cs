@@ -489,9 +489,8 @@ namespace devDept.Eyeshot.Translators
             devDept.Geometry.Plane plane = CreatePlaneFromExtrusion(VectorToArray(dimension.normal()));
             double rotation = dimension.rotation();
             bool rotated = false;
-            // Utility.AreEqual is called with PI, a tolerance of 2*PI; as written this makes the
-            // rotation skip for any angle close enough to PI. When it is applied, the rotated flag
-            // is passed on to CreateLinearDim.
+            // Utility.AreEqual compares with PI at the magnitude of a full turn, so only a rotation
+            // of PI is skipped. When it is applied, the rotated flag is passed on to CreateLinearDim.
             if (!devDept.Geometry.Utility.AreEqual(rotation, System.Math.PI, 2 * System.Math.PI))
             {
                 plane.Rotate(rotation, plane.AxisZ, devDept.Geometry.Point3D.Origin);

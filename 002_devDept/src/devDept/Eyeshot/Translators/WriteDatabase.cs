@@ -143,7 +143,9 @@ namespace devDept.Eyeshot.Translators
 			if (entities != null) used.AddRange(entities);
 			foreach (Block b in blockList)
 				used.AddRange(b.Entities);
-			// So are the text styles of texts (the default style when they name none).
+			foreach (BlockReference br in used.OfType<BlockReference>().ToList())
+				used.AddRange(br.Attributes.Values);
+			// So are the text styles of texts and attribute values (the default style when they name none).
 			foreach (Entity ent in used)
 			{
 				if (!string.IsNullOrEmpty(ent.LayerName) && !layerList.Contains(ent.LayerName))
