@@ -5,7 +5,8 @@
 // Format: a first line "EngineStandIn database 1", then one JSON object per line and record:
 //   {"n":number,"c":class,"o":owner number or -1,"d":in the database,"r":refs,"v":{key:value}}
 // Record 0 is the database; its values also keep the save type ("savetype") and the version
-// ("originalfileversion") writeFile was given, which a read gives back to the database. Values are tagged arrays: ["n"] null, ["b",bool], ["s",text],
+// ("originalfileversion") writeFile was given, which a read gives back to the database.
+// Values are tagged arrays: ["n"] null, ["b",bool], ["s",text],
 // ["i"|"u"|"h"|"H"|"y"|"Y"|"l"|"L", integer] int/uint/short/ushort/byte/sbyte/long/ulong,
 // ["d"|"f", number or "NaN"/"Infinity"/"-Infinity"] double/float, ["r",number] an engine object,
 // ["v",class,{key:value}] a value record, ["a",[values]] a list, ["D",[numbers]] double[],

@@ -19,11 +19,6 @@ namespace EngineStandIn
     static double D(Record r, string k) => r.Values.TryGetValue(k, out var v) ? Native.ToDouble(v) : 0;
     internal static double Dot(double[] a, double[] b) => a[0] * b[0] + a[1] * b[1] + a[2] * b[2];
     internal static double[] Cross(double[] a, double[] b) => new[] { a[1] * b[2] - a[2] * b[1], a[2] * b[0] - a[0] * b[2], a[0] * b[1] - a[1] * b[0] };
-    internal static double[] Unit(double[] a)
-    {
-      double l = Math.Sqrt(Dot(a, a));
-      return l == 0 ? a : new[] { a[0] / l, a[1] / l, a[2] / l };
-    }
 
     // The product of two 4x4 matrices (row-major).
     internal static double[] Product(double[] a, double[] b)
@@ -39,11 +34,11 @@ namespace EngineStandIn
     // The X axis of the plane with normal n by the arbitrary-axis rule (Y is n x X).
     internal static double[] AxisX(double[] n)
     {
-      n = Unit(n);
-      return Unit(Math.Abs(n[0]) < 1.0 / 64 && Math.Abs(n[1]) < 1.0 / 64 ? Cross(new double[] { 0, 1, 0 }, n) : Cross(new double[] { 0, 0, 1 }, n));
+      n = GeValues.Unit(n);
+      return GeValues.Unit(Math.Abs(n[0]) < 1.0 / 64 && Math.Abs(n[1]) < 1.0 / 64 ? Cross(new double[] { 0, 1, 0 }, n) : Cross(new double[] { 0, 0, 1 }, n));
     }
 
-    internal static double[] Normal(Record e) => Unit(XYZ(e.Values.TryGetValue("normal", out var n) ? n : null) ?? new double[] { 0, 0, 1 });
+    internal static double[] Normal(Record e) => GeValues.Unit(XYZ(e.Values.TryGetValue("normal", out var n) ? n : null) ?? new double[] { 0, 0, 1 });
 
     // The point the entity's plane goes through: its elevation along the normal, else its first
     // vertex or stored point, else the origin.
@@ -85,8 +80,8 @@ namespace EngineStandIn
         if (c.Self.Values.ContainsKey("loops") && c.Self.Values.TryGetValue("placement", out var pv) && pv is double[] p)
         {
           plane.Values["origin"] = new[] { p[3], p[7], p[11] };
-          plane.Values["uAxis"] = Unit(new[] { p[0], p[4], p[8] });
-          plane.Values["vAxis"] = Unit(new[] { p[1], p[5], p[9] });
+          plane.Values["uAxis"] = GeValues.Unit(new[] { p[0], p[4], p[8] });
+          plane.Values["vAxis"] = GeValues.Unit(new[] { p[1], p[5], p[9] });
         }
         if (c.N > 2) c.Args[2] = Native.Convert(1, c.Args[2]?.GetType() ?? typeof(int));
         return c.Ret == typeof(void) ? null : (object)0;
@@ -127,7 +122,7 @@ namespace EngineStandIn
         if (c.Member == "minorAxis")
         {
           c.Self.Values.TryGetValue("majoraxis", out var major);
-          double[] m = Cross(c.Self.Values.TryGetValue("unitnormal", out var n) ? Unit(XYZ(n)) : Normal(c.Self), XYZ(major) ?? new double[3]);
+          double[] m = Cross(c.Self.Values.TryGetValue("unitnormal", out var n) ? GeValues.Unit(XYZ(n)) : Normal(c.Self), XYZ(major) ?? new double[3]);
           return Database.Vector(m[0] * ratio, m[1] * ratio, m[2] * ratio);
         }
         double a = D(c.Self, c.Member == "getStartParam" ? "startangle" : "endangle"), t = Math.Atan2(Math.Sin(a) / ratio, Math.Cos(a));

@@ -196,10 +196,9 @@ namespace EngineStandIn
         // its axes
         if (c.Self.Values.ContainsKey("position") || c.Self.Values.ContainsKey("rotation"))
         {
-          double[] n = Entities.Normal(c.Self), ax = Entities.AxisX(n), ay = Entities.Cross(n, ax);
           double r = D(c.Self, "rotation");
-          double[] dx = { Math.Cos(r) * ax[0] + Math.Sin(r) * ay[0], Math.Cos(r) * ax[1] + Math.Sin(r) * ay[1], Math.Cos(r) * ax[2] + Math.Sin(r) * ay[2] };
-          double[] tx = Turn(dx), ty = Turn(Entities.Cross(n, dx)), tn = Turn(n), n2 = Entities.Unit(tn), ax2 = Entities.AxisX(n2);
+          double[] dx = { Math.Cos(r) * ax0[0] + Math.Sin(r) * ay0[0], Math.Cos(r) * ax0[1] + Math.Sin(r) * ay0[1], Math.Cos(r) * ax0[2] + Math.Sin(r) * ay0[2] };
+          double[] tx = Turn(dx), ty = Turn(Entities.Cross(n0, dx)), tn = Turn(n0), n2 = GeValues.Unit(tn), ax2 = Entities.AxisX(n2);
           double r2 = Math.Atan2(Entities.Dot(tx, Entities.Cross(n2, ax2)), Entities.Dot(tx, ax2));
           c.Self.Values["rotation"] = r2 < 0 ? r2 + 2 * Math.PI : r2;
           if (c.Self.Values.TryGetValue("scalefactors", out var sv) && sv is Record s)
