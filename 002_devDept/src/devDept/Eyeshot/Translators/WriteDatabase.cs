@@ -123,24 +123,27 @@ namespace devDept.Eyeshot.Translators
 		/// <summary>
 		/// Gathers what is written: the layers (with layer "0" and the ones the entities use but the
 		/// collection lacks), text styles (with the ones texts use but the collection lacks), line
-		/// types and blocks, and the maps from each block and line type name to the name it gets in
-		/// the drawing. name and fileNames are not used.
+		/// types and blocks, each followed by the drawings' own ones whose name the model lacks, and
+		/// the maps from each block and line type name to the name it gets in the drawing. The
+		/// entities of the drawings' sheets count as used. name and fileNames are not used.
 		/// </summary>
 		internal void PrepareForWriting(string name, Dictionary<string, string> fileNames, IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks,
 			TextStyleKeyedCollection textStyles, LineTypeKeyedCollection lineTypes,
 			out LayerKeyedCollection layerList, out TextStyleKeyedCollection textStyleList, out LineTypeKeyedCollection lineTypeList,
 			out Dictionary<string, string> mapLineTypeNames, out Dictionary<string, string> mapBlockNames, out BlockKeyedCollection blockList)
 		{
-			layerList = ToCollection<LayerKeyedCollection, Layer>(layers);
+			Drawings drawings = writeParams.Drawings;
+			layerList = ToCollection<LayerKeyedCollection, Layer>(layers, drawings?.Layers);
 			if (!layerList.Contains("0"))
 				layerList.Add(new Layer("0"));
-			textStyleList = ToCollection<TextStyleKeyedCollection, TextStyle>(textStyles);
-			lineTypeList = ToCollection<LineTypeKeyedCollection, LinePattern>(lineTypes);
-			blockList = ToCollection<BlockKeyedCollection, Block>(blocks);
+			textStyleList = ToCollection<TextStyleKeyedCollection, TextStyle>(textStyles, drawings?.TextStyles);
+			lineTypeList = ToCollection<LineTypeKeyedCollection, LinePattern>(lineTypes, drawings?.LineTypes);
+			blockList = ToCollection<BlockKeyedCollection, Block>(blocks, drawings?.Blocks);
 
 			// Layers used by entities but not listed are added with default values.
 			var used = new List<Entity>();
 			if (entities != null) used.AddRange(entities);
+			if (drawings != null) used.AddRange(drawings.Sheets.SelectMany(sheet => sheet.Entities));
 			foreach (Block b in blockList)
 				used.AddRange(b.Entities);
 			foreach (BlockReference br in used.OfType<BlockReference>().ToList())
@@ -168,15 +171,17 @@ namespace devDept.Eyeshot.Translators
 		}
 
 		/// <summary>
-		/// The items as a new collection of the given kind; a repeated key keeps the first item.
+		/// The items of the lists (a null list has none) as a new collection of the given kind; a
+		/// repeated key keeps the first item.
 		/// </summary>
-		internal static T ToCollection<T, Q>(IEnumerable<Q> items) where T : EyeshotKeyedCollection<Q>, new() where Q : IKeyedCollectionItem<Q>
+		internal static T ToCollection<T, Q>(params IEnumerable<Q>[] lists) where T : EyeshotKeyedCollection<Q>, new() where Q : IKeyedCollectionItem<Q>
 		{
 			T result = new T();
-			if (items != null)
-				foreach (Q item in items)
-					if (!result.Contains(item.GetKey()))
-						result.Add(item);
+			foreach (IEnumerable<Q> items in lists)
+				if (items != null)
+					foreach (Q item in items)
+						if (!result.Contains(item.GetKey()))
+							result.Add(item);
 			return result;
 		}
 
