@@ -351,11 +351,12 @@ namespace EngineStandIn
     }
 
     // setFoo(...): which argument is the value and which select its slot. The value is the argument
-    // whose parameter is named like foo (or abbreviates it), and arguments before it that are keys
-    // select its slot; else leading keys and then a value that is no whole number (setFoo(i, v),
-    // setFoo(row, col, v), setFoo(name, v)); else for setFooAt the first argument; else a value
-    // followed by keys only (setFoo(v, view)). Any other argument is kept beside the value as
-    // #<position>. A bare set(a, b, ...) also keeps each argument under its parameter's name.
+    // whose parameter is named like the end of foo (or abbreviates its last word), and arguments
+    // before it that are keys select its slot; else leading keys and then a value that is no whole
+    // number (setFoo(i, v), setFoo(row, col, v), setFoo(row, col, id), setFoo(name, v)), where a
+    // leading string is a key only before a last value; else for setFooAt the first argument; else
+    // a value followed by keys only (setFoo(v, view)). Any other argument is kept beside the value
+    // as #<position>. A bare set(a, b, ...) also keeps each argument under its parameter's name.
     static void Set(Call c, string key)
     {
       int n = c.N, vi = 0, k0 = 0, k1 = -1;
@@ -363,8 +364,9 @@ namespace EngineStandIn
         for (int i = 1; i < n; i++)
           if (c.Name(i) is string p && p.Length > 0 && p != "&")
             Store(c.Self, p, In(c.Args[i]));
+      string end = Lower(Regex.Match(c.Member, "[A-Z][a-z0-9]*$").Value);
       for (int i = 1; i < n && vi == 0 && key.Length > 0; i++)
-        if (c.Name(i) is string p && Math.Min(p.Length, key.Length) >= 3 && (key.StartsWith(p, StringComparison.Ordinal) || p.StartsWith(key, StringComparison.Ordinal)))
+        if (c.Name(i) is string p && Math.Min(p.Length, key.Length) >= 3 && (key.EndsWith(p, StringComparison.Ordinal) || p.StartsWith(key, StringComparison.Ordinal) || end.StartsWith(p, StringComparison.Ordinal)))
           vi = i;
       bool NumKey(int i) => c.Key(i) != null && !(c.Args[i] is string);
       bool AllKeys(int from, int to)
@@ -381,7 +383,7 @@ namespace EngineStandIn
       {
         int lead = 1;
         while (lead < n - 2 && NumKey(lead + 1)) lead++;
-        if (!NumKey(lead + 1) || c.Member.EndsWith("At")) { k0 = 1; k1 = lead; vi = lead + 1; }
+        if ((!c.IsInt(lead + 1) || c.Member.EndsWith("At")) && (lead + 2 == n || !c.IsStr(1))) { k0 = 1; k1 = lead; vi = lead + 1; }
       }
       if (k1 < 0 && vi <= 1 && n >= 3 && c.Key(1) == null && AllKeys(2, n - 1))
       {
