@@ -323,13 +323,18 @@ namespace EngineStandIn
         Set(c, Lower(m.Substring(3)));
         return null;
       }
-      // addFoo(x): x goes to the end of the list that fooCount / numFoos count and getFoo(i) reads
+      // addFoo(x, bar): x goes to the end of the list that fooCount / numFoos count and getFoo(i)
+      // reads, and each further argument to the list of its parameter's name, which getBar(i) reads
       if (Prefixed(m, "add") && c.N >= 2)
       {
-        object x = In(c.Args[1]);
-        if (x is Record o && !o.IsValue)
-          o.Refs++;
-        Database.Items(self, Lower(m.Substring(3)) + "*").Add(x);
+        for (int i = 1; i < c.N; i++)
+          if (i == 1 || c.Name(i)?.Length > 0 && !c.IsOut(i))
+          {
+            object x = In(c.Args[i]);
+            if (x is Record o && !o.IsValue)
+              o.Refs++;
+            Database.Items(self, (i == 1 ? Lower(m.Substring(3)) : c.Name(i)) + "*").Add(x);
+          }
         return c.Ret == typeof(bool) ? (object)true : null;
       }
       string k = Lower(m);
