@@ -27,7 +27,7 @@ namespace devDept.Eyeshot
 
     public class Environment
     {
-        public EntityList Entities { get; } = new EntityList();
+        public virtual EntityList Entities { get; } = new EntityList();
         public LayerKeyedCollection Layers { get; set; } = new LayerKeyedCollection { new Layer("0") };
         public BlockKeyedCollection Blocks { get; set; } = new BlockKeyedCollection();
         public TextStyleKeyedCollection TextStyles { get; set; } = new TextStyleKeyedCollection();
@@ -51,11 +51,13 @@ namespace devDept.Eyeshot
         public Brush TopColor { get; set; } = new SolidColorBrush(Colors.White);
     }
 
-    /// <summary>A 2D drawing made of sheets.</summary>
+    /// <summary>A 2D drawing made of sheets; its entities are the active sheet's.</summary>
     public class Drawings : Environment
     {
         public SheetKeyedCollection Sheets { get; set; } = new SheetKeyedCollection();
         public int ActiveSheetIndex { get; set; }
+
+        public override EntityList Entities { get { return GetActiveSheet()?.Entities ?? base.Entities; } }
 
         public Sheet GetActiveSheet() { return Sheets.Count == 0 ? null : Sheets[ActiveSheetIndex]; }
     }
