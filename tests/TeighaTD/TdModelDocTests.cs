@@ -14,9 +14,12 @@ public class TdModelDocTests
       var borderId = Td.ModelSpace(db).appendOdDbEntity(border);
       var section = OdDbSectionSymbol.createObject();
       section.setIsHalfSection(true);
-      foreach (double b in new[] { 0, 0.5, 0 })
-        section.addSectionPoint(new Teigha.Core.OdGePoint3d(b, 1, 0), b);
-      section.getBulgeAt(1, out double bulge);
+      section.addSectionPoint(new Teigha.Core.OdGePoint3d(0, 20, 0));
+      section.addSectionPoint(new Teigha.Core.OdGePoint3d(40, 20, 0), 0.5);
+      section.addSectionPoint(new Teigha.Core.OdGePoint3d(40, 35, 0));
+      var bulges = new double[3];
+      for (int i = 0; i < 3; i++)
+        section.getBulgeAt(i, out bulges[i]);
       var detail = OdDbViewRepDetailDefinition.createObject();
       detail.setJagged(true);
       var mgr = ((OdModelDocSynergyModule)Teigha.Core.Globals.odrxDynamicLinker().loadApp("OdModelDocSynergyModule")).syDrawingMgr(db, true);
@@ -25,7 +28,8 @@ public class TdModelDocTests
       mgr.getDrawingDocName(ref name);
 
       Assert.Equal(0.5, Td.Open<OdDbViewBorder>(borderId).scale());
-      Assert.True(section.isHalfSection() && detail.jagged() && bulge == 0.5);
+      Assert.True(section.isHalfSection() && detail.jagged());
+      Assert.Equal(new[] { 0, 0.5, 0 }, bulges);
       Assert.Equal("part.idw", name);
     }
   }

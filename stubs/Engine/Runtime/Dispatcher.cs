@@ -324,16 +324,22 @@ namespace EngineStandIn
         return null;
       }
       // addFoo(x, bar): x goes to the end of the list that fooCount / numFoos count and getFoo(i)
-      // reads, and each further argument to the list of its parameter's name, which getBar(i) reads
+      // reads, and each further argument to the list of its parameter's name, which getBar(i) reads;
+      // that list is first padded with bar's default for the items added without bar, so its items
+      // keep step with foo's (getBar(i) past its end reads nothing, so the default too)
       if (Prefixed(m, "add") && c.N >= 2)
       {
+        int n = Database.Items(self, Lower(m.Substring(3)) + "*").Count;
         for (int i = 1; i < c.N; i++)
           if (i == 1 || c.Name(i)?.Length > 0 && !c.IsOut(i))
           {
             object x = In(c.Args[i]);
             if (x is Record o && !o.IsValue)
               o.Refs++;
-            Database.Items(self, (i == 1 ? Lower(m.Substring(3)) : c.Name(i)) + "*").Add(x);
+            List<object> l = Database.Items(self, (i == 1 ? Lower(m.Substring(3)) : c.Name(i)) + "*");
+            while (l.Count < n)
+              l.Add(x is Record ? null : Native.Default(x?.GetType()));
+            l.Add(x);
           }
         return c.Ret == typeof(bool) ? (object)true : null;
       }
