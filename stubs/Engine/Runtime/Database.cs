@@ -370,9 +370,10 @@ namespace EngineStandIn
         ent.Values["layer"] = Target(db.Values["clayer"] as Record) ?? FindInTable(Table(db, "layertableid"), "0");
       if (!ent.Values.ContainsKey("linetype"))
         ent.Values["linetype"] = Target(db.Values["celtype"] as Record);
-      // an entity with a dimension or text style gets the database's current one
+      // an entity with a dimension or text style gets the database's current one; where the getter
+      // takes keys (a table's textStyle(row, col)), a slot with none of its own reads that one
       foreach (var (member, header) in new[] { ("dimensionStyle", "dimstyle"), ("textStyle", "textstyle") })
-        if (!ent.Values.ContainsKey(member.ToLowerInvariant()) && TypeMap.Find(ent.ClassName)?.GetMethod(member, Type.EmptyTypes) != null)
+        if (!ent.Values.ContainsKey(member.ToLowerInvariant()) && TypeMap.Find(ent.ClassName)?.GetMember(member).Length > 0)
           ent.Values[member.ToLowerInvariant()] = Handles.CloneValue(db.Values[header]);
       foreach (string k in new[] { "layer", "linetype" })
         if (ent.Values.TryGetValue(k, out var v) && v is string s)
