@@ -36,6 +36,9 @@ internal sealed partial class DatabaseEntityWriter
 			Dictionary<string, string> ltypeMap = new Dictionary<string, string>();
 			Dictionary<string, string> ltypeBackMap = new Dictionary<string, string>();
 			LayerKeyedCollection branchLayers = WriteDatabase.PrepareLayers(nameWithoutExtention, prefix, layers, blocks, e.Entities, out layerMap);
+			Dictionary<string, string> layerBackMap = new Dictionary<string, string>();
+			foreach (KeyValuePair<string, string> kv in layerMap)
+				layerBackMap[kv.Value] = kv.Key;
 			List<Entity> branchEntities = new List<Entity>();
 			for (int i = 0; i < e.Entities.Count; ++i)  // No intention to track entities changes.
 			{
@@ -67,7 +70,7 @@ internal sealed partial class DatabaseEntityWriter
 			finally 
 			{
 				// Revert to the original names
-				ReplaceNames(branchEntities, ref branchBlocks, branchLayers, ref branchStyles, ref branchLineTypes, blockBackMap, layerMap, stylBackMap, ltypeBackMap);
+				ReplaceNames(branchEntities, ref branchBlocks, branchLayers, ref branchStyles, ref branchLineTypes, blockBackMap, layerBackMap, stylBackMap, ltypeBackMap);
 			}
 		}
 	}
