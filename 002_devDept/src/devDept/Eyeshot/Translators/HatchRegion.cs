@@ -250,6 +250,7 @@ namespace devDept.Eyeshot.Translators
 			{
 				var rc = data.RenderContext;
 				rc.PushShader();
+				rc.PushShader();
 				rc.PushDepthStencilState();
 				rc.SetShader(shaderType.DepthOnly, null, false);
 				rc.SetColorMask(colorMaskFlags.None);
