@@ -1,5 +1,5 @@
-// Stand-in for the model library's small pieces: exceptions (devDept.Eyeshot.EyeshotException,
-// EyeshotMemoryLeakException), library messages and settings (ErrorMessages, Config), the
+// Stand-in for the model library's small pieces: its exception (devDept.Eyeshot.EyeshotException),
+// library messages and settings (ErrorMessages, Config), the
 // entity list helpers (EntityList) and the parameter objects of regeneration and drawing
 // (RegenParams, RegenOptions, DrawParams, ...), which carry nothing here.
 using System;
@@ -17,12 +17,6 @@ namespace devDept.Eyeshot
         public const string LineSpaceDistanceMexicoException = "Invalid line space distance.";
 
         public EyeshotException(string message) : base(message) { }
-    }
-
-    /// <summary>Thrown when native resources were not released.</summary>
-    public class EyeshotMemoryLeakException : Exception
-    {
-        public EyeshotMemoryLeakException(string message) : base(message) { }
     }
 
     public static class ErrorMessages

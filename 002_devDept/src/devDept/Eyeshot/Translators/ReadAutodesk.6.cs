@@ -519,6 +519,9 @@ namespace devDept.Eyeshot.Translators
 		/// </summary>
 		internal static void ReplaceTextStyleNames(Dictionary<string, string> conversionTable, IList<Entity> entities)
 		{
+			if (entities == null)
+				return;
+
 			foreach (Entity ent in entities)
 			{
 				Text txt = ent as Text;
@@ -545,6 +548,9 @@ namespace devDept.Eyeshot.Translators
 
 		internal static void ReplaceLineTypeNames(Dictionary<string, string> conversionTable, IList<Entity> entities)
 		{
+			if (entities == null)
+				return;
+
 			foreach (Entity ent in entities)
 			{
 				if (!String.IsNullOrEmpty(ent.LineTypeName))
@@ -731,11 +737,11 @@ namespace devDept.Eyeshot.Translators
 
 			/// <summary>
 			/// Reaching the finalizer means the services were not released explicitly, and this is
-			/// reported by throwing.
+			/// reported as a trace warning.
 			/// </summary>
 			~RuntimeServices()
 			{
-				throw new EyeshotMemoryLeakException("Teigha system services were not released.");
+				System.Diagnostics.Trace.TraceWarning("Teigha system services were not released.");
 			}
 		}
 
