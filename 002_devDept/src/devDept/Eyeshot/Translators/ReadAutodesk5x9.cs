@@ -160,6 +160,8 @@ namespace devDept.Eyeshot.Translators
             geo.Point3D tPoint3D = new geo.Point3D(PointToArray(diam.chordPoint()));
             geo.Point3D farTPoint = new geo.Point3D(PointToArray(diam.farChordPoint()));
 
+            RecomputeDefaultTextBlock(diam);
+
             geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)diam).textPosition()));
 
             // The centre is the midpoint of the two chord points, and the radius is half their
