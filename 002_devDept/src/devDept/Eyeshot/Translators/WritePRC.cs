@@ -56,6 +56,7 @@ namespace devDept.Eyeshot.Translators
                         using (Teigha.Core.OdMemoryStream msOut = Teigha.Core.OdMemoryStream.createNew())
                         {
                             Write(file, msOut);
+                            msOut.rewind();
                             // Stream.Write takes an int count, so the buffer length is narrowed to
                             // int.
                             int length = (int)msOut.length();
