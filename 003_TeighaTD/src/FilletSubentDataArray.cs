@@ -305,7 +305,7 @@ public class FilletSubentDataArray : IDisposable, IEnumerable
 
   public FilletSubentDataArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.FilletSubentDataArray_GetRange(swigCPtr, index, count);
-    FilletSubentDataArray ret = (cPtr == IntPtr.Zero) ? null : new FilletSubentDataArray(cPtr, false);
+    FilletSubentDataArray ret = (cPtr == IntPtr.Zero) ? null : new FilletSubentDataArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
