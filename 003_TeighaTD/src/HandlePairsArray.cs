@@ -334,7 +334,7 @@ private object locker = new object();
 
   public HandlePairsArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.HandlePairsArray_GetRange(swigCPtr, index, count);
-    HandlePairsArray ret = (cPtr == IntPtr.Zero) ? null : new HandlePairsArray(cPtr, false);
+    HandlePairsArray ret = (cPtr == IntPtr.Zero) ? null : new HandlePairsArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
