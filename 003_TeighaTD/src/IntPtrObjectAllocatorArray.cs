@@ -319,9 +319,9 @@ namespace Teigha.TD {
 
   public IntPtrObjectAllocatorArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.IntPtrObjectAllocatorArray_GetRange(swigCPtr, index, count);
-    // The returned wrapper does not own its native array, so disposing it never deletes that
+    // The returned wrapper owns its native array, so disposing it deletes that
     // array. A zero pointer yields null.
-    IntPtrObjectAllocatorArray ret = (cPtr == IntPtr.Zero) ? null : new IntPtrObjectAllocatorArray(cPtr, false);
+    IntPtrObjectAllocatorArray ret = (cPtr == IntPtr.Zero) ? null : new IntPtrObjectAllocatorArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
