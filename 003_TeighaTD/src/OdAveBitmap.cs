@@ -117,6 +117,7 @@ namespace Teigha.TD {
 	            // even when a pending native error is thrown next.
 	            if (native_filename != ptr_filename)
 		            filename = Marshal.PtrToStringUni(native_filename);
+	            Marshal.FreeCoTaskMem(ptr_filename);
             }
         }
 
