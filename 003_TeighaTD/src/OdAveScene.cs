@@ -134,6 +134,7 @@ public class OdAveScene : OdRxObject {
         {
             name = Marshal.PtrToStringUni(tmp__);
         }
+        Marshal.FreeCoTaskMem(oldptr__);
     }
   }
 
