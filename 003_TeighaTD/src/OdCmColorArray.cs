@@ -342,8 +342,8 @@ public class OdCmColorArray : IDisposable, System.Collections.IEnumerable
 
   public OdCmColorArray GetRange(int index, int count) {
     global::System.IntPtr cPtr = TD_DbPINVOKE.OdCmColorArray_GetRange(swigCPtr, index, count);
-    // The result does not own its native array, and a zero pointer yields null.
-    OdCmColorArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdCmColorArray(cPtr, false);
+    // The result owns its native array, and a zero pointer yields null.
+    OdCmColorArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdCmColorArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -370,7 +370,7 @@ public class OdCmColorArray : IDisposable, System.Collections.IEnumerable
 
   public static OdCmColorArray Repeat(OdCmColor value, int count) {
     global::System.IntPtr cPtr = TD_DbPINVOKE.OdCmColorArray_Repeat(OdCmColor.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native array and frees it on Dispose.
+    // Like GetRange, the result owns its native array and frees it on Dispose.
     OdCmColorArray ret = (cPtr == global::System.IntPtr.Zero) ? null : new OdCmColorArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
