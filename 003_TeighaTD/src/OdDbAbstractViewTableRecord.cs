@@ -167,6 +167,7 @@ namespace Teigha.TD {
                         // Only the raw address is passed here, not the HandleRef used by the other
                         // setters.
                         TD_DbPINVOKE.OdDbAbstractViewTableRecord_setTarget(swigCPtr, OdGePoint3d.getCPtr(target).Handle);
+                        GC.KeepAlive(target);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     }
 
