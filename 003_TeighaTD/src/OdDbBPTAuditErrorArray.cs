@@ -354,8 +354,8 @@ public class OdDbBPTAuditErrorArray : IDisposable, IEnumerable, IList<OdDbBPTAud
 
   public OdDbBPTAuditErrorArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdDbBPTAuditErrorArray_GetRange(swigCPtr, index, count);
-    // The result wraps a new native array but is created non-owning, unlike Repeat below.
-    OdDbBPTAuditErrorArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbBPTAuditErrorArray(cPtr, false);
+    // The result wraps a new native array and is created owning, like Repeat below.
+    OdDbBPTAuditErrorArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbBPTAuditErrorArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
