@@ -202,6 +202,7 @@ public class OdDbBlockVisibilityParameter : OdDbBlock1PtParameter {
       // side left it untouched, name keeps the caller's value.
       if (namePtr != namePtrOriginal)
         name = Marshal.PtrToStringUni(namePtr);
+      Marshal.FreeCoTaskMem(namePtrOriginal);
     }
   }
 
