@@ -215,6 +215,7 @@ public class OdDbDataCell : Teigha.Core.OdRxObject {
       // unchanged, str keeps its input value.
       if (ptr != oldPtr)
         str = System.Runtime.InteropServices.Marshal.PtrToStringUni(ptr);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(oldPtr);
     }
   }
 
