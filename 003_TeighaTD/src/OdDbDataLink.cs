@@ -190,6 +190,7 @@ public class OdDbDataLink : OdDbObject {
       // keeps the caller's value. Because this runs in finally, it also happens when a pending
       // exception is thrown.
       if (ptr_pErrMessage != ptr_to_free_ptr_pErrMessage) pErrMessage = Marshal.PtrToStringUni(ptr_pErrMessage);
+      Marshal.FreeCoTaskMem(ptr_to_free_ptr_pErrMessage);
     }
   }
 
@@ -225,6 +226,7 @@ public class OdDbDataLink : OdDbObject {
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     } finally {
       if (ptr_sBasePath != ptr_to_free_ptr_sBasePath) sBasePath = Marshal.PtrToStringUni(ptr_sBasePath);
+      Marshal.FreeCoTaskMem(ptr_to_free_ptr_sBasePath);
     }
   }
 
