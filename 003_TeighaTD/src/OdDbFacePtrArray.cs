@@ -357,9 +357,9 @@ public class OdDbFacePtrArray : IList<OdDbFace>, IDisposable {
 
   public OdDbFacePtrArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdDbFacePtrArray_GetRange(swigCPtr, index, count);
-    // The range wrapper does not own its native array and is not registered with a transaction,
-    // unlike Repeat below, whose result owns its array. A zero pointer yields null.
-    OdDbFacePtrArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbFacePtrArray(cPtr, false);
+    // The range wrapper owns its native array, like Repeat below, and is not registered with a
+    // transaction. A zero pointer yields null.
+    OdDbFacePtrArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbFacePtrArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
