@@ -200,6 +200,7 @@ namespace Teigha.TD {
               // This runs in finally, so name is updated even when a pending native exception is
               // thrown.
               if (namePtr != origPtr) name = Marshal.PtrToStringUni(namePtr);
+              Marshal.FreeCoTaskMem(origPtr);
             }
         }
 
@@ -217,6 +218,7 @@ namespace Teigha.TD {
             finally
             {
               if (pathPtr != origPtr) path = Marshal.PtrToStringUni(pathPtr);
+              Marshal.FreeCoTaskMem(origPtr);
             }
         }
 
