@@ -334,8 +334,8 @@ public OdDbObjectIdArray2(System.Collections.ICollection c) : this() {
 
       public OdDbObjectIdArray2 GetRange(int index, int count) {
         IntPtr cPtr = TD_DbPINVOKE.OdDbObjectIdArray2_GetRange(swigCPtr, index, count);
-        // A zero pointer yields null. The returned wrapper does not own the native array.
-        OdDbObjectIdArray2 ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectIdArray2(cPtr, false);
+        // A zero pointer yields null. The returned wrapper owns the native array.
+        OdDbObjectIdArray2 ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectIdArray2(cPtr, true);
         if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         return ret;
       }
@@ -362,7 +362,7 @@ public OdDbObjectIdArray2(System.Collections.ICollection c) : this() {
 
       public static OdDbObjectIdArray2 Repeat(OdDbObjectId value, int count) {
         IntPtr cPtr = TD_DbPINVOKE.OdDbObjectIdArray2_Repeat(OdDbObjectId.getCPtr(value), count);
-        // Unlike GetRange, the result owns its native array. No transaction registration is done
+        // Like GetRange, the result owns its native array. No transaction registration is done
         // here.
         OdDbObjectIdArray2 ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectIdArray2(cPtr, true);
         if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
