@@ -346,9 +346,9 @@ if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingExc
 
   public OdDbObjectReactorArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdDbObjectReactorArray_GetRange(swigCPtr, index, count);
-    // The result does not own its native array, so disposing it frees nothing. A zero pointer
+    // The result owns its native array, so disposing it frees that array. A zero pointer
     // yields null.
-    OdDbObjectReactorArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectReactorArray(cPtr, false);
+    OdDbObjectReactorArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectReactorArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -375,7 +375,7 @@ if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingExc
 
   public static OdDbObjectReactorArray Repeat(OdDbObjectReactor value, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdDbObjectReactorArray_Repeat(OdDbObjectReactor.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native array and is not registered with any
+    // Like GetRange, the result owns its native array and is not registered with any
     // transaction.
     OdDbObjectReactorArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbObjectReactorArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
