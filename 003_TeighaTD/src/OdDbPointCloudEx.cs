@@ -196,6 +196,7 @@ public class OdDbPointCloudEx : OdDbEntity {
       // fileName is marshalled as a zero pointer.
       if (ptrfileName != ptrfileNameOrigin)
         fileName = Marshal.PtrToStringUni(ptrfileName);
+      Marshal.FreeCoTaskMem(ptrfileNameOrigin);
     }
   }
 
