@@ -410,6 +410,7 @@ public class OdDbSectionSettings : OdDbObject {
       // pending native exception is rethrown.
       if (pszPatternNameBack != pszPatternNameOriginal)
         pszPatternName = Marshal.PtrToStringUni(pszPatternNameBack);
+      Marshal.FreeCoTaskMem(pszPatternNameOriginal);
     }
   }
 
