@@ -240,6 +240,7 @@ public class OdDbViewInitParams : global::System.IDisposable {
 
     public void setTarget(Teigha.Core.OdGePoint3d target) {
       TD_DbPINVOKE.OdDbViewInitParams_setTarget(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(target).Handle);
+      global::System.GC.KeepAlive(target);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     }
 
