@@ -411,6 +411,7 @@ public class OdDbVisualStyle : OdDbObject {
         // being thrown.
         value = Marshal.PtrToStringUni(cPtrvalue);
       }
+      Marshal.FreeCoTaskMem(orgcPtrvalue);
     }
   }
 
