@@ -40,8 +40,8 @@ public class OdDwfImportModule : Teigha.Core.OdRxModule {
   }
 
   /// <summary>
-  /// The returned importer is built with ownership off, so disposing it never deletes the native
-  /// object. Inside a transaction, the owning wrapper registered there releases it.
+  /// Inside a transaction, the returned importer is built with ownership off and the owning wrapper
+  /// registered there releases it. Otherwise the returned importer owns the native object.
   /// </summary>
   public virtual OdDwfImport create() {
     global::Teigha.Core.MemoryTransaction mtr = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
@@ -54,8 +54,7 @@ public class OdDwfImportModule : Teigha.Core.OdRxModule {
 	}
 	else
 	{
-	  Teigha.Core.Helpers.odrxCreateObjectInternal(ret, true);
-	  retRef = (OdDwfImport) new OdDwfImport(ret, false);
+	  retRef = (OdDwfImport) new OdDwfImport(ret, true);
 	}
 
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
