@@ -38,8 +38,8 @@ public class OdPdfImportModule : Teigha.Core.OdRxModule {
 		Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = TD_DbPINVOKE.OdPdfImportModule_create(swigCPtr);
     OdPdfImport ret = null;
-    // The owning wrapper goes into the current transaction when there is one. Otherwise it is
-    // created and dropped, and the native object's release rests with that dropped wrapper.
+    // The owning wrapper goes into the current transaction when there is one. Otherwise the
+    // returned wrapper owns the native object and releases it.
     if (mt != null)
     {
 			mt.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternal(cPtr, true));
@@ -49,8 +49,7 @@ public class OdPdfImportModule : Teigha.Core.OdRxModule {
 		}
 		else
 		{
-			Teigha.Core.Helpers.odrxCreateObjectInternal(cPtr, true);
-			ret = new OdPdfImport(cPtr, false);
+			ret = new OdPdfImport(cPtr, true);
 		}
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
