@@ -44,6 +44,7 @@ public class OdSmEnumCustomPropertyValue : Teigha.Core.OdRxObject {
       // when a native error is rethrown. If the pointer is unchanged, propname keeps the caller's
       // value.
       if (propnamePtr != propnamePtr_initial) { propname = Marshal.PtrToStringUni(propnamePtr); }
+      Marshal.FreeCoTaskMem(propnamePtr_initial);
     }
   }
 
