@@ -354,9 +354,9 @@ namespace Teigha.TD {
 
         public PerSubentDataArray GetRange(int index, int count) {
             IntPtr cPtr = TD_DbPINVOKE.PerSubentDataArray_GetRange(swigCPtr, index, count);
-            // The returned wrapper is built with ownership false, so disposing it does not delete
-            // the native range. A zero pointer yields null.
-            PerSubentDataArray ret = (cPtr == IntPtr.Zero) ? null : new PerSubentDataArray(cPtr, false);
+            // The returned wrapper is built with ownership true, so disposing it deletes the
+            // native range. A zero pointer yields null.
+            PerSubentDataArray ret = (cPtr == IntPtr.Zero) ? null : new PerSubentDataArray(cPtr, true);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -383,7 +383,7 @@ namespace Teigha.TD {
 
         public static PerSubentDataArray Repeat(PerSubentData value, int count) {
             IntPtr cPtr = TD_DbPINVOKE.PerSubentDataArray_Repeat(PerSubentData.getCPtr(value), count);
-            // Unlike GetRange, the result owns its native array and deletes it on disposal. A zero
+            // As with GetRange, the result owns its native array and deletes it on disposal. A zero
             // pointer yields null.
             PerSubentDataArray ret = (cPtr == IntPtr.Zero) ? null : new PerSubentDataArray(cPtr, true);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
