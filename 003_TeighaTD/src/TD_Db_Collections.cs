@@ -343,8 +343,8 @@ namespace Teigha.TD
 
     public OdDbFullSubentPathArray GetRange(int index, int count) {
       IntPtr cPtr = TD_DbPINVOKE.OdDbFullSubentPathArray_GetRange(swigCPtr, index, count);
-      // A zero pointer gives null. The result is non-owning, unlike Repeat.
-      OdDbFullSubentPathArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbFullSubentPathArray(cPtr, false);
+      // A zero pointer gives null. The result is owning, like Repeat.
+      OdDbFullSubentPathArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbFullSubentPathArray(cPtr, true);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
