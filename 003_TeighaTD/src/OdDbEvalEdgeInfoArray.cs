@@ -247,9 +247,9 @@ namespace Teigha.TD
 
     public OdDbEvalEdgeInfoArray GetRange(int index, int count) {
       IntPtr cPtr = TD_DbPINVOKE.OdDbEvalEdgeInfoArray_GetRange(swigCPtr, index, count);
-      // A zero pointer yields null. The result is created without ownership, so its Dispose does
-      // not delete the native range.
-      OdDbEvalEdgeInfoArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbEvalEdgeInfoArray(cPtr, false);
+      // A zero pointer yields null. The result is created with ownership, so its Dispose deletes
+      // the native range.
+      OdDbEvalEdgeInfoArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbEvalEdgeInfoArray(cPtr, true);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -276,7 +276,7 @@ namespace Teigha.TD
 
     public static OdDbEvalEdgeInfoArray Repeat(OdDbEvalEdgeInfo value, int count) {
       IntPtr cPtr = TD_DbPINVOKE.OdDbEvalEdgeInfoArray_Repeat(OdDbEvalEdgeInfo.getCPtr(value), count);
-      // Unlike GetRange, the result owns its native array whether or not a transaction is open.
+      // Like GetRange, the result owns its native array whether or not a transaction is open.
       OdDbEvalEdgeInfoArray ret = (cPtr == IntPtr.Zero) ? null : new OdDbEvalEdgeInfoArray(cPtr, true);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
       return ret;

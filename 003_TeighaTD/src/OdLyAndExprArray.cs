@@ -326,9 +326,9 @@ public void CopyTo(int index, OdLyAndExpr[] array, int arrayIndex, int count)
 
   public OdLyAndExprArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdLyAndExprArray_GetRange(swigCPtr, index, count);
-    // The result does not own its native memory and is not registered with any transaction, so
-    // disposing it frees nothing.
-    OdLyAndExprArray ret = (cPtr == IntPtr.Zero) ? null : new OdLyAndExprArray(cPtr, false);
+    // The result owns its native memory and is not registered with any transaction, so
+    // disposing it frees that memory.
+    OdLyAndExprArray ret = (cPtr == IntPtr.Zero) ? null : new OdLyAndExprArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -355,7 +355,7 @@ public void CopyTo(int index, OdLyAndExpr[] array, int arrayIndex, int count)
 
   public static OdLyAndExprArray Repeat(OdLyAndExpr value, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdLyAndExprArray_Repeat(OdLyAndExpr.getCPtr(value), count);
-    // Unlike GetRange, the result owns its native memory and frees it on disposal, whatever
+    // Like GetRange, the result owns its native memory and frees it on disposal, whatever
     // transaction is active.
     OdLyAndExprArray ret = (cPtr == IntPtr.Zero) ? null : new OdLyAndExprArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

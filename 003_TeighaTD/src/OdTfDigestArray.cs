@@ -331,12 +331,12 @@ public class OdTfDigestArray : IDisposable, System.Collections.IEnumerable, Syst
   }
 
   /// <summary>
-  /// The returned wrapper does not own its native array, so disposing it frees nothing. A zero
+  /// The returned wrapper owns its native array, so disposing it frees that array. A zero
   /// pointer gives null.
   /// </summary>
   public OdTfDigestArray GetRange(int index, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdTfDigestArray_GetRange(swigCPtr, index, count);
-    OdTfDigestArray ret = (cPtr == IntPtr.Zero) ? null : new OdTfDigestArray(cPtr, false);
+    OdTfDigestArray ret = (cPtr == IntPtr.Zero) ? null : new OdTfDigestArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -363,7 +363,7 @@ public class OdTfDigestArray : IDisposable, System.Collections.IEnumerable, Syst
 
   public static OdTfDigestArray Repeat(OdTfDigest value, int count) {
     IntPtr cPtr = TD_DbPINVOKE.OdTfDigestArray_Repeat(OdTfDigest.getCPtr(value), count);
-    // The result owns its native array, unlike the one from GetRange. A zero pointer gives null.
+    // The result owns its native array, like the one from GetRange. A zero pointer gives null.
     OdTfDigestArray ret = (cPtr == IntPtr.Zero) ? null : new OdTfDigestArray(cPtr, true);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
