@@ -203,6 +203,9 @@ namespace devDept.Eyeshot.Translators
             geo.Point3D center = new geo.Point3D(PointToArray(angular.centerPoint()));
             geo.Point3D tPoint = new geo.Point3D(PointToArray(angular.xLine1Point()));
             geo.Point3D tPoint2 = new geo.Point3D(PointToArray(angular.xLine2Point()));
+
+            RecomputeDefaultTextBlock(angular);
+
             geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)angular).textPosition()));
 
             OdGePlane odPlane = new OdGePlane();
