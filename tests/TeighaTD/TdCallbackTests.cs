@@ -20,6 +20,9 @@ public class TdCallbackTests
   public void PdfImportAsksTheFontCallbackThroughTheAdapter()
   {
     var importer = ((OdPdfImportModule)Teigha.Core.Globals.odrxDynamicLinker().loadApp("OdPdfImportModule")).create();
+    // Made outside a transaction, the importer is the caller's alone: a collection leaves it alive.
+    GC.Collect();
+    GC.WaitForPendingFinalizers();
     var asked = new List<string>();
     importer.setPreferableFontCallback((font, family, flags) => { asked.Add(font + "/" + family); return "Arial"; });
     importer.properties().putAt("Database", new ExHostAppServices().createDatabase(true));
