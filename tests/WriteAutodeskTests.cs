@@ -111,6 +111,22 @@ public class WriteAutodeskTests
         var sheets = new Drawings();
         read.AddToDrawings(sheets);
         Assert.Contains("A3 plan", sheets.Sheets.Select(x => x.Name));
+
+        // A block written to its own file gets its layer names back afterwards, in the blocks it
+        // shares with the model too.
+        string dir = Directory.CreateTempSubdirectory().FullName;
+        var site = new Model();
+        site.Layers.Add(new Layer("X|Walls"));
+        var shared = new BlockEx("X|Tag");
+        shared.Entities.Add(new Line(0, 0, 0, 1, 0, 0) { LayerName = "X|Walls" });
+        var overwritten = new BlockEx("X") { _exportMode = WriteAutodesk.blockExportType.ExternalReferenceOverwrite };
+        overwritten.Entities.Add(new BlockReference(0, 0, 0, "X|Tag", 1, 1, 1, 0));
+        site.Blocks.Add(shared);
+        site.Blocks.Add(overwritten);
+        site.Entities.Add(new BlockReference(0, 0, 0, "X", 1, 1, 1, 0));
+        new WriteAutodesk(new WriteAutodeskParams(site), Path.Combine(dir, "site.dwg")).WriteAll(null, null);
+        Assert.Equal("X|Walls", shared.Entities[0].LayerName);
+        Directory.Delete(dir, true);
     }
 
     [Fact]
