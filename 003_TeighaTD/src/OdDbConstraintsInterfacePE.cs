@@ -100,6 +100,7 @@ namespace Teigha.TD {
       // caller's string stands.
       if(tmpRef_name != origRef_name)
         name = System.Runtime.InteropServices.Marshal.PtrToStringUni(tmpRef_name);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(origRef_name);
     }
   }
 

@@ -121,7 +121,7 @@ public class OdDbDictionaryVar : OdDbObject {
 /// when native code hands back a different pointer, and an unchanged pointer leaves val as it was
 /// passed. Because this happens in finally, val can also change when the call throws.
 /// </summary>
-public bool valueAs(ref string val) { IntPtr ptr = Marshal.StringToCoTaskMemUni(val); IntPtr ptrCheck = ptr; try { bool ret = TD_DbPINVOKE.OdDbDictionaryVar_valueAs__SWIG_0(swigCPtr, ref ptr); if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve(); 	return ret; } finally { if(ptr != ptrCheck) val = Marshal.PtrToStringUni(ptr); } }
+public bool valueAs(ref string val) { IntPtr ptr = Marshal.StringToCoTaskMemUni(val); IntPtr ptrCheck = ptr; try { bool ret = TD_DbPINVOKE.OdDbDictionaryVar_valueAs__SWIG_0(swigCPtr, ref ptr); if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve(); 	return ret; } finally { if(ptr != ptrCheck) val = Marshal.PtrToStringUni(ptr); Marshal.FreeCoTaskMem(ptrCheck); } }
 public bool valueAs(out int val) { bool ret = TD_DbPINVOKE.OdDbDictionaryVar_valueAs__SWIG_1(swigCPtr, out val); if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve(); 	return ret; }
 public bool valueAs(out bool val) { bool ret = TD_DbPINVOKE.OdDbDictionaryVar_valueAs__SWIG_2(swigCPtr, out val); if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve(); 	return ret; }
 public bool valueAs(out double val) { bool ret = TD_DbPINVOKE.OdDbDictionaryVar_valueAs__SWIG_3(swigCPtr, out val); if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve(); 	return ret; }

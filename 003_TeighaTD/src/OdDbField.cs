@@ -407,6 +407,10 @@ public class OdDbField : OdDbObject {
       if (psDisplayStringOrig != psDisplayStringPtr) {
         psDisplayString = Marshal.PtrToStringUni(psDisplayStringPtr);
       }
+      Marshal.FreeCoTaskMem(psNameOrig);
+      Marshal.FreeCoTaskMem(psDescriptionOrig);
+      Marshal.FreeCoTaskMem(psSubLocationOrig);
+      Marshal.FreeCoTaskMem(psDisplayStringOrig);
     }
   }
 

@@ -271,7 +271,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
     try {
     tmp_wrap = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getId(swigCPtr, ref coordSysId_cse_ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if(coordSysId_cse_ptr != coordSysId_cse_bptr) { coordSysId = System.Runtime.InteropServices.Marshal.PtrToStringUni(coordSysId_cse_ptr); } }
+    } finally { if(coordSysId_cse_ptr != coordSysId_cse_bptr) { coordSysId = System.Runtime.InteropServices.Marshal.PtrToStringUni(coordSysId_cse_ptr); } System.Runtime.InteropServices.Marshal.FreeCoTaskMem(coordSysId_cse_bptr); }
     return (Teigha.Core.OdResult)tmp_wrap;
   }
 
@@ -297,7 +297,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
     try {
     tmp_wrap = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getDescription(swigCPtr, ref coordSysDesc_cse_ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if(coordSysDesc_cse_ptr != coordSysDesc_cse_bptr) { coordSysDesc = System.Runtime.InteropServices.Marshal.PtrToStringUni(coordSysDesc_cse_ptr); } }
+    } finally { if(coordSysDesc_cse_ptr != coordSysDesc_cse_bptr) { coordSysDesc = System.Runtime.InteropServices.Marshal.PtrToStringUni(coordSysDesc_cse_ptr); } System.Runtime.InteropServices.Marshal.FreeCoTaskMem(coordSysDesc_cse_bptr); }
     return (Teigha.Core.OdResult)tmp_wrap;
   }
 
@@ -308,7 +308,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
     try {
     tmp_wrap = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getSource(swigCPtr, ref sSource_cse_ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if(sSource_cse_ptr != sSource_cse_bptr) { sSource = System.Runtime.InteropServices.Marshal.PtrToStringUni(sSource_cse_ptr); } }
+    } finally { if(sSource_cse_ptr != sSource_cse_bptr) { sSource = System.Runtime.InteropServices.Marshal.PtrToStringUni(sSource_cse_ptr); } System.Runtime.InteropServices.Marshal.FreeCoTaskMem(sSource_cse_bptr); }
     return (Teigha.Core.OdResult)tmp_wrap;
   }
 
@@ -339,7 +339,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
     try {
     tmp_wrap = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getUnit__SWIG_2(swigCPtr, ref sUnit_cse_ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if(sUnit_cse_ptr != sUnit_cse_bptr) { sUnit = System.Runtime.InteropServices.Marshal.PtrToStringUni(sUnit_cse_ptr); } }
+    } finally { if(sUnit_cse_ptr != sUnit_cse_bptr) { sUnit = System.Runtime.InteropServices.Marshal.PtrToStringUni(sUnit_cse_ptr); } System.Runtime.InteropServices.Marshal.FreeCoTaskMem(sUnit_cse_bptr); }
     return (Teigha.Core.OdResult)tmp_wrap;
   }
 
@@ -421,7 +421,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
     try {
     tmp_wrap = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getXmlRepresentation(swigCPtr, ref strXml_cse_ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if(strXml_cse_ptr != strXml_cse_bptr) { strXml = System.Runtime.InteropServices.Marshal.PtrToStringUni(strXml_cse_ptr); } }
+    } finally { if(strXml_cse_ptr != strXml_cse_bptr) { strXml = System.Runtime.InteropServices.Marshal.PtrToStringUni(strXml_cse_ptr); } System.Runtime.InteropServices.Marshal.FreeCoTaskMem(strXml_cse_bptr); }
     return (Teigha.Core.OdResult)tmp_wrap;
   }
 
@@ -435,7 +435,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
     try {
     tmp_wrap = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getWktRepresentation(swigCPtr, ref strWkt_cse_ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    } finally { if(strWkt_cse_ptr != strWkt_cse_bptr) { strWkt = System.Runtime.InteropServices.Marshal.PtrToStringUni(strWkt_cse_ptr); } }
+    } finally { if(strWkt_cse_ptr != strWkt_cse_bptr) { strWkt = System.Runtime.InteropServices.Marshal.PtrToStringUni(strWkt_cse_ptr); } System.Runtime.InteropServices.Marshal.FreeCoTaskMem(strWkt_cse_bptr); }
     return (Teigha.Core.OdResult)tmp_wrap;
   }
 

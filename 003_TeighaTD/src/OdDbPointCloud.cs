@@ -143,6 +143,7 @@ public class OdDbPointCloud : OdDbEntity
       // change even when the call throws.
       if (fileName_ptr != strInPtr)
         fileName = Marshal.PtrToStringUni(fileName_ptr);
+      Marshal.FreeCoTaskMem(strInPtr);
     }
   }
 
@@ -168,6 +169,7 @@ public class OdDbPointCloud : OdDbEntity
     {
       if (fileName_ptr != strInPtr)
         fileName = Marshal.PtrToStringUni(fileName_ptr);
+      Marshal.FreeCoTaskMem(strInPtr);
     }
   }
 
@@ -199,6 +201,7 @@ public class OdDbPointCloud : OdDbEntity
     {
       if (fileName_ptr != strInPtr)
         fileName = Marshal.PtrToStringUni(fileName_ptr);
+      Marshal.FreeCoTaskMem(strInPtr);
     }
   }
 

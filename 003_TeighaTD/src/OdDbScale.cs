@@ -196,6 +196,7 @@ public class OdDbScale : OdDbObject {
       if (outPtrarg1 != io_outPtrarg1) {
          arg1 = Marshal.PtrToStringUni(outPtrarg1);
       }
+      Marshal.FreeCoTaskMem(io_outPtrarg1);
     }
   }
 

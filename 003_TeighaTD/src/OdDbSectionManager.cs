@@ -177,6 +177,7 @@ public class OdDbSectionManager : OdDbObject {
   // The string is read back only when the native side returned a different buffer. Otherwise
   // pszUniqueName keeps the caller's value. This also runs when the call throws.
   if (pszUniqueName_refCopy != baseP) pszUniqueName = Marshal.PtrToStringUni(pszUniqueName_refCopy);
+  Marshal.FreeCoTaskMem(baseP);
  }
 }
 

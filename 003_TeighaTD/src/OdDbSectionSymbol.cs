@@ -167,6 +167,7 @@ namespace Teigha.TD {
 				{
 					sName = Marshal.PtrToStringUni(temp4);
 				}
+				Marshal.FreeCoTaskMem(orig_sName);
 			}
 		}
 

@@ -228,6 +228,7 @@ public class OdDbTextStyleTableRecord : Teigha.TD.OdDbSymbolTableRecord {
       // a pending native exception is rethrown.
       if(cptr_typeface != ptrBackup)
           typeface = System.Runtime.InteropServices.Marshal.PtrToStringUni(cptr_typeface);
+      System.Runtime.InteropServices.Marshal.FreeCoTaskMem(ptrBackup);
     }
   }
 

@@ -133,6 +133,7 @@ public class OdDbViewSymbol : OdDbEntity {
           // keeps its input value. This also runs when a pending exception is thrown.
           if ( ptrToName != ptrToNameOrig )
               sName = Marshal.PtrToStringUni(ptrToName);
+          Marshal.FreeCoTaskMem(ptrToNameOrig);
       }
   }
 

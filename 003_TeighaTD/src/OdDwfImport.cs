@@ -50,6 +50,7 @@ public class OdDwfImport : Teigha.Core.OdRxObject {
       // keeps its input. Because this sits in finally, it also happens when an exception is
       // rethrown.
       if(pWarnings_nettocpp != pWarnings_nettocpp_pin) pWarnings = Marshal.PtrToStringUni(pWarnings_nettocpp);
+      Marshal.FreeCoTaskMem(pWarnings_nettocpp_pin);
     }
   }
 

@@ -61,6 +61,7 @@ public class OdPwdIterator : Teigha.Core.OdRxObject {
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     } finally {
       if (ptr_password != orig_ptr_password) { password = Marshal.PtrToStringUni(ptr_password); }
+      Marshal.FreeCoTaskMem(orig_ptr_password);
     }
   }
 

@@ -284,6 +284,8 @@ finally {
         // copied back first. An unchanged pointer leaves the argument as passed.
         if (userName_PtrUni != userName_PtrUni_fix) userName = Marshal.PtrToStringUni(userName_PtrUni);
         if (machineName_PtrUni != machineName_PtrUni_fix) machineName = Marshal.PtrToStringUni(machineName_PtrUni);
+        Marshal.FreeCoTaskMem(userName_PtrUni_fix);
+        Marshal.FreeCoTaskMem(machineName_PtrUni_fix);
       }
     }
 

@@ -87,6 +87,7 @@ try {
 	  if (_ppPropnamePtr != _ppPropnameOrigPtr) {
 	    ppPropname = Marshal.PtrToStringUni(_ppPropnamePtr);
 	  }
+	  Marshal.FreeCoTaskMem(_ppPropnameOrigPtr);
 	}
   }
 
@@ -144,6 +145,7 @@ try {
 	  if (_arg0Ptr != _arg0OrigPtr) {
 	    arg0 = Marshal.PtrToStringUni(_arg0Ptr);
 	  }
+	  Marshal.FreeCoTaskMem(_arg0OrigPtr);
 	}
   }
 

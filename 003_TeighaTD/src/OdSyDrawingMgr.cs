@@ -176,6 +176,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       // the pointer is unchanged, fileName keeps the value passed in. This runs in finally, so a
       // replaced string is copied back even when a pending native exception is thrown.
       if (ptrTo_fileName != orig_fileName) fileName = Marshal.PtrToStringUni(ptrTo_fileName);
+      Marshal.FreeCoTaskMem(orig_fileName);
     }
   }
 
@@ -202,6 +203,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_revisionId != orig_revisionId) revisionId = Marshal.PtrToStringUni(ptrTo_revisionId);
+      Marshal.FreeCoTaskMem(orig_revisionId);
     }
   }
 
@@ -216,6 +218,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_sFullDocName != orig_sFullDocName) sFullDocName = Marshal.PtrToStringUni(ptrTo_sFullDocName);
+      Marshal.FreeCoTaskMem(orig_sFullDocName);
     }
   }
 
@@ -278,6 +281,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_name != orig_name) name = Marshal.PtrToStringUni(ptrTo_name);
+      Marshal.FreeCoTaskMem(orig_name);
     }
   }
 
@@ -395,6 +399,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_name != orig_name) name = Marshal.PtrToStringUni(ptrTo_name);
+      Marshal.FreeCoTaskMem(orig_name);
     }
   }
 
@@ -732,6 +737,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_errString != orig_errString) errString = Marshal.PtrToStringUni(ptrTo_errString);
+      Marshal.FreeCoTaskMem(orig_errString);
     }
   }
 
@@ -757,6 +763,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_memberFileName != orig_memberFileName) memberFileName = Marshal.PtrToStringUni(ptrTo_memberFileName);
+      Marshal.FreeCoTaskMem(orig_memberFileName);
     }
   }
 
@@ -771,6 +778,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
       return ret;
     } finally {
       if (ptrTo_sFullDocName != orig_sFullDocName) sFullDocName = Marshal.PtrToStringUni(ptrTo_sFullDocName);
+      Marshal.FreeCoTaskMem(orig_sFullDocName);
     }
   }
 

@@ -65,6 +65,7 @@ public class OdTraceRuntime : IDisposable {
       // pointer is unchanged, the caller's original string stays as it was. Because this runs in
       // finally, the write-back also happens when a pending native exception is rethrown.
       if (preallocatedTraceName != preallocatedTraceNamePtr) traceName = Marshal.PtrToStringUni(preallocatedTraceName);
+      Marshal.FreeCoTaskMem(preallocatedTraceNamePtr);
     }
   }
 
@@ -77,6 +78,7 @@ public class OdTraceRuntime : IDisposable {
       return retval;
     } finally {
       if (preallocatedTraceName != preallocatedTraceNamePtr) traceName = Marshal.PtrToStringUni(preallocatedTraceName);
+      Marshal.FreeCoTaskMem(preallocatedTraceNamePtr);
     }
   }
 
