@@ -232,11 +232,13 @@ public class OdAveLight : Teigha.Core.OdGsLight {
   public void setPosition(Teigha.Core.OdGePoint3d position) {
     // Only the raw IntPtr is passed here, unlike setDirection, which passes the HandleRef.
     TD_DbPINVOKE.OdAveLight_setPosition(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(position).Handle);
+    GC.KeepAlive(position);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setTarget(Teigha.Core.OdGePoint3d target) {
     TD_DbPINVOKE.OdAveLight_setTarget(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(target).Handle);
+    GC.KeepAlive(target);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -115,6 +115,7 @@ public class OdDb2dVertex : OdDbVertex {
 
   public void setPosition(Core.OdGePoint3d position) {
     TD_DbPINVOKE.OdDb2dVertex_setPosition(swigCPtr, Core.OdGePoint3d.getCPtr(position).Handle);
+    GC.KeepAlive(position);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -118,6 +118,7 @@ public class OdDb3dPolylineVertex : OdDbVertex {
 
   public void setPosition(Teigha.Core.OdGePoint3d position) {
     TD_DbPINVOKE.OdDb3dPolylineVertex_setPosition(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(position).Handle);
+    GC.KeepAlive(position);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -133,6 +133,7 @@ namespace Teigha.TD {
 
     public virtual void setPosition(Teigha.Core.OdGePoint3d position) {
       TD_DbPINVOKE.OdDbBlockReference_setPosition(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(position).Handle);
+      GC.KeepAlive(position);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     }
 

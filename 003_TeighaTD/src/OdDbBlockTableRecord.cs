@@ -538,6 +538,7 @@ public class OdDbBlockTableRecord : OdDbSymbolTableRecord {
   /// </summary>
   public void getPreviewIcon(Teigha.Core.OdBinaryData previewIcon) {
     TD_DbPINVOKE.OdDbBlockTableRecord_getPreviewIcon(swigCPtr, Teigha.Core.OdBinaryData.getCPtr(previewIcon).Handle);
+    GC.KeepAlive(previewIcon);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -547,6 +548,7 @@ public class OdDbBlockTableRecord : OdDbSymbolTableRecord {
   /// </summary>
   public void setPreviewIcon(Teigha.Core.OdBinaryData previewIcon) {
     TD_DbPINVOKE.OdDbBlockTableRecord_setPreviewIcon(swigCPtr, Teigha.Core.OdBinaryData.getCPtr(previewIcon).Handle);
+    GC.KeepAlive(previewIcon);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -276,6 +276,7 @@ public class OdDbDetailSymbol : OdDbViewSymbol {
   public Core.OdResult setBoundarySize(Core.OdGeVector2d size) {
     // The raw handle is passed here instead of the HandleRef the other setters use.
     Core.OdResult ret = (Core.OdResult)TD_DbPINVOKE.OdDbDetailSymbol_setBoundarySize(swigCPtr, Core.OdGeVector2d.getCPtr(size).Handle);
+    GC.KeepAlive(size);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

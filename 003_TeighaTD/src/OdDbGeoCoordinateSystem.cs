@@ -390,6 +390,7 @@ public class OdDbGeoCoordinateSystem : Teigha.Core.OdRxObject {
   public virtual Teigha.Core.OdResult getOffset(Teigha.Core.OdGeVector2d offsetVec) {
     // Only the raw handle is passed, so a null vector reaches the native side as a zero pointer.
     int ret = TD_DbPINVOKE.OdDbGeoCoordinateSystem_getOffset(swigCPtr, Teigha.Core.OdGeVector2d.getCPtr(offsetVec).Handle);
+    GC.KeepAlive(offsetVec);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return (Teigha.Core.OdResult)ret;
   }

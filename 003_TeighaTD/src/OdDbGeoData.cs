@@ -266,6 +266,7 @@ public class OdDbGeoData : OdDbObject {
   public Teigha.Core.OdResult setNorthDirectionVector(Teigha.Core.OdGeVector2d north) {
     // The raw handle is passed rather than the HandleRef used by the other setters.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbGeoData_setNorthDirectionVector(swigCPtr, Teigha.Core.OdGeVector2d.getCPtr(north).Handle);
+    global::System.GC.KeepAlive(north);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -413,6 +414,7 @@ public class OdDbGeoData : OdDbObject {
   /// </summary>
   public Teigha.Core.OdResult getMeshPointMaps(Teigha.Core.OdGePoint2dArray srcPts, Teigha.Core.OdGePoint2dArray dstPts) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbGeoData_getMeshPointMaps(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(srcPts).Handle, Teigha.Core.OdGePoint2dArray.getCPtr(dstPts).Handle);
+    global::System.GC.KeepAlive(srcPts); global::System.GC.KeepAlive(dstPts);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -425,6 +427,7 @@ public class OdDbGeoData : OdDbObject {
 
   public Teigha.Core.OdResult setMeshPointMaps(Teigha.Core.OdGePoint2dArray srcPts, Teigha.Core.OdGePoint2dArray dstPts) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbGeoData_setMeshPointMaps(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(srcPts).Handle, Teigha.Core.OdGePoint2dArray.getCPtr(dstPts).Handle);
+    global::System.GC.KeepAlive(srcPts); global::System.GC.KeepAlive(dstPts);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -227,6 +227,7 @@ namespace Teigha.TD {
       // Only the raw IntPtr of pixelData is passed, and that does not keep the managed wrapper
       // alive during the call. Keep pixelData referenced until this method returns.
       int ret = TD_DbPINVOKE.OdDbGeoMapFieldsPE_setPixelData(swigCPtr, OdDbGeoMap.getCPtr(pGeoMap), Teigha.Core.OdBinaryData.getCPtr(pixelData).Handle);
+      GC.KeepAlive(pixelData);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
       return (Teigha.Core.OdResult)ret;
     }
@@ -235,6 +236,7 @@ namespace Teigha.TD {
       // As with pixel data, only the raw pointer is passed. ptClipBnd must stay referenced until
       // the call returns.
       int ret = TD_DbPINVOKE.OdDbGeoMapFieldsPE_setPtClipBnd(swigCPtr, OdDbGeoMap.getCPtr(pGeoMap), Teigha.Core.OdGePoint2dArray.getCPtr(ptClipBnd).Handle);
+      GC.KeepAlive(ptClipBnd);
       if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
       return (Teigha.Core.OdResult)ret;
     }

@@ -54,6 +54,7 @@ public class OdDbGeoMapGripPointsPE : OdDbGripPointsPE {
 
   public override Teigha.Core.OdResult moveGripPointsAt(OdDbEntity pEntity, Teigha.Core.OdIntArray indices, Teigha.Core.OdGeVector3d offset) {
     int ret = TD_DbPINVOKE.OdDbGeoMapGripPointsPE_moveGripPointsAt(swigCPtr, OdDbEntity.getCPtr(pEntity), Teigha.Core.OdIntArray.getCPtr(indices).Handle, Teigha.Core.OdGeVector3d.getCPtr(offset));
+    GC.KeepAlive(indices);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return (Teigha.Core.OdResult)ret;
   }
@@ -66,6 +67,7 @@ public class OdDbGeoMapGripPointsPE : OdDbGripPointsPE {
 
   public override Teigha.Core.OdResult moveStretchPointsAt(OdDbEntity pEntity, Teigha.Core.OdIntArray indices, Teigha.Core.OdGeVector3d offset) {
     int ret = TD_DbPINVOKE.OdDbGeoMapGripPointsPE_moveStretchPointsAt(swigCPtr, OdDbEntity.getCPtr(pEntity), Teigha.Core.OdIntArray.getCPtr(indices).Handle, Teigha.Core.OdGeVector3d.getCPtr(offset));
+    GC.KeepAlive(indices);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return (Teigha.Core.OdResult)ret;
   }

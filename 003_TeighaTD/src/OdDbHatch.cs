@@ -173,6 +173,7 @@ namespace Teigha.TD {
         
         public void getLoopAt(int loopIndex, Teigha.Core.OdGePoint2dArray vertices, Teigha.Core.OdGeDoubleArray bulges) {
             TD_DbPINVOKE.OdDbHatch_getLoopAt__SWIG_1(swigCPtr, loopIndex, Teigha.Core.OdGePoint2dArray.getCPtr(vertices).Handle, Teigha.Core.OdGeDoubleArray.getCPtr(bulges));
+            GC.KeepAlive(vertices);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -187,6 +188,7 @@ namespace Teigha.TD {
         
         public void appendLoop(int loopType, Teigha.Core.OdGePoint2dArray vertices, Teigha.Core.OdGeDoubleArray bulges) {
             TD_DbPINVOKE.OdDbHatch_appendLoop__SWIG_1(swigCPtr, loopType, Teigha.Core.OdGePoint2dArray.getCPtr(vertices).Handle, Teigha.Core.OdGeDoubleArray.getCPtr(bulges));
+            GC.KeepAlive(vertices);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -212,6 +214,7 @@ namespace Teigha.TD {
         
         public void insertLoopAt(int loopIndex, int loopType, Teigha.Core.OdGePoint2dArray vertices, Teigha.Core.OdGeDoubleArray bulges) {
             TD_DbPINVOKE.OdDbHatch_insertLoopAt__SWIG_1(swigCPtr, loopIndex, loopType, Teigha.Core.OdGePoint2dArray.getCPtr(vertices).Handle, Teigha.Core.OdGeDoubleArray.getCPtr(bulges));
+            GC.KeepAlive(vertices);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -553,6 +556,7 @@ namespace Teigha.TD {
         
         public void getHatchLinesData(Teigha.Core.OdGePoint2dArray startPoints, Teigha.Core.OdGePoint2dArray endPoints) {
             TD_DbPINVOKE.OdDbHatch_getHatchLinesData(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(startPoints).Handle, Teigha.Core.OdGePoint2dArray.getCPtr(endPoints).Handle);
+            GC.KeepAlive(startPoints); GC.KeepAlive(endPoints);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
         
@@ -797,6 +801,7 @@ namespace Teigha.TD {
         /// </summary>
         public void getMarkedModifiedLoops(Teigha.Core.OdUInt16Array indicesMarkedLoops) {
             TD_DbPINVOKE.OdDbHatch_getMarkedModifiedLoops(swigCPtr, Teigha.Core.OdUInt16Array.getCPtr(indicesMarkedLoops).Handle);
+            GC.KeepAlive(indicesMarkedLoops);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
         

@@ -199,6 +199,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
     // Raw handles are passed and both arrays are filled in place. A null array becomes a zero
     // handle.
     TD_DbPINVOKE.OdDbHatchScaleContextData_getHatchLinesData(swigCPtr, OdDbHatch.getCPtr(arg0), OdGePoint2dArray.getCPtr(startPts).Handle, OdGePoint2dArray.getCPtr(endPts).Handle);
+    GC.KeepAlive(startPts); GC.KeepAlive(endPts);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -210,6 +211,7 @@ public class OdDbHatchScaleContextData : OdDbAnnotScaleObjectContextData {
   public void setHatchLinesData(OdGePoint2dArray startPts, OdGePoint2dArray endPts) {
     // Raw handles of the caller's arrays are passed, and a null array becomes a zero handle.
     TD_DbPINVOKE.OdDbHatchScaleContextData_setHatchLinesData(swigCPtr, OdGePoint2dArray.getCPtr(startPts).Handle, OdGePoint2dArray.getCPtr(endPts).Handle);
+    GC.KeepAlive(startPts); GC.KeepAlive(endPts);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

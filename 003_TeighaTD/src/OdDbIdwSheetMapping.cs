@@ -147,6 +147,7 @@ public class OdDbIdwSheetMapping : Teigha.Core.OdRxObject {
   /// </summary>
   public Teigha.Core.OdResult update(Teigha.Core.OdUInt64Array outUpdatedIds) {
     int ret = TD_DbPINVOKE.OdDbIdwSheetMapping_update__SWIG_0(swigCPtr, Teigha.Core.OdUInt64Array.getCPtr(outUpdatedIds).Handle);
+    GC.KeepAlive(outUpdatedIds);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return (Teigha.Core.OdResult)ret;
   }

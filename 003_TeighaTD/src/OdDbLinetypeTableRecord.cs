@@ -220,6 +220,7 @@ public class OdDbLinetypeTableRecord : OdDbSymbolTableRecord {
 
   public void setShapeOffsetAt(int dashIndex, Teigha.Core.OdGeVector2d shapeOffset) {
     TD_DbPINVOKE.OdDbLinetypeTableRecord_setShapeOffsetAt(swigCPtr, dashIndex, Teigha.Core.OdGeVector2d.getCPtr(shapeOffset).Handle);
+    GC.KeepAlive(shapeOffset);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -109,6 +109,7 @@ namespace Teigha.TD {
         /// </summary>
         public void setInsertionPoint(Teigha.Core.OdGePoint3d position) {
             TD_DbPINVOKE.OdDbNavisworksReference_setInsertionPoint(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(position).Handle);
+            GC.KeepAlive(position);
             if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
 

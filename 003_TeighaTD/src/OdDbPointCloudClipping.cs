@@ -107,6 +107,7 @@ public class OdDbPointCloudClipping : IDisposable {
 
   public void setBoundary(OdGePoint2dArray arg0) {
     TD_DbPINVOKE.OdDbPointCloudClipping_setBoundary(swigCPtr, OdGePoint2dArray.getCPtr(arg0).Handle);
+    GC.KeepAlive(arg0);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

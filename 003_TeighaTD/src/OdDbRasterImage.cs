@@ -124,6 +124,7 @@ public class OdDbRasterImage : OdDbImage {
 
   public virtual void setClipBoundary(Teigha.Core.OdGePoint2dArray clipPoints) {
     TD_DbPINVOKE.OdDbRasterImage_setClipBoundary(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(clipPoints).Handle);
+    GC.KeepAlive(clipPoints);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -193,6 +193,7 @@ public class OdDbRasterImageDef : OdDbObject {
     // The vector's raw handle is passed, not a HandleRef, so arg0 must stay referenced until this
     // call returns.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdDbRasterImageDef_setResolutionMMPerPixel(swigCPtr, Teigha.Core.OdGeVector2d.getCPtr(arg0).Handle);
+    GC.KeepAlive(arg0);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -105,6 +105,7 @@ public class OdDbShape : OdDbEntity {
 
   public void setPosition(Teigha.Core.OdGePoint3d position) {
     TD_DbPINVOKE.OdDbShape_setPosition(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(position).Handle);
+    GC.KeepAlive(position);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -115,6 +115,7 @@ public class OdDbText : OdDbEntity {
     // Only the raw handle is passed here, not the HandleRef the other setters use. Keep position
     // referenced until the call returns.
     TD_DbPINVOKE.OdDbText_setPosition(swigCPtr, OdGePoint3d.getCPtr(position).Handle);
+    GC.KeepAlive(position);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -183,6 +183,7 @@ namespace Teigha.TD {
 
         public void setPosition(Teigha.Core.OdGePoint3d position) {
           TD_DbPINVOKE.OdDbUnderlayReference_setPosition(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(position).Handle);
+          GC.KeepAlive(position);
           if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
         }
 

@@ -116,11 +116,13 @@ public class OdDbVbaProject : OdDbObject {
   /// The project bytes are written into the caller-supplied buffer instead of being returned.
   /// </summary>
   virtual public void getVbaProject(Teigha.Core.OdBinaryData vbaProject) {    TD_DbPINVOKE.OdDbVbaProject_getVbaProject(swigCPtr, Teigha.Core.OdBinaryData.getCPtr(vbaProject).Handle);
+    GC.KeepAlive(vbaProject);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public void setVbaProject(Teigha.Core.OdBinaryData vbaProject) {
     TD_DbPINVOKE.OdDbVbaProject_setVbaProject(swigCPtr, Teigha.Core.OdBinaryData.getCPtr(vbaProject).Handle);
+    GC.KeepAlive(vbaProject);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

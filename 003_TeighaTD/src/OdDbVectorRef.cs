@@ -144,6 +144,7 @@ return tmpRetObj;
   
   public void set(Teigha.Core.OdGeVector3d vector) {
     TD_DbPINVOKE.OdDbVectorRef_set(swigCPtr, Teigha.Core.OdGeVector3d.getCPtr(vector).Handle);
+    GC.KeepAlive(vector);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
   

@@ -413,6 +413,7 @@ public class OdDbViewRep : OdDbObject {
   /// </summary>
   public void camera(Teigha.Core.OdGePoint3d eye, Teigha.Core.OdGePoint3d target, Teigha.Core.OdGeVector3d upVector) {
     TD_DbPINVOKE.OdDbViewRep_camera(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(eye), Teigha.Core.OdGePoint3d.getCPtr(target).Handle, Teigha.Core.OdGeVector3d.getCPtr(upVector));
+    GC.KeepAlive(target);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -421,6 +422,7 @@ public class OdDbViewRep : OdDbObject {
   /// </summary>
   public void setCamera(Teigha.Core.OdGePoint3d target, Teigha.Core.OdGePoint3d eye, Teigha.Core.OdGeVector3d up) {
     TD_DbPINVOKE.OdDbViewRep_setCamera(swigCPtr, Teigha.Core.OdGePoint3d.getCPtr(target).Handle, Teigha.Core.OdGePoint3d.getCPtr(eye), Teigha.Core.OdGeVector3d.getCPtr(up));
+    GC.KeepAlive(target);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -46,6 +46,7 @@ public class OdEdgeHLREdgeVisitor : IDisposable {
   public virtual void edge(int bodyIndex, int edgeTag, Enum edgeType, Teigha.Core.OdGeCurve3d edge, OdLineSegIntervalArray segmenParameters, Teigha.Core.OdBoolArray visibilities) {
     // Convert.ToInt32 throws OverflowException if the edgeType value does not fit in an int.
     TD_DbPINVOKE.OdEdgeHLREdgeVisitor_edge(swigCPtr, bodyIndex, edgeTag, Convert.ToInt32(edgeType), Teigha.Core.OdGeCurve3d.getCPtr(edge), OdLineSegIntervalArray.getCPtr(segmenParameters), Teigha.Core.OdBoolArray.getCPtr(visibilities).Handle);
+    GC.KeepAlive(visibilities);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

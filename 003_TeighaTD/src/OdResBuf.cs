@@ -703,6 +703,7 @@ public class OdResBuf : global::Teigha.Core.OdRxObject {
 
   public void setVector2d(global::Teigha.Core.OdGeVector2d geVector) {
     TD_DbPINVOKE.OdResBuf_setVector2d(swigCPtr, global::Teigha.Core.OdGeVector2d.getCPtr(geVector).Handle);
+    global::System.GC.KeepAlive(geVector);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -727,6 +728,7 @@ public class OdResBuf : global::Teigha.Core.OdRxObject {
 
   public void setBinaryChunk(global::Teigha.Core.OdBinaryData bChunk) {
     TD_DbPINVOKE.OdResBuf_setBinaryChunk(swigCPtr, global::Teigha.Core.OdBinaryData.getCPtr(bChunk).Handle);
+    global::System.GC.KeepAlive(bChunk);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -1080,6 +1082,7 @@ public class OdResBuf : global::Teigha.Core.OdRxObject {
   public static OdResBuf newRb(int resType, global::Teigha.Core.OdGeVector2d resVal) {
     global::Teigha.Core.MemoryTransaction mt = global::Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr cPtr = TD_DbPINVOKE.OdResBuf_newRb__SWIG_14(resType, global::Teigha.Core.OdGeVector2d.getCPtr(resVal).Handle);
+    global::System.GC.KeepAlive(resVal);
     OdResBuf ret = null;
     if(mt != null)
     {

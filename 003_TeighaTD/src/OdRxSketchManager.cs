@@ -223,6 +223,7 @@ public class OdRxSketchManager : Teigha.Core.OdRxObject {
 
   public void transformSketches(Teigha.Core.OdGeMatrix3d matrix) {
     TD_DbPINVOKE.OdRxSketchManager_transformSketches(swigCPtr, Teigha.Core.OdGeMatrix3d.getCPtr(matrix).Handle);
+    GC.KeepAlive(matrix);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 

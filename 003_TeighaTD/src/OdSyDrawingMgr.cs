@@ -261,6 +261,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
     // The array is passed as a raw native pointer taken from its HandleRef, so the native side
     // works on the array's own native storage.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_activateSheet(this.swigCPtr, sheetID, Teigha.Core.OdUInt64Array.getCPtr(viewIds).Handle);
+    GC.KeepAlive(viewIds);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -287,18 +288,21 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
 
   public virtual Teigha.Core.OdResult getDrawingViews(uint sheetID, Teigha.Core.OdUInt64Array viewIds) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_getDrawingViews(this.swigCPtr, sheetID, Teigha.Core.OdUInt64Array.getCPtr(viewIds).Handle);
+    GC.KeepAlive(viewIds);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual Teigha.Core.OdResult addSelSet(ulong selSetId, Teigha.Core.OdUInt64Array selectedObjHandles) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_addSelSet(this.swigCPtr, selSetId, Teigha.Core.OdUInt64Array.getCPtr(selectedObjHandles).Handle);
+    GC.KeepAlive(selectedObjHandles);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual Teigha.Core.OdResult updateSelSet(ulong selSetId, Teigha.Core.OdUInt64Array selectedObjHandles) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_updateSelSet(this.swigCPtr, selSetId, Teigha.Core.OdUInt64Array.getCPtr(selectedObjHandles).Handle);
+    GC.KeepAlive(selectedObjHandles);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -338,6 +342,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
 
   public virtual Teigha.Core.OdResult updateView(Teigha.Core.OdUInt64Array viewIds) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_updateView(this.swigCPtr, Teigha.Core.OdUInt64Array.getCPtr(viewIds).Handle);
+    GC.KeepAlive(viewIds);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -517,12 +522,14 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
     // The curve array goes through its HandleRef, while the two int arrays are passed as raw
     // pointers.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_createViewSketch(this.swigCPtr, viewId, Teigha.Core.OdGeCurve3dPtrArray.getCPtr(sketchCurves), Teigha.Core.OdInt32Array.getCPtr(arg2).Handle, Teigha.Core.OdInt32Array.getCPtr(arg3).Handle, out sketchId);
+    GC.KeepAlive(arg2); GC.KeepAlive(arg3);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public virtual Teigha.Core.OdResult editViewSketch(ulong viewId, Teigha.Core.OdGeCurve3dPtrArray sketchCurves, Teigha.Core.OdInt32Array arg2, Teigha.Core.OdInt32Array arg3, bool bUpdateViews) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_editViewSketch(this.swigCPtr, viewId, Teigha.Core.OdGeCurve3dPtrArray.getCPtr(sketchCurves), Teigha.Core.OdInt32Array.getCPtr(arg2).Handle, Teigha.Core.OdInt32Array.getCPtr(arg3).Handle, bUpdateViews);
+    GC.KeepAlive(arg2); GC.KeepAlive(arg3);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -537,6 +544,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
     // participation crosses as a single byte. PLAIN_setBodySectionParticipation instead takes the
     // EAllowSectionParticipation enum as an int.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_changeSectionParticipation(this.swigCPtr, viewId, Teigha.Core.OdUInt64Array.getCPtr(pBodyIds).Handle, participation, bNoBodyNoAHLCompute);
+    GC.KeepAlive(pBodyIds);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -646,6 +654,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
     // pEdgeIds receives one 64-bit value through out, and the int array is passed as a raw
     // pointer.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_getEdgeIds(this.swigCPtr, viewId, constraintId, out pEdgeIds, Teigha.Core.OdInt32Array.getCPtr(arg3).Handle);
+    GC.KeepAlive(arg3);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -749,6 +758,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
 
   public virtual Teigha.Core.OdResult getOutOfDateReferences(Teigha.Core.OdUInt64Array viewIds, Teigha.Core.OdStringArray ppResult) {
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_getOutOfDateReferences(this.swigCPtr, Teigha.Core.OdUInt64Array.getCPtr(viewIds).Handle, Teigha.Core.OdStringArray.getCPtr(ppResult));
+    GC.KeepAlive(viewIds);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -805,6 +815,7 @@ public class OdSyDrawingMgr : Teigha.Core.OdRxObject {
     // The eye, up vector, centre and crop points are passed as HandleRefs, while target is passed
     // as its raw native pointer.
     Teigha.Core.OdResult ret = (Teigha.Core.OdResult)TD_DbPINVOKE.OdSyDrawingMgr_PLAIN_updateView(this.swigCPtr, invViewId, Teigha.Core.OdGePoint3d.getCPtr(eye), Teigha.Core.OdGePoint3d.getCPtr(target).Handle, Teigha.Core.OdGeVector3d.getCPtr(upVector), Teigha.Core.OdGePoint3d.getCPtr(viewportCenter), Teigha.Core.OdGePoint2d.getCPtr(viewportCropUR), Teigha.Core.OdGePoint2d.getCPtr(viewportCropLL));
+    GC.KeepAlive(target);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -133,6 +133,7 @@ public class PdfImporterEx : OdPdfImport {
 
   public virtual void setClipBoundary(Teigha.Core.OdGePoint2dArray clipBoundary, bool is_clip_boundary_inverted) {
     TD_DbPINVOKE.PdfImporterEx_setClipBoundary(swigCPtr, Teigha.Core.OdGePoint2dArray.getCPtr(clipBoundary).Handle, is_clip_boundary_inverted);
+    GC.KeepAlive(clipBoundary);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -156,6 +157,7 @@ public class PdfImporterEx : OdPdfImport {
 
   public virtual OdPdfImport.ImportResult fillFontsInfo(std_map_OdAnsiString_std_less_allocator_pair_const font_map) {
     int ret = TD_DbPINVOKE.PdfImporterEx_fillFontsInfo(swigCPtr, std_map_OdAnsiString_std_less_allocator_pair_const.getCPtr(font_map).Handle);
+    GC.KeepAlive(font_map);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return (OdPdfImport.ImportResult)ret;
   }

@@ -46,12 +46,14 @@ public class Vector2d : IDisposable {
 
   public static void read(OdDbDwgFiler pFiler, Teigha.Core.OdGeVector2d val) {
     TD_DbPINVOKE.Vector2d_read(OdDbDwgFiler.getCPtr(pFiler), Teigha.Core.OdGeVector2d.getCPtr(val).Handle);
+    global::System.GC.KeepAlive(val);
     // Native errors are queued, not thrown, so check right after the call to surface them here.
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
   public static void write(OdDbDwgFiler pFiler, Teigha.Core.OdGeVector2d val) {
     TD_DbPINVOKE.Vector2d_write(OdDbDwgFiler.getCPtr(pFiler), Teigha.Core.OdGeVector2d.getCPtr(val).Handle);
+    global::System.GC.KeepAlive(val);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
   }
 
