@@ -213,6 +213,7 @@ namespace devDept.Eyeshot.Translators
 								bytes[i] = (byte)(readerStream.ReadByte());
 
 							readerMemoryStream.putBytes(bytes);
+							readerMemoryStream.rewind();
 
 							var auditInfo = new OdDbAuditInfo();
 							// The password comes from the base writer. The audit info only
