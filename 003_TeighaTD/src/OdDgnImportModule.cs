@@ -50,11 +50,11 @@ public class OdDgnImportModule : Teigha.Core.OdRxModule {
 	if(mtr != null)
 	{
 	  mtr.AddObject( ((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternal(ret, true)) );
-	  retRef = (OdDgnImport) new OdDgnImport(ret, false);
+	  retRef = new OdDgnImport(ret, false);
 	}
 	else
 	{
-	  retRef = (OdDgnImport) new OdDgnImport(ret, true);
+	  retRef = new OdDgnImport(ret, true);
 	}
 
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();

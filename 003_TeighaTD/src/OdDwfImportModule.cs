@@ -50,11 +50,11 @@ public class OdDwfImportModule : Teigha.Core.OdRxModule {
 	if(mtr != null)
 	{
 	  mtr.AddObject( ((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternal(ret, true)) );
-	  retRef = (OdDwfImport) new OdDwfImport(ret, false);
+	  retRef = new OdDwfImport(ret, false);
 	}
 	else
 	{
-	  retRef = (OdDwfImport) new OdDwfImport(ret, true);
+	  retRef = new OdDwfImport(ret, true);
 	}
 
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
