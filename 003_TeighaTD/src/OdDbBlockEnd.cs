@@ -39,16 +39,16 @@ public class OdDbBlockEnd : OdDbEntity {
   }
 
   public static OdDbBlockEnd cast(Teigha.Core.OdRxObject pObj) {
-	Teigha.Core.MemoryTransaction mosw = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+	Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 	global::System.IntPtr cPtr = TD_DbPINVOKE.OdDbBlockEnd_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
 	
 	OdDbBlockEnd ret = null;
     // With an open memory transaction the same native pointer is wrapped twice. The copy created
     // with the ownership flag set goes to the transaction, which disposes it when it ends. The
     // caller gets a copy with the flag cleared, so it must not be used after the transaction ends.
-    if (mosw != null)
+    if (mt != null)
     {
-        mosw.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockEnd), cPtr, true) as IDisposable);
+        mt.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockEnd), cPtr, true) as IDisposable);
         ret = (OdDbBlockEnd)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockEnd), cPtr, false);
     }
     else
@@ -83,15 +83,15 @@ public class OdDbBlockEnd : OdDbEntity {
   }
 
   public static OdDbBlockEnd createObject() {
-		Teigha.Core.MemoryTransaction mosw = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+		Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 		global::System.IntPtr cPtr = TD_DbPINVOKE.OdDbBlockEnd_createObject();
 	
 		OdDbBlockEnd ret = null;
         // Same ownership split as in cast: the transaction holds the owning wrapper and the caller
         // gets a non-owning one.
-        if (mosw != null)
+        if (mt != null)
         {
-            mosw.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockEnd), cPtr, true) as IDisposable);
+            mt.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockEnd), cPtr, true) as IDisposable);
             ret = (OdDbBlockEnd)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockEnd), cPtr, false);
         }
         else

@@ -42,15 +42,15 @@ namespace Teigha.TD {
 						}
 
 						public static new OdDbBlockPolarGrip cast(Teigha.Core.OdRxObject pObj) {
-							Teigha.Core.MemoryTransaction __mtnsactionManager = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+							Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 							IntPtr cPtr = TD_DbPINVOKE.OdDbBlockPolarGrip_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
 							OdDbBlockPolarGrip ret = null;
 							// With a current transaction, two wrappers share cPtr. The owning one
 							// goes to the transaction and the caller gets a non-owning one, so the
 							// transaction, not the returned wrapper, decides when the native
 							// object is deleted.
-							if (__mtnsactionManager != null) {
-								__mtnsactionManager.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarGrip), cPtr, true));
+							if (mt != null) {
+								mt.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarGrip), cPtr, true));
 								ret = (OdDbBlockPolarGrip)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarGrip), cPtr, false);
 							}
 							else
@@ -82,11 +82,11 @@ namespace Teigha.TD {
 						}
 
 						public static OdDbBlockPolarGrip createObject() {
-              Teigha.Core.MemoryTransaction __mtnsactionManager = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+              Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
               IntPtr cPtr = TD_DbPINVOKE.OdDbBlockPolarGrip_createObject();
 							OdDbBlockPolarGrip ret = null;
-							if (__mtnsactionManager != null) {
-								__mtnsactionManager.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarGrip), cPtr, true));
+							if (mt != null) {
+								mt.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarGrip), cPtr, true));
 								ret = (OdDbBlockPolarGrip)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarGrip), cPtr, false);
 							}
 							else

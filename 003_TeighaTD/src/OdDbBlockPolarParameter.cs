@@ -39,14 +39,14 @@ namespace Teigha.TD {
 						}
 
 						public static new OdDbBlockPolarParameter cast(Teigha.Core.OdRxObject pObj) {
-							Teigha.Core.MemoryTransaction __mtnsactionManager = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+							Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 							IntPtr cPtr = TD_DbPINVOKE.OdDbBlockPolarParameter_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
 							OdDbBlockPolarParameter ret = null;
 							// Inside a transaction, the owning wrapper is handed to the
 							// transaction and the returned wrapper never deletes the native
 							// object. Without a transaction, the returned wrapper owns it.
-							if (__mtnsactionManager != null) {
-								__mtnsactionManager.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarParameter), cPtr, true));
+							if (mt != null) {
+								mt.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarParameter), cPtr, true));
 								ret = (OdDbBlockPolarParameter)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarParameter), cPtr, false);
 							}
 							else
@@ -74,14 +74,14 @@ namespace Teigha.TD {
 						}
 
 						public static OdDbBlockPolarParameter createObject() {
-              Teigha.Core.MemoryTransaction __mtnsactionManager = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+              Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
               IntPtr cPtr = TD_DbPINVOKE.OdDbBlockPolarParameter_createObject();
 							OdDbBlockPolarParameter ret = null;
 							// This uses the same ownership split as cast. Without a transaction,
 							// the caller's wrapper owns the new native object and deletes it on
 							// Dispose.
-							if (__mtnsactionManager != null) {
-								__mtnsactionManager.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarParameter), cPtr, true));
+							if (mt != null) {
+								mt.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarParameter), cPtr, true));
 								ret = (OdDbBlockPolarParameter)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarParameter), cPtr, false);
 							}
 							else

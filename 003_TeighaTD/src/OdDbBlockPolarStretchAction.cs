@@ -41,13 +41,13 @@ namespace Teigha.TD {
 						}
 
 						public static new OdDbBlockPolarStretchAction cast(Teigha.Core.OdRxObject pObj) {
-							Teigha.Core.MemoryTransaction __mtnsactionManager = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+							Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
 							IntPtr cPtr = TD_DbPINVOKE.OdDbBlockPolarStretchAction_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
 							OdDbBlockPolarStretchAction ret = null;
 							// The transaction gets the only owning wrapper. The caller receives a
 							// non-owning view of the same native object.
-							if (__mtnsactionManager != null) {
-								__mtnsactionManager.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarStretchAction), cPtr, true));
+							if (mt != null) {
+								mt.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarStretchAction), cPtr, true));
 								ret = (OdDbBlockPolarStretchAction)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarStretchAction), cPtr, false);
 							}
 							else
@@ -80,11 +80,11 @@ namespace Teigha.TD {
 						}
 
 						public static OdDbBlockPolarStretchAction createObject() {
-              Teigha.Core.MemoryTransaction __mtnsactionManager = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+              Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
               IntPtr cPtr = TD_DbPINVOKE.OdDbBlockPolarStretchAction_createObject();
 							OdDbBlockPolarStretchAction ret = null;
-							if (__mtnsactionManager != null) {
-								__mtnsactionManager.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarStretchAction), cPtr, true));
+							if (mt != null) {
+								mt.AddObject((Teigha.Core.OdRxObject)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarStretchAction), cPtr, true));
 								ret = (OdDbBlockPolarStretchAction)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbBlockPolarStretchAction), cPtr, false);
 							}
 							else

@@ -40,58 +40,58 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
 
   public static new OdDbEvalConnectable cast(Teigha.Core.OdRxObject pObj) {
     Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr _dummyIntPtr = TD_DbPINVOKE.OdDbEvalConnectable_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
-    OdDbEvalConnectable dummyValue3 = null;
+    IntPtr cPtr = TD_DbPINVOKE.OdDbEvalConnectable_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
+    OdDbEvalConnectable ret = null;
       if (mt != null) {
         // With a transaction open, two wrappers share one native pointer. The owning one goes to
         // the transaction, which releases it. The caller gets a non-owning one, so disposing it
         // never frees the native object.
-        mt.AddObject((OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), _dummyIntPtr, true));
-        dummyValue3 = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), _dummyIntPtr, false);
+        mt.AddObject((OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), cPtr, true));
+        ret = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), cPtr, false);
       } else {
         // With no transaction, the returned wrapper owns the pointer and frees it on dispose.
-        dummyValue3 = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), _dummyIntPtr, true);
+        ret = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), cPtr, true);
       }
     // A native error is stored as pending during the call and is rethrown here, after the wrapper
     // was already created.
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public new static Teigha.Core.OdRxClass desc() {
     // The class descriptor is wrapped without ownership, so it is never deleted through this
     // wrapper.
-    Teigha.Core.OdRxClass dummyValue3 = (Teigha.Core.OdRxClass)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxClass), TD_DbPINVOKE.OdDbEvalConnectable_desc(), false);
+    Teigha.Core.OdRxClass ret = (Teigha.Core.OdRxClass)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxClass), TD_DbPINVOKE.OdDbEvalConnectable_desc(), false);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public override Teigha.Core.OdRxClass isA() {
-    Teigha.Core.OdRxClass dummyValue3 = (Teigha.Core.OdRxClass)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxClass), TD_DbPINVOKE.OdDbEvalConnectable_isA(swigCPtr), false);
+    Teigha.Core.OdRxClass ret = (Teigha.Core.OdRxClass)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxClass), TD_DbPINVOKE.OdDbEvalConnectable_isA(swigCPtr), false);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public override Teigha.Core.OdRxObject queryX(Teigha.Core.OdRxClass protocolClass) {
-    Teigha.Core.OdRxObject dummyValue3 = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxObject), TD_DbPINVOKE.OdDbEvalConnectable_queryX(swigCPtr, Teigha.Core.OdRxClass.getCPtr(protocolClass)), false);
+    Teigha.Core.OdRxObject ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(Teigha.Core.OdRxObject), TD_DbPINVOKE.OdDbEvalConnectable_queryX(swigCPtr, Teigha.Core.OdRxClass.getCPtr(protocolClass)), false);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public new static OdDbEvalConnectable createObject() {
     Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr _dummyIntPtr = TD_DbPINVOKE.OdDbEvalConnectable_createObject();
-    OdDbEvalConnectable dummyValue3 = null;
+    IntPtr cPtr = TD_DbPINVOKE.OdDbEvalConnectable_createObject();
+    OdDbEvalConnectable ret = null;
       if (mt != null) {
         // Same ownership split as in cast: the transaction holds the owning wrapper and the caller
         // gets a non-owning one.
-        mt.AddObject((OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), _dummyIntPtr, true));
-        dummyValue3 = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), _dummyIntPtr, false);
+        mt.AddObject((OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), cPtr, true));
+        ret = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), cPtr, false);
       } else {
-        dummyValue3 = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), _dummyIntPtr, true);
+        ret = (OdDbEvalConnectable)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEvalConnectable), cPtr, true);
       }
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual void getConnectionNames(Teigha.Core.OdStringArray connectionNames) {
@@ -101,9 +101,9 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
   }
 
   public virtual bool hasConnectionNamed(string connectionName) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_hasConnectionNamed(swigCPtr, connectionName);
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_hasConnectionNamed(swigCPtr, connectionName);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   /// <summary>
@@ -111,70 +111,70 @@ public class OdDbEvalConnectable : OdDbEvalExpr {
   /// found and the type set.
   /// </summary>
   public virtual bool getConnectionType(string connectionName, ref OdResBuf.ValueType connectionType) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_getConnectionType(swigCPtr, connectionName, ref connectionType);
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_getConnectionType(swigCPtr, connectionName, ref connectionType);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual OdResBuf getConnectionValue(string connectionName) {
     Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr _dummyIntPtr = TD_DbPINVOKE.OdDbEvalConnectable_getConnectionValue(swigCPtr, connectionName);
-    OdResBuf dummyValue3 = null;
+    IntPtr cPtr = TD_DbPINVOKE.OdDbEvalConnectable_getConnectionValue(swigCPtr, connectionName);
+    OdResBuf ret = null;
       if (mt != null) {
         // The native value is owned by the transaction when one is open. The caller's OdResBuf
         // must then not outlive that transaction.
-        mt.AddObject((OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), _dummyIntPtr, true));
-        dummyValue3 = (OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), _dummyIntPtr, false);
+        mt.AddObject((OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true));
+        ret = (OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, false);
       } else {
-        dummyValue3 = (OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), _dummyIntPtr, true);
+        ret = (OdResBuf)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdResBuf), cPtr, true);
       }
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual bool setConnectionValue(string connectionName, OdResBuf pValue) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_setConnectionValue(swigCPtr, connectionName, OdResBuf.getCPtr(pValue));
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_setConnectionValue(swigCPtr, connectionName, OdResBuf.getCPtr(pValue));
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual bool connectTo(string thisConnectionName, uint sourceConnectableId, string sourceConnectionName) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_connectTo(swigCPtr, thisConnectionName, sourceConnectableId, sourceConnectionName);
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_connectTo(swigCPtr, thisConnectionName, sourceConnectableId, sourceConnectionName);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual bool disconnectFrom(string thisConnectionName, uint sourceConnectableId, string sourceConnectionName) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_disconnectFrom(swigCPtr, thisConnectionName, sourceConnectableId, sourceConnectionName);
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_disconnectFrom(swigCPtr, thisConnectionName, sourceConnectableId, sourceConnectionName);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual bool connectionAllowed(string thisConnectionName, uint sourceConnectableId, string sourceConnectionName) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_connectionAllowed(swigCPtr, thisConnectionName, sourceConnectableId, sourceConnectionName);
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_connectionAllowed(swigCPtr, thisConnectionName, sourceConnectableId, sourceConnectionName);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   /// <summary>
   /// The results go into the caller-supplied id array. The return value reports success.
   /// </summary>
   public virtual bool getConnectedObjects(string thisConnectionName, OdDbEvalNodeIdArray connectedObjects) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_getConnectedObjects(swigCPtr, thisConnectionName, OdDbEvalNodeIdArray.getCPtr(connectedObjects));
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_getConnectedObjects(swigCPtr, thisConnectionName, OdDbEvalNodeIdArray.getCPtr(connectedObjects));
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   public virtual bool getConnectedNames(string thisConnectionName, uint sourceConnectableId, Teigha.Core.OdStringArray sourceConnectionNames) {
-    bool dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_getConnectedNames(swigCPtr, thisConnectionName, sourceConnectableId, Teigha.Core.OdStringArray.getCPtr(sourceConnectionNames));
+    bool ret = TD_DbPINVOKE.OdDbEvalConnectable_getConnectedNames(swigCPtr, thisConnectionName, sourceConnectableId, Teigha.Core.OdStringArray.getCPtr(sourceConnectionNames));
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   protected static string getRealClassName(IntPtr ptr) {
-    string dummyValue3 = TD_DbPINVOKE.OdDbEvalConnectable_getRealClassName(ptr);
+    string ret = TD_DbPINVOKE.OdDbEvalConnectable_getRealClassName(ptr);
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
-    return dummyValue3;
+    return ret;
   }
 
   /// <summary>

@@ -69,11 +69,11 @@ protected override void Dispose(bool disposing) {
     // With an active memory transaction, one owning wrapper is registered with the transaction and
     // a second, non-owning wrapper is returned. The native object is then released by the
     // transaction, not by the returned object. With no transaction, the returned wrapper owns it.
-    Teigha.Core.MemoryTransaction acmt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr instance = TD_DbPINVOKE.OdDbExtrudedSurface_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
     OdDbExtrudedSurface result = null;
-    if (acmt != null) {
-      acmt.AddObject((OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, true));
+    if (mt != null) {
+      mt.AddObject((OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, true));
       result = (OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, false);
     } else {
       result = (OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, true);
@@ -124,13 +124,13 @@ protected override void Dispose(bool disposing) {
   /// </summary>
   /// <returns>Wrapper object for instance object handle.</returns>
   public static OdDbExtrudedSurface createObject() {
-    Teigha.Core.MemoryTransaction acmt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     // Follows the same transaction rule as cast: inside a transaction the caller gets a non-owning
     // wrapper.
     IntPtr instance = TD_DbPINVOKE.OdDbExtrudedSurface_createObject();
     OdDbExtrudedSurface result = null;
-    if (acmt != null) {
-      acmt.AddObject((OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, true));
+    if (mt != null) {
+      mt.AddObject((OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, true));
       result = (OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, false);
     } else {
       result = (OdDbExtrudedSurface)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbExtrudedSurface), instance, true);
@@ -179,13 +179,13 @@ protected override void Dispose(bool disposing) {
   /// Returns entity of sweep
   /// </returns>
   public OdDbEntity getSweepEntity() {
-    Teigha.Core.MemoryTransaction acmt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     // Follows the same transaction rule as cast, so the returned entity is non-owning whenever a
     // transaction is active.
     IntPtr instance = TD_DbPINVOKE.OdDbExtrudedSurface_getSweepEntity(swigCPtr);
     OdDbEntity result = null;
-    if (acmt != null) {
-      acmt.AddObject((OdDbEntity)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), instance, true));
+    if (mt != null) {
+      mt.AddObject((OdDbEntity)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), instance, true));
       result = (OdDbEntity)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), instance, false);
     } else {
       result = (OdDbEntity)Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), instance, true);

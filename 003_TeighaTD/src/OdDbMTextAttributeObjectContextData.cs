@@ -37,15 +37,15 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   }
 
   public static OdDbMTextAttributeObjectContextData cast(OdRxObject pObj) {
-    Teigha.Core.MemoryTransaction txx = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     OdDbMTextAttributeObjectContextData ret = null;
     IntPtr retCPtr = TD_DbPINVOKE.OdDbMTextAttributeObjectContextData_cast(OdRxObject.getCPtr(pObj));
     // With a memory transaction active, two wrappers share the native pointer: an owning one
     // handed to the transaction, which releases the object when the transaction ends, and a
     // non-owning one returned here, so disposing the result never frees it. With no transaction,
     // the returned wrapper owns the object.
-    if (txx != null) {
-      txx.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, true) as OdDbMTextAttributeObjectContextData);
+    if (mt != null) {
+      mt.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, true) as OdDbMTextAttributeObjectContextData);
       ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, false) as OdDbMTextAttributeObjectContextData;
     } else {
       ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, true) as OdDbMTextAttributeObjectContextData;
@@ -77,13 +77,13 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   }
 
   public static OdDbMTextAttributeObjectContextData createObject() {
-    Teigha.Core.MemoryTransaction txx = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     OdDbMTextAttributeObjectContextData ret = null;
     IntPtr retCPtr = TD_DbPINVOKE.OdDbMTextAttributeObjectContextData_createObject();
     // Same ownership split as in cast: the transaction holds the owning wrapper and the caller
     // gets a non-owning one.
-    if (txx != null) {
-      txx.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, true) as OdDbMTextAttributeObjectContextData);
+    if (mt != null) {
+      mt.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, true) as OdDbMTextAttributeObjectContextData);
       ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, false) as OdDbMTextAttributeObjectContextData;
     } else {
       ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextAttributeObjectContextData), retCPtr, true) as OdDbMTextAttributeObjectContextData;
@@ -98,13 +98,13 @@ public class OdDbMTextAttributeObjectContextData : OdDbTextObjectContextData {
   }
 
   public virtual OdDbMTextObjectContextData getMTextObjectContextData() {
-    Teigha.Core.MemoryTransaction txx = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     OdDbMTextObjectContextData ret = null;
     IntPtr retCPtr = TD_DbPINVOKE.OdDbMTextAttributeObjectContextData_getMTextObjectContextData(swigCPtr);
     // The linked multi-line text data follows the same rule: owned by the active transaction if
     // there is one, otherwise by the returned wrapper.
-    if (txx != null) {
-      txx.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextObjectContextData), retCPtr, true) as OdDbMTextObjectContextData);
+    if (mt != null) {
+      mt.AddObject(Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextObjectContextData), retCPtr, true) as OdDbMTextObjectContextData);
       ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextObjectContextData), retCPtr, false) as OdDbMTextObjectContextData;
     } else {
       ret = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbMTextObjectContextData), retCPtr, true) as OdDbMTextObjectContextData;

@@ -34,15 +34,15 @@ public class OdDbPathRef : OdRxObjectImpl_OdDbGeomRef {
   }
 
   public static OdDbPathRef cast(Teigha.Core.OdRxObject pObj) {
-    Teigha.Core.MemoryTransaction dummy = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TD_DbPINVOKE.OdDbPathRef_cast(Teigha.Core.OdRxObject.getCPtr(pObj));
     OdDbPathRef retObj = null;
-    if (dummy != null)
+    if (mt != null)
     { 
       // With a memory transaction active, the transaction gets an owning wrapper and the caller
       // gets a second, non-owning wrapper over the same native pointer. Disposing the returned
       // object therefore never deletes the native object in this case.
-      dummy.AddObject(retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPathRef), ret, true) as OdDbPathRef);
+      mt.AddObject(retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPathRef), ret, true) as OdDbPathRef);
       retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPathRef), ret, false) as OdDbPathRef;
     }
     else
@@ -74,13 +74,13 @@ public class OdDbPathRef : OdRxObjectImpl_OdDbGeomRef {
   }
 
   public static OdDbPathRef createObject() {
-    Teigha.Core.MemoryTransaction dummy = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TD_DbPINVOKE.OdDbPathRef_createObject();
     OdDbPathRef retObj = null;
-    if (dummy != null)
+    if (mt != null)
     { 
       // Same ownership split as in cast: the transaction owns, the returned wrapper does not.
-      dummy.AddObject(retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPathRef), ret, true) as OdDbPathRef);
+      mt.AddObject(retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPathRef), ret, true) as OdDbPathRef);
       retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbPathRef), ret, false) as OdDbPathRef;
     }
     else
@@ -139,14 +139,14 @@ public class OdDbPathRef : OdRxObjectImpl_OdDbGeomRef {
   }
 
   public virtual OdDbEntity createEntity() {
-    Teigha.Core.MemoryTransaction dummy = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    Teigha.Core.MemoryTransaction mt = Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TD_DbPINVOKE.OdDbPathRef_createEntity(swigCPtr);
     OdDbEntity retObj = null;
-    if (dummy != null)
+    if (mt != null)
     { 
       // Same ownership split for the new entity: the transaction owns it while one is active,
       // otherwise the caller does.
-      dummy.AddObject(retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), ret, true) as OdDbEntity);
+      mt.AddObject(retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), ret, true) as OdDbEntity);
       retObj = Teigha.Core.Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbEntity), ret, false) as OdDbEntity;
     }
     else

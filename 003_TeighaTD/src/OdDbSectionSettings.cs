@@ -52,14 +52,14 @@ public class OdDbSectionSettings : OdDbObject {
   /// on whether a memory transaction is open on this thread's memory manager.
   /// </summary>
   public new static OdDbSectionSettings cast(OdRxObject pObj) {
-    global::Teigha.Core.MemoryTransaction mtrO = global::Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    global::Teigha.Core.MemoryTransaction mt = global::Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TD_DbPINVOKE.OdDbSectionSettings_cast(OdRxObject.getCPtr(pObj));
     OdDbSectionSettings o = null;
     // With a transaction open, the transaction gets the owning wrapper and the caller gets a
     // non-owning one, so disposing the returned object never deletes the native object; the
     // transaction's lifetime decides that.
-    if(mtrO != null) {
-      mtrO.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, true) as OdDbSectionSettings);
+    if(mt != null) {
+      mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, true) as OdDbSectionSettings);
       o = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, false) as OdDbSectionSettings;
     } else {
       // Without a transaction the caller receives the only owning wrapper and is responsible for
@@ -102,11 +102,11 @@ public class OdDbSectionSettings : OdDbObject {
   /// open memory transaction if there is one, otherwise by the returned wrapper.
   /// </summary>
   public static new OdDbSectionSettings createObject() {
-    global::Teigha.Core.MemoryTransaction mtrO = global::Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    global::Teigha.Core.MemoryTransaction mt = global::Teigha.Core.MemoryManager.GetMemoryManager().GetCurrentTransaction();
     IntPtr ret = TD_DbPINVOKE.OdDbSectionSettings_createObject();
     OdDbSectionSettings o = null;
-    if(mtrO != null) {
-      mtrO.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, true) as OdDbSectionSettings);
+    if(mt != null) {
+      mt.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, true) as OdDbSectionSettings);
       o = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, false) as OdDbSectionSettings;
     } else {
       o = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbSectionSettings), ret, true) as OdDbSectionSettings;

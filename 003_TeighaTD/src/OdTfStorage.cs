@@ -65,7 +65,7 @@ public class OdTfStorage : OdRxObject {
   public OdDbDatabase retrieve(OdTfDigest sha, bool partial) {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_retrieve__SWIG_0(swigCPtr, OdTfDigest.getCPtr(sha), partial);
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_retrieve__SWIG_0(swigCPtr, OdTfDigest.getCPtr(sha), partial);
     OdDbDatabase ret = null;
     // With a MemoryTransaction active, the owning wrapper goes to the transaction and the caller
     // gets a non-owning wrapper over the same pointer. The database is then freed when the
@@ -73,11 +73,11 @@ public class OdTfStorage : OdRxObject {
     // owns it.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, true) as OdDbDatabase);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, false) as OdDbDatabase;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, true) as OdDbDatabase);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, false) as OdDbDatabase;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, true) as OdDbDatabase;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, true) as OdDbDatabase;
     // Wrappers are built before this check, so after a native error the transaction still holds
     // the wrapper registered above.
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
@@ -87,16 +87,16 @@ public class OdTfStorage : OdRxObject {
   public OdDbDatabase retrieve(OdTfDigest sha) {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_retrieve__SWIG_1(swigCPtr, OdTfDigest.getCPtr(sha));
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_retrieve__SWIG_1(swigCPtr, OdTfDigest.getCPtr(sha));
     OdDbDatabase ret = null;
     // Same ownership split as the other retrieve overload.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, true) as OdDbDatabase);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, false) as OdDbDatabase;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, true) as OdDbDatabase);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, false) as OdDbDatabase;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, true) as OdDbDatabase;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, true) as OdDbDatabase;
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -110,16 +110,16 @@ public class OdTfStorage : OdRxObject {
   public OdStreamBuf makeSchemePatch(OdTfDigest sha) {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_makeSchemePatch(swigCPtr, OdTfDigest.getCPtr(sha));
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_makeSchemePatch(swigCPtr, OdTfDigest.getCPtr(sha));
     OdStreamBuf ret = null;
     // Same ownership split as retrieve: the transaction owns the stream when one is active.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, false) as OdStreamBuf;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, false) as OdStreamBuf;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf;
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -166,16 +166,16 @@ public class OdTfStorage : OdRxObject {
   public OdDbDatabase merge(OdTfDigest mine, OdTfDigest theirs, OdTfDigest base_, OdTfMergeHandler mergeHandler) {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_merge__SWIG_0(swigCPtr, OdTfDigest.getCPtr(mine), OdTfDigest.getCPtr(theirs), OdTfDigest.getCPtr(base_), OdTfMergeHandler.getCPtr(mergeHandler));
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_merge__SWIG_0(swigCPtr, OdTfDigest.getCPtr(mine), OdTfDigest.getCPtr(theirs), OdTfDigest.getCPtr(base_), OdTfMergeHandler.getCPtr(mergeHandler));
     OdDbDatabase ret = null;
     // Same ownership split as retrieve for the merged database.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, true) as OdDbDatabase);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, false) as OdDbDatabase;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, true) as OdDbDatabase);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, false) as OdDbDatabase;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), tb, true) as OdDbDatabase;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdDbDatabase), cPtr, true) as OdDbDatabase;
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -191,16 +191,16 @@ public class OdTfStorage : OdRxObject {
   public OdStreamBuf makePatch(OdTfDigestArray from, OdTfDigestArray to, OdTfDigestMap refs) {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_makePatch__SWIG_0(swigCPtr, OdTfDigestArray.getCPtr(from), OdTfDigestArray.getCPtr(to), OdTfDigestMap.getCPtr(refs));
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_makePatch__SWIG_0(swigCPtr, OdTfDigestArray.getCPtr(from), OdTfDigestArray.getCPtr(to), OdTfDigestMap.getCPtr(refs));
     OdStreamBuf ret = null;
     // Same ownership split as retrieve for the patch stream.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, false) as OdStreamBuf;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, false) as OdStreamBuf;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf;
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -208,16 +208,16 @@ public class OdTfStorage : OdRxObject {
   public OdStreamBuf makePatch(OdTfDigestArray from, OdTfDigestArray to) {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_makePatch__SWIG_1(swigCPtr, OdTfDigestArray.getCPtr(from), OdTfDigestArray.getCPtr(to));
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_makePatch__SWIG_1(swigCPtr, OdTfDigestArray.getCPtr(from), OdTfDigestArray.getCPtr(to));
     OdStreamBuf ret = null;
     // Same ownership split as retrieve for the patch stream.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, false) as OdStreamBuf;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, false) as OdStreamBuf;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf;
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -240,17 +240,17 @@ public class OdTfStorage : OdRxObject {
   public OdStreamBuf getStorageStream() {
     var memoryManager = MemoryManager.GetMemoryManager();
     MemoryTransaction transaction = memoryManager.GetCurrentTransaction();
-    IntPtr tb = TD_DbPINVOKE.OdTfStorage_getStorageStream(swigCPtr);
+    IntPtr cPtr = TD_DbPINVOKE.OdTfStorage_getStorageStream(swigCPtr);
     OdStreamBuf ret = null;
     // Same ownership split as retrieve. Each call creates a new wrapper pair over the returned
     // pointer.
     if (transaction != null)
     {
-        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf);
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, false) as OdStreamBuf;
+        transaction.AddObject(Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf);
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, false) as OdStreamBuf;
     }
     else
-        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), tb, true) as OdStreamBuf;
+        ret = Helpers.odrxCreateObjectInternalUniversal(typeof(OdStreamBuf), cPtr, true) as OdStreamBuf;
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

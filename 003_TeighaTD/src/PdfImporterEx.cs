@@ -54,15 +54,15 @@ public class PdfImporterEx : OdPdfImport {
   /// </summary>
   public override OdRxDictionary properties() {
     MemoryTransaction tr = MemoryManager.GetMemoryManager().GetCurrentTransaction();
-    IntPtr fb = TD_DbPINVOKE.PdfImporterEx_properties(swigCPtr);
+    IntPtr cPtr = TD_DbPINVOKE.PdfImporterEx_properties(swigCPtr);
     OdRxDictionary ret = null;
         if (tr != null)
         {
-            tr.AddObject((OdRxDictionary)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxDictionary), fb, true));
-            ret = (OdRxDictionary)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxDictionary), fb, false);
+            tr.AddObject((OdRxDictionary)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxDictionary), cPtr, true));
+            ret = (OdRxDictionary)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxDictionary), cPtr, false);
     }
     else
-        ret = (OdRxDictionary)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxDictionary), fb, true);
+        ret = (OdRxDictionary)Helpers.odrxCreateObjectInternalUniversal(typeof(OdRxDictionary), cPtr, true);
     // The native side cannot throw across the boundary. It records the error, and the error is
     // raised here after the call returns.
     if (TD_DbPINVOKE.SWIGPendingException.Pending) throw TD_DbPINVOKE.SWIGPendingException.Retrieve();
