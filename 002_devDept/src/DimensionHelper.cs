@@ -151,7 +151,7 @@ internal static class DimensionHelper
 	/// A dynamic block property value: a result buffer is read by its type code, a primitive
 	/// value is kept as it is, anything else becomes its text.
 	/// </summary>
-	internal static object dt(object value, int type)
+	internal static object ToDynamicPropertyValue(object value, int type)
 	{
 		if (value == null)
 			return null;
@@ -166,7 +166,7 @@ internal static class DimensionHelper
 	/// The dimension style data in effect for the dimension (its style with the dimension's own
 	/// overrides), as a style record the caller disposes.
 	/// </summary>
-	internal static OdDbDimStyleTableRecord dj(Dimension dimension, OdDbDimension dim)
+	internal static OdDbDimStyleTableRecord GetDimStyleData(Dimension dimension, OdDbDimension dim)
 	{
 		OdDbDimStyleTableRecord record = OdDbDimStyleTableRecord.createObject();
 		dim.getDimstyleData(record);

@@ -346,7 +346,7 @@ namespace devDept.Eyeshot.Translators
             string value = text.textString();
             double height = text.height();
 
-            OdDbMText.AttachmentPoint attachPt = WriteDatabase.qu(text.horizontalMode(), text.verticalMode());
+            OdDbMText.AttachmentPoint attachPt = WriteDatabase.ToAttachmentPoint(text.horizontalMode(), text.verticalMode());
 
             Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
 
@@ -417,7 +417,7 @@ namespace devDept.Eyeshot.Translators
         {
             double height = attRef.height();
 
-            OdDbMText.AttachmentPoint attachPt = WriteDatabase.qu(attRef.horizontalMode(), attRef.verticalMode());
+            OdDbMText.AttachmentPoint attachPt = WriteDatabase.ToAttachmentPoint(attRef.horizontalMode(), attRef.verticalMode());
 
             Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
 
@@ -465,7 +465,7 @@ namespace devDept.Eyeshot.Translators
 
             double height = attdef.height();
 
-            OdDbMText.AttachmentPoint attachPt = WriteDatabase.qu(attdef.horizontalMode(), attdef.verticalMode());
+            OdDbMText.AttachmentPoint attachPt = WriteDatabase.ToAttachmentPoint(attdef.horizontalMode(), attdef.verticalMode());
 
             Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
 

@@ -402,7 +402,7 @@ namespace devDept.Eyeshot.Translators
                 dynamicReference.getBlockProperties(properties);
                 foreach (Teigha.TD.OdDbDynBlockReferenceProperty property in properties)
                 {
-                    blockRef.CustomProperties.Add(new System.Collections.Generic.KeyValuePair<string, object>(property.propertyName(), global::DimensionHelper.dt(property.value(), (int)property.propertyType())));
+                    blockRef.CustomProperties.Add(new System.Collections.Generic.KeyValuePair<string, object>(property.propertyName(), global::DimensionHelper.ToDynamicPropertyValue(property.value(), (int)property.propertyType())));
                 }
             }
             double[] normal = VectorToArray(blockReference.normal());
@@ -520,7 +520,7 @@ namespace devDept.Eyeshot.Translators
             devDept.Geometry.Point3D textPosition = new devDept.Geometry.Point3D(PointToArray(dimension.textPosition()));
             devDept.Geometry.Point3D dimLinePoint = OffsetAlongAxisY(plane, extLine2, dimLine, textPosition);
             devDept.Eyeshot.Entities.LinearDim linearDim = new devDept.Eyeshot.Entities.LinearDim(plane, extLine1, extLine2, dimLinePoint, dimension.dimtxt());
-            using (Teigha.TD.OdDbDimStyleTableRecord dimStyle = global::DimensionHelper.dj(linearDim, dimension))
+            using (Teigha.TD.OdDbDimStyleTableRecord dimStyle = global::DimensionHelper.GetDimStyleData(linearDim, dimension))
             {
                 ((devDept.Eyeshot.Entities.Dimension)linearDim).Precision = (int)dimStyle.dimdec();
                 linearDim.ExtLineOffset = dimStyle.dimexo();
@@ -570,7 +570,7 @@ namespace devDept.Eyeshot.Translators
             // The ordinate values are measured from this origin.
             plane.Origin = origin;
             devDept.Eyeshot.Entities.OrdinateDim ordinateDim = new devDept.Eyeshot.Entities.OrdinateDim(plane, definingPoint, textPosition, dimension.isUsingXAxis(), ((Teigha.TD.OdDbDimension)dimension).dimtxt());
-            using (Teigha.TD.OdDbDimStyleTableRecord dimStyle = global::DimensionHelper.dj(ordinateDim, dimension))
+            using (Teigha.TD.OdDbDimStyleTableRecord dimStyle = global::DimensionHelper.GetDimStyleData(ordinateDim, dimension))
             {
                 ((devDept.Eyeshot.Entities.Dimension)ordinateDim).Precision = (int)dimStyle.dimdec();
                 ordinateDim.ExtLineOffset = dimStyle.dimexo();

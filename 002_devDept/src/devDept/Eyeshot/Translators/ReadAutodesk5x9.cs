@@ -131,7 +131,7 @@ namespace devDept.Eyeshot.Translators
 
             RadialDim toBeReturned = new RadialDim(new Circle(normal, tPoint3D, radius), textPosition, dim.dimtxt());
 
-            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, dim))
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, dim))
             {
                 toBeReturned.Precision = (int)dimStyle.dimdec();
                 // A radial dimension has only one arrow, taken from the second arrow block.
@@ -176,7 +176,7 @@ namespace devDept.Eyeshot.Translators
             }
 
             DiametricDim toBeReturned = new DiametricDim(new Circle(normal, center, radius), textPosition, ((OdDbDimension)diam).dimtxt());
-            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, diam))
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, diam))
             {
                 toBeReturned.Precision = (int)dimStyle.dimdec();
                 toBeReturned.LeftArrowhead = ParseArrowheadType(GetObjectName(dimStyle.dimblk2()));
@@ -214,7 +214,7 @@ namespace devDept.Eyeshot.Translators
 
             AngularDim toBeReturned = new AngularDim(PlaneToPlane(odPlane), center, tPoint, tPoint2, textPosition, ((OdDbDimension)angular).dimtxt());
 
-            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, angular))
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, angular))
             {
                 // Angular dimensions take their precision from the angular decimals setting, not
                 // from dimdec.
@@ -257,7 +257,7 @@ namespace devDept.Eyeshot.Translators
 
             AngularDim toBeReturned = new AngularDim(_normal, firstLine, secondLine, arc, textPosition, ((OdDbDimension)angular).dimtxt());
             
-            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.dj(toBeReturned, angular))
+            using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, angular))
             {
                 toBeReturned.Precision = (int)dimStyle.dimadec(); // dimadec
                 toBeReturned.LinearScale = dimStyle.dimlfac();

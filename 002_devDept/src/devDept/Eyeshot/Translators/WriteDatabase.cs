@@ -488,13 +488,13 @@ namespace devDept.Eyeshot.Translators
 			int a = (int)alignment;
 			horzMode = (TextHorzMode)(a % 3);
 			vertMode = (TextVertMode)(a < 9 ? 3 - a / 3 : 0);
-			return qu(horzMode, vertMode);
+			return ToAttachmentPoint(horzMode, vertMode);
 		}
 
 		/// <summary>
 		/// Horizontal and vertical text modes to the attachment point that has the same place.
 		/// </summary>
-		public static OdDbMText.AttachmentPoint qu(TextHorzMode horzMode, TextVertMode vertMode)
+		public static OdDbMText.AttachmentPoint ToAttachmentPoint(TextHorzMode horzMode, TextVertMode vertMode)
 		{
 			int h = (int)horzMode;
 			int v = (int)vertMode;
