@@ -1,6 +1,6 @@
 using System.Collections.Generic;
-using bm = devDept.Eyeshot.Translators;
-using ee = devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Translators;
+using devDept.Eyeshot.Entities;
 
 namespace devDept.Serialization
 {
@@ -19,7 +19,7 @@ namespace devDept.Serialization
         /// <summary>
         /// Constructor from base entity class.
         /// </summary>
-        public BlockReferenceExSurrogate(bm.BlockReferenceEx blockReferenceEx) : base(blockReferenceEx) { }
+        public BlockReferenceExSurrogate(BlockReferenceEx blockReferenceEx) : base(blockReferenceEx) { }
 
         /// <summary>
         /// Gets or sets the custom properties.
@@ -37,11 +37,11 @@ namespace devDept.Serialization
         /// Converts from surrogate to an entity object.
         /// </summary>
         /// <returns></returns>
-        protected override ee.Entity ConvertToObject()
+        protected override Entity ConvertToObject()
         {
             // The entity is built from transformation and block name, and everything else is
             // filled in by CopyDataToObject.
-            var blockRef = new bm.BlockReferenceEx(Transformation, BlockName);
+            var blockRef = new BlockReferenceEx(Transformation, BlockName);
             CopyDataToObject(blockRef);
             return blockRef;
         }
@@ -51,10 +51,10 @@ namespace devDept.Serialization
         /// Copy data from surrogate to entity object.
         /// </summary>
         /// <param name="entity"></param>
-        protected override void CopyDataToObject(ee.Entity entity)
+        protected override void CopyDataToObject(Entity entity)
         {
             // The entity passed in must be a BlockReferenceEx.
-            var blockRef = entity as bm.BlockReferenceEx;
+            var blockRef = entity as BlockReferenceEx;
 
             if (CustomProperties != null)
             {
@@ -77,10 +77,10 @@ namespace devDept.Serialization
         /// Copy data from entity object to surrogate.
         /// </summary>
         /// <param name="entity"></param>
-        protected override void CopyDataFromObject(ee.Entity entity)
+        protected override void CopyDataFromObject(Entity entity)
         {
             // The entity passed in must be a BlockReferenceEx.
-            bm.BlockReferenceEx blockRef = entity as bm.BlockReferenceEx;
+            BlockReferenceEx blockRef = entity as BlockReferenceEx;
 
             if (blockRef.CustomProperties != null)
             {

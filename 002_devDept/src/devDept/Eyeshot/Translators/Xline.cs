@@ -1,8 +1,7 @@
 using System.Runtime.Serialization;
 using System.Security.Permissions;
-using t = devDept.Geometry;
-using gr = devDept.Graphics;
-using ee = devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
 using devDept.Serialization;
 using System.Text;
 
@@ -16,14 +15,14 @@ namespace devDept.Eyeshot.Translators
     /// You must provide an Xline with a starting point and a direction.
     /// </remarks>
     [System.Serializable()]
-    public class Xline : ee.Point
+    public class Xline : Point
     {
         #region Private members
         /// <summary>
         /// No constructor or setter here normalizes this vector, so its length decides where
         /// EndPoint lies.
         /// </summary>
-        private t.Vector3D _direction;
+        private Vector3D _direction;
         /// <summary>
         /// This is recomputed only in Regen. It stays false until the first Regen, and Draw ignores
         /// changes to StartPoint or Direction until the next one.
@@ -41,7 +40,7 @@ namespace devDept.Eyeshot.Translators
         {
             // The direction is cloned so that changing one entity's vector in place does not move
             // the other.
-            _direction = (t.Vector3D)another.Direction.Clone();
+            _direction = (Vector3D)another.Direction.Clone();
         }
 
         /// <summary>
@@ -53,7 +52,7 @@ namespace devDept.Eyeshot.Translators
               : base(info, context)
         {
             // The key "Direction" must match the one written in GetObjectData.
-            _direction = (t.Vector3D)info.GetValue("Direction", typeof(t.Vector3D));
+            _direction = (Vector3D)info.GetValue("Direction", typeof(Vector3D));
         }
 
 
@@ -62,7 +61,7 @@ namespace devDept.Eyeshot.Translators
         /// </summary>
         /// <param name="startPoint">The starting point.</param>
         /// <param name="direction">The unit direction vector.</param>
-        public Xline(t.Point3D startPoint, t.Vector3D direction)
+        public Xline(Point3D startPoint, Vector3D direction)
             : base(startPoint)
         {
             // The vector is stored as passed, neither copied nor normalized.
@@ -74,7 +73,7 @@ namespace devDept.Eyeshot.Translators
         /// <summary>
         /// Gets or sets unit direction vector.
         /// </summary>
-        public t.Vector3D Direction
+        public Vector3D Direction
         {
             get { return _direction; }
             set
@@ -82,7 +81,7 @@ namespace devDept.Eyeshot.Translators
                 _direction = value;
                 // A new direction moves EndPoint, so the entity must be regenerated and
                 // recompiled.
-                RegenMode = ee.regenType.RegenAndCompile;
+                RegenMode = regenType.RegenAndCompile;
             }
         }
 
@@ -90,7 +89,7 @@ namespace devDept.Eyeshot.Translators
         /// <summary>
         /// Gets the ending point given starting point and direction vector.
         /// </summary>
-        public t.Point3D EndPoint
+        public Point3D EndPoint
         {
             // The drawn segment runs from StartPoint to StartPoint + Direction. For example, start
             // (1,0,0) with direction (0,2,0) ends at (1,2,0).
@@ -120,20 +119,20 @@ namespace devDept.Eyeshot.Translators
         /// </summary>
         /// <param name="blocks">The blocks collection of the entity's parent <see cref="Model"/></param>
         /// <param name="layers">The layers collection of the entity's parent <see cref="Model"/></param>
-        /// <returns>Array of 2 <see cref="t.Point3D"/> where first is minimum, second is maximum.</returns>
-        public override t.Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks, LayerKeyedCollection layers)
+        /// <returns>Array of 2 <see cref="Point3D"/> where first is minimum, second is maximum.</returns>
+        public override Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks, LayerKeyedCollection layers)
         {
             // The box covers only the finite segment from StartPoint to EndPoint, not the infinite
             // line, so the extent stays finite.
-            return new t.Point3D[] { StartPoint, EndPoint };
+            return new Point3D[] { StartPoint, EndPoint };
         }
 
         /// <summary>
         /// Computes Eyeshot's axis aligned bounding box of this entity.
         /// </summary>
-        protected override bool ComputeBoundingBox(TraversalParams data, out t.Point3D boxMin, out t.Point3D boxMax)
+        protected override bool ComputeBoundingBox(TraversalParams data, out Point3D boxMin, out Point3D boxMax)
         {
-            return ComputeBoundingBox(data, new t.Point3D[] { StartPoint, EndPoint }, out boxMin, out boxMax);
+            return ComputeBoundingBox(data, new Point3D[] { StartPoint, EndPoint }, out boxMin, out boxMax);
         }
 
         /// <summary>
@@ -183,7 +182,7 @@ namespace devDept.Eyeshot.Translators
         {
             // Drawing direction
             if (!Direction.IsZero)
-                t.UtilityEx.DrawArrowOnView(data, Direction, EndPoint);
+                UtilityEx.DrawArrowOnView(data, Direction, EndPoint);
         }
 
         /// <summary>
