@@ -18,48 +18,48 @@ namespace devDept.Eyeshot.Translators
     {
         #region static methods
 
-        static double[] VectorToArray(OdGeVector3d f)
+        static double[] VectorToArray(OdGeVector3d vector)
         {
-            return new double[]{f.x, f.y, f.z};
+            return new double[]{vector.x, vector.y, vector.z};
         }
 
-        static Vector3D VectorToVector3D(OdGeVector3d f)
+        static Vector3D VectorToVector3D(OdGeVector3d vector)
         {
-            return new Vector3D(f.x, f.y, f.z);
+            return new Vector3D(vector.x, vector.y, vector.z);
         }
 
-        internal static double[] PointToArray(OdGePoint3d f)
+        internal static double[] PointToArray(OdGePoint3d point)
         {
-            return new double[]{f.x, f.y, f.z};
+            return new double[]{point.x, point.y, point.z};
         }
 
-        internal static Point3D PointToPoint3D(OdGePoint3d f)
+        internal static Point3D PointToPoint3D(OdGePoint3d point)
         {
-            return new Point3D(f.x, f.y, f.z);
+            return new Point3D(point.x, point.y, point.z);
         }
 
-        internal static geo.Plane PlaneToPlane(OdGePlane f)
+        internal static geo.Plane PlaneToPlane(OdGePlane plane)
         {
             OdGePoint3d o = new OdGePoint3d();
             OdGeVector3d n = new OdGeVector3d(), m = new OdGeVector3d();
-            ((OdGePlanarEnt)f).getCoordSystem(o, n, m);
+            ((OdGePlanarEnt)plane).getCoordSystem(o, n, m);
 
             return new geo.Plane(new Point3D(PointToArray(o)), new Vector3D(VectorToArray(n)), new Vector3D(VectorToArray(m)));
         }
 
-        static arrowheadType ParseArrowheadType(string f)
+        static arrowheadType ParseArrowheadType(string name)
         {
             // Matching ignores case. Names that are not recognised map to None.
-            string code = f.ToUpper();
+            string code = name.ToUpper();
             if (code == StringTable.Get(1585484414)) return arrowheadType.Solid;
             if (code == StringTable.Get(1585484398)) return arrowheadType.BoxFilled;
             if (code == StringTable.Get(1585484385)) return arrowheadType.Tick;
             return arrowheadType.None;
         }
 
-        internal static string FormatArrowheadType(arrowheadType f)
+        internal static string FormatArrowheadType(arrowheadType arrowhead)
         {
-            switch (f)
+            switch (arrowhead)
             {
                 case arrowheadType.Solid: return StringTable.Get(1585484414); 
                 case arrowheadType.BoxFilled: return StringTable.Get(1585484398);
@@ -69,17 +69,18 @@ namespace devDept.Eyeshot.Translators
         }
 
         /// <summary>
-        /// Moves i along the plane's Y axis by the Y-distance from its projection on the line
-        /// through g to h. The result has the same Y offset relative to i's projection that h has.
+        /// Moves point along the plane's Y axis by the Y-distance from its projection on the line
+        /// through linePoint to target. The result has the same Y offset relative to point's
+        /// projection that target has.
         /// </summary>
-        static geo.Point3D OffsetAlongAxisY(geo.Plane f, geo.Point3D g, geo.Point3D h, geo.Point3D i)
+        static geo.Point3D OffsetAlongAxisY(geo.Plane plane, geo.Point3D linePoint, geo.Point3D target, geo.Point3D point)
         {
-            geo.Segment3D line = new Segment3D(g, g + f.AxisY);
-            geo.Point3D projToY = i.ProjectTo(line);
+            geo.Segment3D line = new Segment3D(linePoint, linePoint + plane.AxisY);
+            geo.Point3D projToY = point.ProjectTo(line);
 
-            geo.Vector3D center_projToY = h - projToY;
+            geo.Vector3D center_projToY = target - projToY;
 
-            return i + Vector3D.Dot(center_projToY, f.AxisY) * f.AxisY;
+            return point + Vector3D.Dot(center_projToY, plane.AxisY) * plane.AxisY;
         }
         #endregion
 
@@ -89,27 +90,27 @@ namespace devDept.Eyeshot.Translators
         /// Only when the default position is in use and reads exactly (0,0,0) is the dimension
         /// block recomputed, so that textPosition() afterwards returns a real location.
         /// </summary>
-        void RecomputeDefaultTextBlock(OdDbDimension f)
+        void RecomputeDefaultTextBlock(OdDbDimension dimension)
         {
-            double[] pointArr = PointToArray(f.textPosition());
-            if(f.isUsingDefaultTextPosition())
+            double[] pointArr = PointToArray(dimension.textPosition());
+            if(dimension.isUsingDefaultTextPosition())
             {
                 // automatic text position still has not been calculated, forcing calculation:
                 if (Array.TrueForAll(pointArr, delegate(double x) { return x == 0; }))
                 {
-                    f.recomputeDimBlock(true);
+                    dimension.recomputeDimBlock(true);
                 }
             }
         }
 
-        entity.Entity ReadRadialDim(OdDbEntity f, ReadEntityData g)
+        entity.Entity ReadRadialDim(OdDbEntity e, ReadEntityData data)
         {
-            OdDbRadialDimension dim = f as OdDbRadialDimension;
+            OdDbRadialDimension dim = e as OdDbRadialDimension;
 
             Entity entityToReplaceWith;
             // An exploded replacement, when one is produced, is returned before any geometry is
             // read.
-            if (TryExplodeDimension(g, out entityToReplaceWith, dim))
+            if (TryExplodeDimension(data, out entityToReplaceWith, dim))
                 return entityToReplaceWith;
 
             geo.Point3D tPoint3D = new geo.Point3D(PointToArray(dim.center()));
@@ -125,7 +126,7 @@ namespace devDept.Eyeshot.Translators
             // A zero-radius circle cannot be built, so the dimension is logged and skipped.
             if (radius < 1e-12)
             {
-                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484304), GetHandleString(f)));
+                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484304), GetHandleString(e)));
                 return null;
             }
 
@@ -144,17 +145,17 @@ namespace devDept.Eyeshot.Translators
             toBeReturned.CenterMarkSize = Math.Abs(dim.dimcen());
             toBeReturned.TrimLeader = dim.dimtmove() != 2; // "When text is moved away from the dimension line and arrows, AutoCAD creates a leader line to connect the text to the dimension." + idem for value 1: "When text is moved away from the dimension line and arrows, AutoCAD moves the dimension line with the text" => (dimtmove == 1)means no leader, (dimtmove == 2)means leader
             ApplyDimensionText(toBeReturned, dim.dimensionText(), dim.dimpost());
-            ApplyEntityProperties(toBeReturned, dim, g);
+            ApplyEntityProperties(toBeReturned, dim, data);
 
             return toBeReturned;
         }
 
-        entity.Entity ReadDiametricDim(OdDbEntity f, ReadEntityData g)
+        entity.Entity ReadDiametricDim(OdDbEntity e, ReadEntityData data)
         {
-            OdDbDiametricDimension diam = f as OdDbDiametricDimension;
+            OdDbDiametricDimension diam = e as OdDbDiametricDimension;
 
             Entity entityToReplaceWith;
-            if (TryExplodeDimension(g, out entityToReplaceWith, diam))
+            if (TryExplodeDimension(data, out entityToReplaceWith, diam))
                 return entityToReplaceWith;
 
             geo.Point3D tPoint3D = new geo.Point3D(PointToArray(diam.chordPoint()));
@@ -171,7 +172,7 @@ namespace devDept.Eyeshot.Translators
             double radius = geo.Point3D.Distance(center, tPoint3D);
             if (radius < 1e-12)
             {
-                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484509), GetHandleString(f)));
+                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484509), GetHandleString(e)));
                 return null;
             }
 
@@ -187,17 +188,17 @@ namespace devDept.Eyeshot.Translators
             toBeReturned.ShowCenterMark = diam.dimcen() != 0;
             toBeReturned.CenterMarkSize = Math.Abs(diam.dimcen());
             ApplyDimensionText(toBeReturned, diam.dimensionText(), diam.dimpost());
-            ApplyEntityProperties(toBeReturned, diam, g);
+            ApplyEntityProperties(toBeReturned, diam, data);
 
             return toBeReturned;
         }
 
-        entity.Entity ReadAngularDimThreePoint(OdDbEntity f, ReadEntityData g)
+        entity.Entity ReadAngularDimThreePoint(OdDbEntity e, ReadEntityData data)
         {
-            OdDb3PointAngularDimension angular = f as OdDb3PointAngularDimension;
+            OdDb3PointAngularDimension angular = e as OdDb3PointAngularDimension;
 
             Entity entityToReplaceWith;
-            if (TryExplodeDimension(g, out entityToReplaceWith, angular))
+            if (TryExplodeDimension(data, out entityToReplaceWith, angular))
                 return entityToReplaceWith;
 
             geo.Point3D center = new geo.Point3D(PointToArray(angular.centerPoint()));
@@ -223,17 +224,17 @@ namespace devDept.Eyeshot.Translators
             }
 
             ApplyDimensionText(toBeReturned, angular.dimensionText(), angular.dimpost());
-            ApplyEntityProperties(toBeReturned, angular, g);
+            ApplyEntityProperties(toBeReturned, angular, data);
 
             return toBeReturned;
         }
 
-        entity.Entity ReadAngularDimTwoLine(OdDbEntity f, ReadEntityData g)
+        entity.Entity ReadAngularDimTwoLine(OdDbEntity e, ReadEntityData data)
         {
-            OdDb2LineAngularDimension angular = f as OdDb2LineAngularDimension;
+            OdDb2LineAngularDimension angular = e as OdDb2LineAngularDimension;
 
             Entity entityToReplaceWith;
-            if (TryExplodeDimension(g, out entityToReplaceWith, angular))
+            if (TryExplodeDimension(data, out entityToReplaceWith, angular))
                 return entityToReplaceWith;
 
             geo.Point3D arc = new geo.Point3D(PointToArray(angular.arcPoint()));
@@ -264,7 +265,7 @@ namespace devDept.Eyeshot.Translators
             }
 
             ApplyDimensionText(toBeReturned, angular.dimensionText(), angular.dimpost());
-            ApplyEntityProperties(toBeReturned, angular, g);
+            ApplyEntityProperties(toBeReturned, angular, data);
 
             return toBeReturned;
         }
@@ -272,119 +273,120 @@ namespace devDept.Eyeshot.Translators
         /// <summary>
         /// Wraps the database entity in an adapter so that one overload handles every entity kind.
         /// </summary>
-        internal void ApplyEntityProperties(IEntity f, OdDbEntity g, ReadEntityData h)
+        internal void ApplyEntityProperties(IEntity entity, OdDbEntity acadEntity, ReadEntityData data)
         {
-            EntityAdapter i = new EntityAdapter(g);
-            ApplyEntityProperties(f, i, h);
+            EntityAdapter adapter = new EntityAdapter(acadEntity);
+            ApplyEntityProperties(entity, adapter, data);
         }
 
-        internal void ApplyEntityProperties(IEntity f, EntityAdapter g, ReadEntityData h)
+        internal void ApplyEntityProperties(IEntity entity, EntityAdapter adapter, ReadEntityData data)
         {
-            f.Visible = g.GetVisible();
-            // The layer name is also written to h.testLayer. If the layer is not among the
+            entity.Visible = adapter.GetVisible();
+            // The layer name is also written to data.testLayer. If the layer is not among the
             // imported layers, the entity falls back to the first layer, so Layers must not be
             // empty.
-            f.LayerName = h.testLayer.Name = g.GetLayer();
-            if ( !this.Layers.Contains(f.LayerName))
-                f.LayerName = this.Layers[0].Name;
+            entity.LayerName = data.testLayer.Name = adapter.GetLayer();
+            if ( !this.Layers.Contains(entity.LayerName))
+                entity.LayerName = this.Layers[0].Name;
 
             // -2 and -1 are the line weights that mean by block and by layer. Any other value is
             // converted and stored on the entity.
-            if ((int)g.GetLineWeight() == -2)
-                f.LineWeightMethod = colorMethodType.byBlock;
-            else if ((int)g.GetLineWeight() == -1)
-                f.LineWeightMethod = colorMethodType.byLayer;
+            if ((int)adapter.GetLineWeight() == -2)
+                entity.LineWeightMethod = colorMethodType.byBlock;
+            else if ((int)adapter.GetLineWeight() == -1)
+                entity.LineWeightMethod = colorMethodType.byLayer;
             else
             {
-                f.LineWeightMethod = colorMethodType.byEntity;
-                f.LineWeight = WriteDatabase.GetLengthUnits(g.GetLineWeight());
+                entity.LineWeightMethod = colorMethodType.byEntity;
+                entity.LineWeight = WriteDatabase.GetLengthUnits(adapter.GetLineWeight());
             }
 
-            if (g.GetColor().isByBlock())
+            if (adapter.GetColor().isByBlock())
             {
-                f.ColorMethod = colorMethodType.byBlock;
+                entity.ColorMethod = colorMethodType.byBlock;
             }
-            else if (g.GetColor().isByLayer())
+            else if (adapter.GetColor().isByLayer())
             {
-                f.ColorMethod = colorMethodType.byLayer;
+                entity.ColorMethod = colorMethodType.byLayer;
             }
             else
             {
-                f.ColorMethod = colorMethodType.byEntity;
-                OdCmColor color = g.GetColor();
+                entity.ColorMethod = colorMethodType.byEntity;
+                OdCmColor color = adapter.GetColor();
                 // Only the RGB channels are copied; alpha is always opaque.
-                f.Color = System.Drawing.Color.FromArgb(color.red(), color.green(), color.blue());
+                entity.Color = System.Drawing.Color.FromArgb(color.red(), color.green(), color.blue());
             }
 
-            string lType = g.GetLinetype().ToUpper();
+            string lType = adapter.GetLinetype().ToUpper();
 
             if (lType == StringTable.Get(1585484517))
             {
-                f.LineTypeMethod = colorMethodType.byBlock;
+                entity.LineTypeMethod = colorMethodType.byBlock;
             }
             else if (lType == StringTable.Get(1585484443))
             {
-                f.LineTypeMethod = colorMethodType.byLayer;
+                entity.LineTypeMethod = colorMethodType.byLayer;
             }
             else if (lType == StringTable.Get(1585484425))
             {
-                f.LineTypeMethod = colorMethodType.byEntity;
-                f.LineTypeName = null;
+                entity.LineTypeMethod = colorMethodType.byEntity;
+                entity.LineTypeName = null;
             }
             // existing line pattern
-            else if (h.importedLinetypes.Contains(g.GetLinetype()))
+            else if (data.importedLinetypes.Contains(adapter.GetLinetype()))
             {
-                f.LineTypeMethod = colorMethodType.byEntity;
-                f.LineTypeName = g.GetLinetype();
+                entity.LineTypeMethod = colorMethodType.byEntity;
+                entity.LineTypeName = adapter.GetLinetype();
             }
 
-            f.LineTypeScale = (float)g.GetLinetypeScale();
+            entity.LineTypeScale = (float)adapter.GetLinetypeScale();
 
             // Each result buffer in the chain becomes one code/value pair. An empty chain leaves
             // XData null instead of an empty list.
-            if(g.GetXData() != null) // xdata
+            if(adapter.GetXData() != null) // xdata
             {
-                OdResBuf xdata = g.GetXData(string.Empty);
-                f.XData = new List<KeyValuePair<short, object>>();
+                OdResBuf xdata = adapter.GetXData(string.Empty);
+                entity.XData = new List<KeyValuePair<short, object>>();
                 while (xdata != null)
                 {
                     int resType = xdata.restype();
-                    f.XData.Add(new KeyValuePair<short, object>(Convert.ToInt16(resType), DimensionHelper.Odresbuf_2_TypedValue(xdata, resType)));
+                    entity.XData.Add(new KeyValuePair<short, object>(Convert.ToInt16(resType), DimensionHelper.Odresbuf_2_TypedValue(xdata, resType)));
                     xdata = xdata.next();
                 }
-                if (f.XData.Count == 0)
-                    f.XData = null;
+                if (entity.XData.Count == 0)
+                    entity.XData = null;
             }
         }
 
         /// <summary>
         /// Keeps the first occurrence of each point, in order, using exact equality. It returns
-        /// false and leaves g null when no point was dropped. f must have at least one element.
+        /// false and leaves uniquePoints null when no point was dropped. points must have at least
+        /// one element.
         /// </summary>
-        private bool RemoveDuplicatePoints(geo.Point3D[] f, out geo.Point3D[] g)
+        private bool RemoveDuplicatePoints(geo.Point3D[] points, out geo.Point3D[] uniquePoints)
         {
-            g = null;
-            List<geo.Point3D> newVertices = new List<geo.Point3D>(2) { f[0] };
-            for (int i = 1; i < f.Length; i++)
+            uniquePoints = null;
+            List<geo.Point3D> newVertices = new List<geo.Point3D>(2) { points[0] };
+            for (int i = 1; i < points.Length; i++)
             {
                 int count = 0;
                 for (int y = 0; y < newVertices.Count; y++)
                 {
-                    if (f[i] == newVertices[y])
+                    if (points[i] == newVertices[y])
                         count++;
                 }
                 if (count == 0)
-                    newVertices.Add(f[i]);
+                    newVertices.Add(points[i]);
             }
-            if (newVertices.Count == f.Length)
+            if (newVertices.Count == points.Length)
                 return false;
-            g = newVertices.ToArray();
+            uniquePoints = newVertices.ToArray();
             return true;
         }
 
-        entity.Entity ReadSolid(OdDbEntity f, ReadEntityData g, StringBuilder h)
+        entity.Entity ReadSolid(OdDbEntity e, ReadEntityData data, StringBuilder log)
         {
-            OdDbSolid solid = f as OdDbSolid;
+            OdDbSolid solid = e as OdDbSolid;
 
             Mesh retValue = new Mesh();
             retValue.Vertices = new geo.Point3D[4];
@@ -403,10 +405,10 @@ namespace devDept.Eyeshot.Translators
             // it's actually a line... don't trust autocad
             if (RemoveDuplicatePoints(retValue.Vertices, out vertices) && vertices.Length == 2)
             {
-                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484474), GetHandleString(f)));
+                this.errorLog.AppendLine(string.Format(StringTable.Get(1585484474), GetHandleString(e)));
 
                 entity.Entity line = new Line(vertices[0], vertices[1]);
-                this.ApplyEntityProperties(line, solid, g);
+                this.ApplyEntityProperties(line, solid, data);
                 return line;
             }
             #endregion
@@ -523,99 +525,99 @@ namespace devDept.Eyeshot.Translators
                 }
             }
 
-            this.ApplyEntityProperties(retValue, solid, g);
+            this.ApplyEntityProperties(retValue, solid, data);
 
             return retValue;
         }
 
-        internal static void ApplyDimensionText(Dimension f, string g, string h)
+        internal static void ApplyDimensionText(Dimension dimension, string text, string dimPost)
         {
             string prefix = string.Empty, suffix = string.Empty;
 
             // Only the first occurrence of the separator splits the text, because the split is
             // limited to two parts. Everything after it, including any more separators, becomes
             // the suffix.
-            if (!string.IsNullOrEmpty(h) && h.Contains(StringTable.Get(1585484138)))
+            if (!string.IsNullOrEmpty(dimPost) && dimPost.Contains(StringTable.Get(1585484138)))
             {
-                string[] array = h.Split( new string[]{StringTable.Get(1585484138)}, 2, StringSplitOptions.None);
+                string[] array = dimPost.Split( new string[]{StringTable.Get(1585484138)}, 2, StringSplitOptions.None);
                 prefix = array[0];
                 suffix = array[1];
             }
             
             if (prefix.Length > 0)
-                f.TextPrefix = CleanDimensionText(prefix);
+                dimension.TextPrefix = CleanDimensionText(prefix);
 
-            // g must not be null here, because g.Length is read without a null check. Empty text
-            // leaves TextOverride unset.
-            if (g.Length > 0)
+            // text must not be null here, because text.Length is read without a null check. Empty
+            // text leaves TextOverride unset.
+            if (text.Length > 0)
             {
                 double[] widthFactors;
                 List<string> OUT;
-                ParseMTextFormatting(g, out OUT, out widthFactors);
+                ParseMTextFormatting(text, out OUT, out widthFactors);
                 // The override keeps only the text with formatting codes removed, and only the
                 // first width factor found is applied.
                 if (OUT != null && OUT.Count > 0)
-                    g = OUT[0];
+                    text = OUT[0];
                 if (widthFactors != null && widthFactors.Length > 0)
-                    f.WidthFactor = widthFactors[0];
+                    dimension.WidthFactor = widthFactors[0];
 
-                f.TextOverride = CleanDimensionText(g);
+                dimension.TextOverride = CleanDimensionText(text);
             }
 
             if (suffix.Length > 0)
-                f.TextSuffix = CleanDimensionText(suffix);
+                dimension.TextSuffix = CleanDimensionText(suffix);
         }
 
         /// <summary>
         /// The replacements run in a fixed order. Each one works on the result of the one before,
         /// so reordering them can change the output.
         /// </summary>
-        internal static string CleanDimensionText(string f)
+        internal static string CleanDimensionText(string text)
         {
-            if (f.Contains(StringTable.Get(1585484131))) f = f.Replace(StringTable.Get(1585484131), StringTable.Get(1585484053));
-            if (f.Contains(StringTable.Get(1585484045))) f = f.Replace(StringTable.Get(1585484045), StringTable.Get(1585484053));
-            if (f.Contains(StringTable.Get(1585484039))) f = f.Replace(StringTable.Get(1585484039), StringTable.Get(1585484089));
-            if (f.Contains(StringTable.Get(1585484081))) f = f.Replace(StringTable.Get(1585484081), StringTable.Get(1585484089));
-            if (f.Contains(StringTable.Get(1585484075))) f = f.Replace(StringTable.Get(1585484075), StringTable.Get(1585484253));
-            if (f.Contains(StringTable.Get(1585484245))) f = f.Replace(StringTable.Get(1585484245), StringTable.Get(1585484253));
-            if (f.Contains(StringTable.Get(1585484239))) f = f.Replace(StringTable.Get(1585484239), StringTable.Get(1585484225));
+            if (text.Contains(StringTable.Get(1585484131))) text = text.Replace(StringTable.Get(1585484131), StringTable.Get(1585484053));
+            if (text.Contains(StringTable.Get(1585484045))) text = text.Replace(StringTable.Get(1585484045), StringTable.Get(1585484053));
+            if (text.Contains(StringTable.Get(1585484039))) text = text.Replace(StringTable.Get(1585484039), StringTable.Get(1585484089));
+            if (text.Contains(StringTable.Get(1585484081))) text = text.Replace(StringTable.Get(1585484081), StringTable.Get(1585484089));
+            if (text.Contains(StringTable.Get(1585484075))) text = text.Replace(StringTable.Get(1585484075), StringTable.Get(1585484253));
+            if (text.Contains(StringTable.Get(1585484245))) text = text.Replace(StringTable.Get(1585484245), StringTable.Get(1585484253));
+            if (text.Contains(StringTable.Get(1585484239))) text = text.Replace(StringTable.Get(1585484239), StringTable.Get(1585484225));
 
             // Removal runs after the replacements above, so text produced by those replacements is
             // also checked here.
-            if (f.Contains(StringTable.Get(1585484281))) f = f.Replace(StringTable.Get(1585484281), string.Empty);
-            if (f.Contains(StringTable.Get(1585484275))) f = f.Replace(StringTable.Get(1585484275), string.Empty);
-            if (f.Contains(StringTable.Get(1585484261))) f = f.Replace(StringTable.Get(1585484261), string.Empty);
-            if (f.Contains(StringTable.Get(1585484191))) f = f.Replace(StringTable.Get(1585484191), string.Empty);
+            if (text.Contains(StringTable.Get(1585484281))) text = text.Replace(StringTable.Get(1585484281), string.Empty);
+            if (text.Contains(StringTable.Get(1585484275))) text = text.Replace(StringTable.Get(1585484275), string.Empty);
+            if (text.Contains(StringTable.Get(1585484261))) text = text.Replace(StringTable.Get(1585484261), string.Empty);
+            if (text.Contains(StringTable.Get(1585484191))) text = text.Replace(StringTable.Get(1585484191), string.Empty);
             
             int codeIndex;
             // Requires at least five characters from the marker on, so the three-digit code read
             // below is always inside the string.
-            if ((codeIndex = f.IndexOf(StringTable.Get(1585484177))) != -1 && f.Length > codeIndex+4)
+            if ((codeIndex = text.IndexOf(StringTable.Get(1585484177))) != -1 && text.Length > codeIndex+4)
             {
                 // Reads the three characters after the two-character marker as a decimal code.
                 // Only 131 and 223 are replaced; any other code, and any text that does not parse,
                 // is left as it is.
-                string codeValueString = f.Substring(codeIndex+2, 3);
+                string codeValueString = text.Substring(codeIndex+2, 3);
                 int codeValue;
                 if(int.TryParse(codeValueString, out codeValue))
                 {
                     switch (codeValue)
                     {
                         case 131:
-                            f = f.Replace(StringTable.Get(1585484177) + codeValueString, StringTable.Get(1585484170)); 
+                            text = text.Replace(StringTable.Get(1585484177) + codeValueString, StringTable.Get(1585484170)); 
                             break;
                         case 223:
-                            f = f.Replace(StringTable.Get(1585484177) + codeValueString, StringTable.Get(1585484162));
+                            text = text.Replace(StringTable.Get(1585484177) + codeValueString, StringTable.Get(1585484162));
                             break;
                     }
                 }
             }
             
-            return f;
+            return text;
         }
-        internal static void ParseMTextFormatting(string f, out List<string> g, out double[] h)
+        internal static void ParseMTextFormatting(string text, out List<string> lines, out double[] lineWidthFactors)
         {
-            g = new List<string>();
+            lines = new List<string>();
             List<double> widthFactors = new List<double>();
 
             int i, rIndex;
@@ -630,9 +632,9 @@ namespace devDept.Eyeshot.Translators
             // Scans character by character; a backslash looks at the next character to choose a
             // formatting code, and IGNORE then hides every character up to the next ';' that
             // closes that code.
-            for (i = 0; i < f.Length; i++)
+            for (i = 0; i < text.Length; i++)
             {
-                letter = f[i];
+                letter = text[i];
                 switch (letter)
                 {
                     case '{':
@@ -640,9 +642,9 @@ namespace devDept.Eyeshot.Translators
                     case '}':
                         continue; // No action to take, continue scanning;
                     case '\\':
-                        if (i < f.Length - 1)
+                        if (i < text.Length - 1)
                         {
-                            letter = f[i + 1];
+                            letter = text[i + 1];
                             switch (letter)
                             {
                                 // 'L' and 'l' share a case through goto. Both skip the code letter
@@ -668,11 +670,11 @@ namespace devDept.Eyeshot.Translators
                                 case 'W':
                                     IGNORE = true;
                                     rIndex = i + 2;
-                                    if (rIndex < f.Length)
+                                    if (rIndex < text.Length)
                                     {
                                         // The ratio text runs from just after the code letter up
                                         // to the next ';'.
-                                        string ratioString = f.Substring(rIndex, (f.IndexOf(';', rIndex) - rIndex));
+                                        string ratioString = text.Substring(rIndex, (text.IndexOf(';', rIndex) - rIndex));
                                         // Before the first width code, newparagraph is still true
                                         // and nothing is padded. After it, the paragraph that this
                                         // code starts is dropped from the count, because the ratio
@@ -729,13 +731,13 @@ namespace devDept.Eyeshot.Translators
                                     // A backslash right before this one means the pair was an
                                     // escaped backslash followed by a literal 'p', so it is not
                                     // treated as a code.
-                                    if(i != 0 && f[i-1] == '\\')
+                                    if(i != 0 && text[i-1] == '\\')
                                         continue; // it's a \\p custom list format, not a paragraph mark
 
                                     // Moves i so the loop's increment lands on the closing ';'.
                                     // The ';' branch then sees IGNORE and clears it without
                                     // copying the ';'.
-                                    int key = f.IndexOf(';', i) - (i + 1);
+                                    int key = text.IndexOf(';', i) - (i + 1);
                                     i += key;
                                     IGNORE = true;
                                     continue;
@@ -762,12 +764,12 @@ namespace devDept.Eyeshot.Translators
                 {
                     // The backslash before '~' is trimmed and the pair is replaced with a fixed
                     // string; every other visible character is copied unchanged.
-                    if (f[i] == '~')
+                    if (text[i] == '~')
                     {
                         s1 = s1.TrimEnd(new char[] { '\\' }) + StringTable.Get(1585484219);
                     }
                     else
-                        s1 += f[i];
+                        s1 += text[i];
                 }
 
             }
@@ -777,14 +779,14 @@ namespace devDept.Eyeshot.Translators
             PadLastValue(widthFactors, newLines);
             // Only one string is ever added, so callers reading the first element get the whole
             // cleaned text.
-            g.Add(s1);
+            lines.Add(s1);
 
             // Null rather than an empty array when no width code was seen, so callers can skip
             // setting a width factor.
             if (widthFactors.Count > 0)
-                h = widthFactors.ToArray();
+                lineWidthFactors = widthFactors.ToArray();
             else
-                h = null;
+                lineWidthFactors = null;
             return;
         }
 
@@ -793,14 +795,14 @@ namespace devDept.Eyeshot.Translators
         /// True only when the expression matches at the index and at least one character follows
         /// the match, because of the strict length test.
         /// </summary>
-        static bool MatchesAt(int index, string foobar, string expression)
+        static bool MatchesAt(int index, string text, string expression)
         {
-            if (foobar.Length - index <= expression.Length)
+            if (text.Length - index <= expression.Length)
                 return false;
 
             for (int i = 0; i < expression.Length; i++)
             {
-                if (foobar[index + i] != expression[i])
+                if (text[index + i] != expression[i])
                     return false;
             }
 
