@@ -93,14 +93,14 @@ internal sealed partial class DatabaseEntityWriter
 	/// </summary>
 	private static void AddPrefixMap<T>(EyeshotKeyedCollection<T> defined, int start, Dictionary<string, string> nameMap, Dictionary<string, string> revNameMap) where T : IKeyedCollectionItem<T>
 	{
-		foreach (T et in defined)
+		foreach (T item in defined)
 		{
-			string je = et.GetKey();
-			if (je.Length > start)
+			string fullName = item.GetKey();
+			if (fullName.Length > start)
 			{
-				string shortName = je.Substring(start);
-				nameMap.Add(je, shortName);
-				revNameMap.Add(shortName, je);
+				string shortName = fullName.Substring(start);
+				nameMap.Add(fullName, shortName);
+				revNameMap.Add(shortName, fullName);
 			}
 		}
 	}

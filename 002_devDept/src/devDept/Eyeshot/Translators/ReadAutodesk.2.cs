@@ -400,8 +400,8 @@ namespace devDept.Eyeshot.Translators
 					BlockExKeyedCollection _localXrefBlocksDictionary;
 					TextStyleKeyedCollection _localTextStylesDictionary;
 					LineTypeKeyedCollection _localLineTypesDictionary;
-					Point3D _localHn, _localHo;
-					var localEntities = ReadEntities(xrefPrefix, data.duplicatedBlockNamesConversionTable, xRefDatabase, blockNamesMap, out _localXrefBlocksDictionary, out _localTextStylesDictionary, out _localLineTypesDictionary, out _localHn, out _localHo, worker, e);
+					Point3D _localMin, _localMax;
+					var localEntities = ReadEntities(xrefPrefix, data.duplicatedBlockNamesConversionTable, xRefDatabase, blockNamesMap, out _localXrefBlocksDictionary, out _localTextStylesDictionary, out _localLineTypesDictionary, out _localMin, out _localMax, worker, e);
 					if (cancelled) return;
 
 					block.Entities.AddRange (localEntities);
@@ -610,13 +610,13 @@ namespace devDept.Eyeshot.Translators
 
 		private Entity ReadOle2Frame(OdDbEntity entity, ReadEntityData data)
 		{
-			var o = entity as OdDbOle2Frame;
+			var oleFrame = entity as OdDbOle2Frame;
 			OdRectangle3d odRectangle3D = new OdRectangle3d();
-			o.position(odRectangle3D);
+			oleFrame.position(odRectangle3D);
 			Plane plane = Plane.XY;
 			plane.Origin = new Point3D(PointToArray(odRectangle3D.lowLeft));
 
-			return new Ole2Frame(plane, o.wcsWidth(), o.wcsHeight());
+			return new Ole2Frame(plane, oleFrame.wcsWidth(), oleFrame.wcsHeight());
 		}
 	}
 }

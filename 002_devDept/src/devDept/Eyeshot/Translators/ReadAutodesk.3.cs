@@ -20,53 +20,53 @@ namespace devDept.Eyeshot.Translators {
 	public partial class ReadAutodesk : ReadFileAsyncWithDrawings {
 
 		private Entity ReadTable(OdDbEntity e, ReadEntityData data) {
-			var me = (OdDbTable)e;
+			var acadTable = (OdDbTable)e;
 
-			var normal = new Vector3D(VectorToArray(me.direction()));
+			var direction = new Vector3D(VectorToArray(acadTable.direction()));
 			// The table's plane uses direction() as its first axis, and the second axis comes from
 			// crossing the normal with it.
-			var plane = new Plane(Point3D.Origin, normal, Vector3D.Cross(new Vector3D(VectorToArray(me.normal())), normal));
+			var plane = new Plane(Point3D.Origin, direction, Vector3D.Cross(new Vector3D(VectorToArray(acadTable.normal())), direction));
 
-			plane.Origin = new Point3D(PointToArray(me.position()));
-			var flowDir = me.flowDirection() == FlowDirection.kTtoB ? Table.flowDirection.verticalDown : Table.flowDirection.verticalUp;
-			var numRows = (int)me.numRows();
-			var numCols = (int)me.numColumns();
+			plane.Origin = new Point3D(PointToArray(acadTable.position()));
+			var flowDir = acadTable.flowDirection() == FlowDirection.kTtoB ? Table.flowDirection.verticalDown : Table.flowDirection.verticalUp;
+			var numRows = (int)acadTable.numRows();
+			var numCols = (int)acadTable.numColumns();
 			var rowHeights = new double[numRows];
 			for (uint i = 0; i < numRows; i++)
-				rowHeights[i] = me.rowHeight(i);
+				rowHeights[i] = acadTable.rowHeight(i);
 			var colWidths = new double[numCols];
 			for (uint i = 0; i < numCols; i++)
-				colWidths[i] = me.columnWidth(i);
+				colWidths[i] = acadTable.columnWidth(i);
 
-			Table t = new Table(plane, numRows, numCols, rowHeights, colWidths, me.height(), flowDir);
-			t.HorzCellMargin = me.horzCellMargin();
-			t.VertCellMargin = me.vertCellMargin();
+			Table t = new Table(plane, numRows, numCols, rowHeights, colWidths, acadTable.height(), flowDir);
+			t.HorzCellMargin = acadTable.horzCellMargin();
+			t.VertCellMargin = acadTable.vertCellMargin();
 
 			for (int r = 0; r < numRows; r++)
 				for (int c = 0; c < numCols; c++) {
-					t.SetTextString(r, c, me.textString(r, c, OdValue.FormatOption.kFormatOptionNone));
-					var h = me.textHeight((uint)r, (uint)c);
+					t.SetTextString(r, c, acadTable.textString(r, c, OdValue.FormatOption.kFormatOptionNone));
+					var h = acadTable.textHeight((uint)r, (uint)c);
 					t.SetTextHeight(r, c, h);
 					// Line spacing is 5/3 of the text height, e.g. a height of 3 gives a spacing
 					// of 5.
 					t.SetLineSpaceDistance(r, c, h * 5.0 / 3.0);
-					OdDbTextStyleTableRecord st = OdDbTextStyleTableRecord.cast(me.textStyle((uint)r, (uint)c).openObject(OpenMode.kForRead));
+					OdDbTextStyleTableRecord st = OdDbTextStyleTableRecord.cast(acadTable.textStyle((uint)r, (uint)c).openObject(OpenMode.kForRead));
 					// The STANDARD style maps to an empty style name, the component's default.
 					var textStyle = st.getName() == "STANDARD" ? string.Empty : st.getName();
 					t.SetStyleName(r, c, textStyle);
-					var cAlign = me.alignment((uint)r, (uint)c);
+					var cAlign = acadTable.alignment((uint)r, (uint)c);
 					t.SetAlignment(r, c, WriteDatabase.ToAlignmentType(cAlign));
 
 					// Merged cells report as merged for every cell in their range; checking
 					// IsMerged first makes the merge happen once, at the first cell of the range
 					// that is visited.
-					if (me.isMergedCell((uint)r, (uint)c) && !t.IsMerged(r, c)) {
-						var range = me.getMergeRange(r, c);
+					if (acadTable.isMergedCell((uint)r, (uint)c) && !t.IsMerged(r, c)) {
+						var range = acadTable.getMergeRange(r, c);
 						t.MergeCells((int)range.m_topRow, (int)range.m_leftColumn, (int)range.m_bottomRow, (int)range.m_rightColumn);
 					}
 				}
 
-			ApplyEntityProperties(t, me, data);
+			ApplyEntityProperties(t, acadTable, data);
 
 			return t;
 		}
@@ -76,11 +76,11 @@ namespace devDept.Eyeshot.Translators {
 		}
 
 		private void ReadExtrudedSurface(OdDbEntity e, ReadEntityData data, ref List<Entity> entities, ref Entity improvedResult) {
-			var ge = (OdDbExtrudedSurface)e;
+			var extrudedSurface = (OdDbExtrudedSurface)e;
 
-			var sweepEntity = (ICurve)ReadEntity(ge.getSweepEntity(), data).First();
+			var sweepEntity = (ICurve)ReadEntity(extrudedSurface.getSweepEntity(), data).First();
 
-			var sweepPath = new Vector3D(VectorToArray(ge.getSweepVec()));
+			var sweepPath = new Vector3D(VectorToArray(extrudedSurface.getSweepVec()));
 			var extents = new OdGeExtents3d();
 			e.getGeomExtents(extents);
 			var pt1 = new Point3D(PointToArray(extents.minPoint()));
@@ -90,7 +90,7 @@ namespace devDept.Eyeshot.Translators {
 			var chordHeight = sizes.Diagonal * 0.001; // 0.1% of the diagonal
 
 			var opt = new OdDbSweepOptions();
-			ge.getSweepOptions(opt);
+			extrudedSurface.getSweepOptions(opt);
 			// With a draft angle the sweep is not a straight extrusion, so no improved mesh is
 			// produced and improvedResult stays null.
 			if (opt.draftAngle() > 0) {
@@ -373,12 +373,12 @@ namespace devDept.Eyeshot.Translators {
 
 			// Capacity is rows times columns, since one clone is made per array cell.
 			IList<Entity> arrayEntities = new List<Entity>(mInsert.rows() * mInsert.columns());
-			var normal = CreatePlaneFromExtrusion(VectorToArray(mInsert.normal()));
+			var plane = CreatePlaneFromExtrusion(VectorToArray(mInsert.normal()));
 
 			Entity clonedEnt;
 			var ent = ReadBlockReference(e, data);
-			Vector3D columns = new Vector3D((normal.AxisX * mInsert.columnSpacing()).ToArray());
-			Vector3D rows = new Vector3D((normal.AxisY * mInsert.rowSpacing()).ToArray());
+			Vector3D columns = new Vector3D((plane.AxisX * mInsert.columnSpacing()).ToArray());
+			Vector3D rows = new Vector3D((plane.AxisY * mInsert.rowSpacing()).ToArray());
 
 			for (int r = 0; r < mInsert.rows(); ++r) {
 				for (int c = 0; c < mInsert.columns(); ++c) {

@@ -89,14 +89,14 @@ namespace devDept.Eyeshot.Translators
                 }
                 else
                 {
-                    EdgeArray ed = new EdgeArray();
-                    hatch.getLoopAt(i, ed);
+                    EdgeArray edges = new EdgeArray();
+                    hatch.getLoopAt(i, edges);
 
                     List<ICurve> curves = new List<ICurve>();
 
-                    for (int iEdge = 0; iEdge < ed.Count; iEdge++)
+                    for (int iEdge = 0; iEdge < edges.Count; iEdge++)
                     {
-                        using (OdGeCurve2d crv2 = ed[iEdge])
+                        using (OdGeCurve2d crv2 = edges[iEdge])
                         {
                             switch (crv2.type())
                             {
@@ -348,7 +348,7 @@ namespace devDept.Eyeshot.Translators
 
             OdDbMText.AttachmentPoint attachPt = WriteDatabase.ToAttachmentPoint(text.horizontalMode(), text.verticalMode());
 
-            Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
+            Text.alignmentType alignment = WriteDatabase.ToAlignmentType(attachPt);
 
             Plane pl = CreatePlaneFromExtrusion(VectorToArray(text.normal()));
             pl.Rotate(text.rotation(), pl.AxisZ, Point3D.Origin);
@@ -373,7 +373,7 @@ namespace devDept.Eyeshot.Translators
             // is passed through as the font.
             string fontName = (((OdDbSymbolTableRecord)OdDbTextStyleTableRecord.cast(text.textStyle().openObject(OpenMode.kForRead, false)))).getName();
 
-            Text res = new Text(pl, new Point3D(origin), CleanDimensionText(value), height, ydalign, fontName == "Standard" ? string.Empty : fontName)
+            Text res = new Text(pl, new Point3D(origin), CleanDimensionText(value), height, alignment, fontName == "Standard" ? string.Empty : fontName)
             {
                 Backward = text.isMirroredInX(),
                 UpsideDown = text.isMirroredInY(),
@@ -419,7 +419,7 @@ namespace devDept.Eyeshot.Translators
 
             OdDbMText.AttachmentPoint attachPt = WriteDatabase.ToAttachmentPoint(attRef.horizontalMode(), attRef.verticalMode());
 
-            Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
+            Text.alignmentType alignment = WriteDatabase.ToAlignmentType(attachPt);
 
             Plane pl = CreatePlaneFromExtrusion(VectorToArray(attRef.normal()));
             pl.Rotate(attRef.rotation(), pl.AxisZ, Point3D.Origin);
@@ -439,7 +439,7 @@ namespace devDept.Eyeshot.Translators
             }
 
             AttributeReference attRefT = new AttributeReference(pl, origin, CleanDimensionText(attRef.textString()), height);
-            attRefT.Alignment = ydalign;
+            attRefT.Alignment = alignment;
             attRefT.Backward = attRef.isMirroredInX();
             attRefT.UpsideDown = attRef.isMirroredInY();
             attRefT.WidthFactor = attRef.widthFactor();
@@ -467,7 +467,7 @@ namespace devDept.Eyeshot.Translators
 
             OdDbMText.AttachmentPoint attachPt = WriteDatabase.ToAttachmentPoint(attdef.horizontalMode(), attdef.verticalMode());
 
-            Text.alignmentType ydalign = WriteDatabase.ToAlignmentType(attachPt);
+            Text.alignmentType alignment = WriteDatabase.ToAlignmentType(attachPt);
 
             Plane pl = CreatePlaneFromExtrusion(VectorToArray(attdef.normal()));
             pl.Rotate(attdef.rotation(), pl.AxisZ, Point3D.Origin);
@@ -487,7 +487,7 @@ namespace devDept.Eyeshot.Translators
             }
 
             var res = new Attribute(pl, new Point3D(origin), attdef.tag(), CleanDimensionText(attdef.textString()), height);
-            res.Alignment = ydalign;
+            res.Alignment = alignment;
             res.Backward = attdef.isMirroredInX();
             res.UpsideDown = attdef.isMirroredInY();
             res.WidthFactor = attdef.widthFactor();

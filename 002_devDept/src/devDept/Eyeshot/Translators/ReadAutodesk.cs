@@ -693,9 +693,9 @@ namespace devDept.Eyeshot.Translators {
         /// <value>The base point.</value>
         public Point3D BasePoint { get { return basePoint; } }
 
-        internal void SetBasePoint(Point3D pp)
+        internal void SetBasePoint(Point3D point)
         {
-            basePoint = pp;
+            basePoint = point;
         }
 
         List<Eyeshot.Entities.Entity> ReadEntities(string blockName, Dictionary<string, string> xRefHandleToBlockName, OdDbDatabase database, Dictionary<string, string> handleToBlockName, out BlockExKeyedCollection blockLocal, out TextStyleKeyedCollection textStyleLocal, out LineTypeKeyedCollection ltLocal, out Point3D min, out Point3D max, BackgroundWorker worker, DoWorkEventArgs e)

@@ -40,11 +40,11 @@ namespace devDept.Eyeshot.Translators
 
         internal static geo.Plane PlaneToPlane(OdGePlane plane)
         {
-            OdGePoint3d o = new OdGePoint3d();
-            OdGeVector3d n = new OdGeVector3d(), m = new OdGeVector3d();
-            ((OdGePlanarEnt)plane).getCoordSystem(o, n, m);
+            OdGePoint3d origin = new OdGePoint3d();
+            OdGeVector3d axisX = new OdGeVector3d(), axisY = new OdGeVector3d();
+            ((OdGePlanarEnt)plane).getCoordSystem(origin, axisX, axisY);
 
-            return new geo.Plane(new Point3D(PointToArray(o)), new Vector3D(VectorToArray(n)), new Vector3D(VectorToArray(m)));
+            return new geo.Plane(new Point3D(PointToArray(origin)), new Vector3D(VectorToArray(axisX)), new Vector3D(VectorToArray(axisY)));
         }
 
         static arrowheadType ParseArrowheadType(string name)
@@ -113,15 +113,15 @@ namespace devDept.Eyeshot.Translators
             if (TryExplodeDimension(data, out entityToReplaceWith, dim))
                 return entityToReplaceWith;
 
-            geo.Point3D tPoint3D = new geo.Point3D(PointToArray(dim.center()));
-            geo.Point3D cPoint3D = new geo.Point3D(PointToArray(dim.chordPoint()));
+            geo.Point3D center = new geo.Point3D(PointToArray(dim.center()));
+            geo.Point3D chordPoint = new geo.Point3D(PointToArray(dim.chordPoint()));
 
             // Must run before textPosition() is read, or the text could be placed at the origin.
             RecomputeDefaultTextBlock(dim);
             geo.Point3D textPosition = new geo.Point3D(PointToArray(((OdDbDimension)dim).textPosition()));
 
-            geo.Plane normal = CreatePlaneFromExtrusion(VectorToArray(((OdDbDimension)dim).normal()));
-            double radius = geo.Point3D.Distance(tPoint3D, cPoint3D);
+            geo.Plane plane = CreatePlaneFromExtrusion(VectorToArray(((OdDbDimension)dim).normal()));
+            double radius = geo.Point3D.Distance(center, chordPoint);
 
             // A zero-radius circle cannot be built, so the dimension is logged and skipped.
             if (radius < 1e-12)
@@ -130,7 +130,7 @@ namespace devDept.Eyeshot.Translators
                 return null;
             }
 
-            RadialDim toBeReturned = new RadialDim(new Circle(normal, tPoint3D, radius), textPosition, dim.dimtxt());
+            RadialDim toBeReturned = new RadialDim(new Circle(plane, center, radius), textPosition, dim.dimtxt());
 
             using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, dim))
             {
@@ -158,8 +158,8 @@ namespace devDept.Eyeshot.Translators
             if (TryExplodeDimension(data, out entityToReplaceWith, diam))
                 return entityToReplaceWith;
 
-            geo.Point3D tPoint3D = new geo.Point3D(PointToArray(diam.chordPoint()));
-            geo.Point3D farTPoint = new geo.Point3D(PointToArray(diam.farChordPoint()));
+            geo.Point3D chordPoint = new geo.Point3D(PointToArray(diam.chordPoint()));
+            geo.Point3D farChordPoint = new geo.Point3D(PointToArray(diam.farChordPoint()));
 
             RecomputeDefaultTextBlock(diam);
 
@@ -167,16 +167,16 @@ namespace devDept.Eyeshot.Translators
 
             // The centre is the midpoint of the two chord points, and the radius is half their
             // distance.
-            geo.Point3D center = (tPoint3D + farTPoint) / 2d;
-            geo.Plane normal = CreatePlaneFromExtrusion(VectorToArray(((OdDbDimension)diam).normal()));
-            double radius = geo.Point3D.Distance(center, tPoint3D);
+            geo.Point3D center = (chordPoint + farChordPoint) / 2d;
+            geo.Plane plane = CreatePlaneFromExtrusion(VectorToArray(((OdDbDimension)diam).normal()));
+            double radius = geo.Point3D.Distance(center, chordPoint);
             if (radius < 1e-12)
             {
                 this.errorLog.AppendLine(string.Format(StringTable.Get(1585484509), GetHandleString(e)));
                 return null;
             }
 
-            DiametricDim toBeReturned = new DiametricDim(new Circle(normal, center, radius), textPosition, ((OdDbDimension)diam).dimtxt());
+            DiametricDim toBeReturned = new DiametricDim(new Circle(plane, center, radius), textPosition, ((OdDbDimension)diam).dimtxt());
             using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, diam))
             {
                 toBeReturned.Precision = (int)dimStyle.dimdec();
@@ -202,8 +202,8 @@ namespace devDept.Eyeshot.Translators
                 return entityToReplaceWith;
 
             geo.Point3D center = new geo.Point3D(PointToArray(angular.centerPoint()));
-            geo.Point3D tPoint = new geo.Point3D(PointToArray(angular.xLine1Point()));
-            geo.Point3D tPoint2 = new geo.Point3D(PointToArray(angular.xLine2Point()));
+            geo.Point3D xLine1Point = new geo.Point3D(PointToArray(angular.xLine1Point()));
+            geo.Point3D xLine2Point = new geo.Point3D(PointToArray(angular.xLine2Point()));
 
             RecomputeDefaultTextBlock(angular);
 
@@ -213,7 +213,7 @@ namespace devDept.Eyeshot.Translators
 	        Planarity planarity;
             ((OdDbDimension)angular).getPlane(odPlane, out planarity);
 
-            AngularDim toBeReturned = new AngularDim(PlaneToPlane(odPlane), center, tPoint, tPoint2, textPosition, ((OdDbDimension)angular).dimtxt());
+            AngularDim toBeReturned = new AngularDim(PlaneToPlane(odPlane), center, xLine1Point, xLine2Point, textPosition, ((OdDbDimension)angular).dimtxt());
 
             using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, angular))
             {
@@ -251,12 +251,12 @@ namespace devDept.Eyeshot.Translators
             Planarity planarity;
             ((OdDbDimension)angular).getPlane(odPlane, out planarity);
 
-            geo.Plane _normal = PlaneToPlane(odPlane);
+            geo.Plane plane = PlaneToPlane(odPlane);
 
             Line firstLine = new Line(firstLineStart, firstLineEnd);
             Line secondLine = new Line(secondLineStart, secondLineEnd);
 
-            AngularDim toBeReturned = new AngularDim(_normal, firstLine, secondLine, arc, textPosition, ((OdDbDimension)angular).dimtxt());
+            AngularDim toBeReturned = new AngularDim(plane, firstLine, secondLine, arc, textPosition, ((OdDbDimension)angular).dimtxt());
             
             using (OdDbDimStyleTableRecord dimStyle = DimensionHelper.GetDimStyleData(toBeReturned, angular))
             {
@@ -552,12 +552,12 @@ namespace devDept.Eyeshot.Translators
             if (text.Length > 0)
             {
                 double[] widthFactors;
-                List<string> OUT;
-                ParseMTextFormatting(text, out OUT, out widthFactors);
+                List<string> lines;
+                ParseMTextFormatting(text, out lines, out widthFactors);
                 // The override keeps only the text with formatting codes removed, and only the
                 // first width factor found is applied.
-                if (OUT != null && OUT.Count > 0)
-                    text = OUT[0];
+                if (lines != null && lines.Count > 0)
+                    text = lines[0];
                 if (widthFactors != null && widthFactors.Length > 0)
                     dimension.WidthFactor = widthFactors[0];
 
@@ -627,7 +627,7 @@ namespace devDept.Eyeshot.Translators
             // Starts at 1 so the text before any width code counts as one line still awaiting a
             // width factor.
             int newLines = 1; // we start with a new line
-            string s1 = String.Empty;
+            string cleanedText = String.Empty;
 
             // Scans character by character; a backslash looks at the next character to choose a
             // formatting code, and IGNORE then hides every character up to the next ';' that
@@ -766,10 +766,10 @@ namespace devDept.Eyeshot.Translators
                     // string; every other visible character is copied unchanged.
                     if (text[i] == '~')
                     {
-                        s1 = s1.TrimEnd(new char[] { '\\' }) + StringTable.Get(1585484219);
+                        cleanedText = cleanedText.TrimEnd(new char[] { '\\' }) + StringTable.Get(1585484219);
                     }
                     else
-                        s1 += text[i];
+                        cleanedText += text[i];
                 }
 
             }
@@ -779,7 +779,7 @@ namespace devDept.Eyeshot.Translators
             PadLastValue(widthFactors, newLines);
             // Only one string is ever added, so callers reading the first element get the whole
             // cleaned text.
-            lines.Add(s1);
+            lines.Add(cleanedText);
 
             // Null rather than an empty array when no width code was seen, so callers can skip
             // setting a width factor.
