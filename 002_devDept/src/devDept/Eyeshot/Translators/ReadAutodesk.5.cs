@@ -317,7 +317,7 @@ namespace devDept.Eyeshot.Translators
             }
             mesh.Triangles = triangles.ToArray();
             ((devDept.Eyeshot.Entities.Entity)mesh).Vertices = vertices.ToArray();
-            ((devDept.Eyeshot.Entities.Entity)mesh).RegenMode = (devDept.Eyeshot.Entities.regenType)1;
+            ((devDept.Eyeshot.Entities.Entity)mesh).RegenMode = devDept.Eyeshot.Entities.regenType.CompileOnly;
             return mesh;
         }
 

@@ -291,9 +291,9 @@ namespace devDept.Eyeshot.Translators
 
             // -2 and -1 are the line weights that mean by block and by layer. Any other value is
             // converted and stored on the entity.
-            if ((int)adapter.GetLineWeight() == -2)
+            if (adapter.GetLineWeight() == LineWeight.kLnWtByBlock)
                 entity.LineWeightMethod = colorMethodType.byBlock;
-            else if ((int)adapter.GetLineWeight() == -1)
+            else if (adapter.GetLineWeight() == LineWeight.kLnWtByLayer)
                 entity.LineWeightMethod = colorMethodType.byLayer;
             else
             {
