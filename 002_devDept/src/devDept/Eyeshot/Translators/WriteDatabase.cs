@@ -263,7 +263,7 @@ namespace devDept.Eyeshot.Translators
 		/// <summary>
 		/// Each sheet becomes a layout of its name: a new paper-space block record holding the
 		/// sheet's entities, tied to the layout in the layout dictionary. Paper size and plot
-		/// rotation stay at their defaults, since no wrapper of the first commit sets them.
+		/// rotation stay at their defaults, since no wrapper sets them.
 		/// </summary>
 		private void WriteSheets(OdDbDatabase db, SheetKeyedCollection sheets, ExportContext context, BackgroundWorker worker, DoWorkEventArgs doWorkEventArgs)
 		{
