@@ -2,7 +2,7 @@ using System;
 using Teigha.Core;
 using Teigha.TD;
 
-// Shared setup for the 003 tests: a database made through the engine stand-in (behind the
+// Shared setup for the TeighaTD tests: a database made through the engine stand-in (behind the
 // refused licence, as the program is after a successful start) and its model space.
 static class Td
 {
