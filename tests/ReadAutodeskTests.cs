@@ -133,6 +133,30 @@ public class ReadAutodeskTests
         Assert.Equal("ID", ra.Blocks["TAG"].Entities.OfType<devDept.Eyeshot.Entities.Attribute>().Single().Tag);
         Assert.Equal(new[] { "Layout1" }, ra.Layouts.Keys);
         Assert.Equal(100, ((Line)ra.Layouts["Layout1"].Single()).EndPoint.X - ((Line)ra.Layouts["Layout1"].Single()).StartPoint.X, 6);
+
+        // A turned multi-insert sets its copies along its turned axes.
+        var db = Drawing();
+        var mInsert = Add(Space(db, "*Model_Space"), OdDbMInsertBlock.createObject());
+        mInsert.setBlockTableRecord(Space(db, "TAG").objectId()); mInsert.setRows(1); mInsert.setColumns(2); mInsert.setColumnSpacing(10); mInsert.setRotation(Math.PI / 2);
+        var copy = (BlockReference)Read(db).Entities.Last();
+        Assert.Equal((0.0, 10.0), (Math.Round(copy.Transformation[0, 3], 9), Math.Round(copy.Transformation[1, 3], 9)));
+
+        // A sub-division mesh with a triangle and a quad, in either order, gives three triangles.
+        // The wrappers hold no setter for its faces, so they go into the engine stand-in's slots.
+        foreach (var faces in new[] { new[] { 3, 1, 4, 2, 4, 0, 1, 2, 3 }, new[] { 4, 0, 1, 2, 3, 3, 1, 4, 2 } })
+        {
+            db = new ExHostAppServices().createDatabase(true);
+            var mesh = Add(Space(db, "*Model_Space"), OdDbSubDMesh.createObject());
+            OdGePoint3dArray vertices = new OdGePoint3dArray();
+            OdInt32Array faceArray = new OdInt32Array(), edgeArray = new OdInt32Array();
+            foreach (var (x, y) in new[] { (0, 0), (1, 0), (1, 1), (0, 1), (2, 0) })
+                EngineStandIn.GeValues.Items(OdGePoint3dArray.getCPtr(vertices)).Add(EngineStandIn.Dispatcher.RecordOf(OdGePoint3d.getCPtr(new OdGePoint3d(x, y, 0))));
+            EngineStandIn.GeValues.Items(OdInt32Array.getCPtr(faceArray)).AddRange(faces.Cast<object>());
+            var slots = EngineStandIn.Dispatcher.RecordOf(OdDbSubDMesh.getCPtr(mesh)).Values;
+            (slots["vertices"], slots["facearray"], slots["edgearray"]) = (EngineStandIn.Dispatcher.RecordOf(OdGePoint3dArray.getCPtr(vertices)), EngineStandIn.Dispatcher.RecordOf(OdInt32Array.getCPtr(faceArray)), EngineStandIn.Dispatcher.RecordOf(OdInt32Array.getCPtr(edgeArray)));
+            var triangles = ((Mesh)Read(db).Entities.Single()).Triangles.Select(t => (t.V1, t.V2, t.V3)).OrderBy(t => t);
+            Assert.Equal(new[] { (0, 1, 2), (0, 2, 3), (1, 4, 2) }, triangles);
+        }
     }
 
     [Fact]

@@ -93,8 +93,8 @@ namespace devDept.Eyeshot.Translators {
 			extrudedSurface.getSweepOptions(opt);
 			// With a draft angle the sweep is not a straight extrusion, so no improved mesh is
 			// produced and improvedResult stays null.
-			if (opt.draftAngle() > 0) {
-				improvedResult = null; // Improved result not supported if draft angle is > 0.
+			if (opt.draftAngle() != 0) {
+				improvedResult = null; // Improved result not supported if there is a draft angle.
 				return;
 			}
 
@@ -317,13 +317,12 @@ namespace devDept.Eyeshot.Translators {
 
 			var iTris = new List<IndexTriangle>();
 
-			// Only the first face record's vertex count is checked, so the whole face array is
-			// assumed to use that same count throughout; a mesh mixing triangles and quads is read
-			// with the first record's layout.
+			// Only the first face record's vertex count chooses the case; each face record then
+			// gives a triangle, and a quad a second one, so a mesh may mix triangles and quads.
 			var loops = facesId[0];
 			switch (loops) {
 				case 3: {
-					var indexes = new int[3];
+					var indexes = new int[4];
 					var j = 0;
 					while (j < facesId.Count) {
 						var nClicks = facesId[j];  // the first integer in a face record is the number of vertices for one face
@@ -332,6 +331,8 @@ namespace devDept.Eyeshot.Translators {
 							indexes[index++] = facesId[k];
 						}
 						iTris.Add(new IndexTriangle(indexes[0], indexes[1], indexes[2]));
+						if (nClicks == 4)
+							iTris.Add(new IndexTriangle(indexes[0], indexes[2], indexes[3]));
 
 						// Skips the count integer plus its indices, e.g. a triangle record at j=0
 						// moves j to 4.
@@ -351,7 +352,8 @@ namespace devDept.Eyeshot.Translators {
 							indexes[index++] = facesId[k];
 						}
 						iTris.Add(new IndexTriangle(indexes[0], indexes[1], indexes[2]));
-						iTris.Add(new IndexTriangle(indexes[0], indexes[2], indexes[3]));
+						if (nClicks == 4)
+							iTris.Add(new IndexTriangle(indexes[0], indexes[2], indexes[3]));
 
 						j = j + nClicks + 1;
 					}
@@ -374,6 +376,7 @@ namespace devDept.Eyeshot.Translators {
 			// Capacity is rows times columns, since one clone is made per array cell.
 			IList<Entity> arrayEntities = new List<Entity>(mInsert.rows() * mInsert.columns());
 			var plane = CreatePlaneFromExtrusion(VectorToArray(mInsert.normal()));
+			plane.Rotate(mInsert.rotation(), plane.AxisZ, Point3D.Origin);
 
 			Entity clonedEnt;
 			var ent = ReadBlockReference(e, data);
@@ -383,7 +386,8 @@ namespace devDept.Eyeshot.Translators {
 			for (int r = 0; r < mInsert.rows(); ++r) {
 				for (int c = 0; c < mInsert.columns(); ++c) {
 					clonedEnt = (Entity)ent.Clone();
-					// Offsets follow the insert's OCS axes: columns along X, rows along Y.
+					// Offsets follow the insert's OCS axes, turned by its rotation: columns along X,
+					// rows along Y.
 					Vector3D position = new Vector3D((rows * r + columns * c).ToArray());
 					clonedEnt.Translate(position);
 					arrayEntities.Add(clonedEnt);
