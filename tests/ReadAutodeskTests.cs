@@ -148,12 +148,12 @@ public class ReadAutodeskTests
             db = new ExHostAppServices().createDatabase(true);
             var mesh = Add(Space(db, "*Model_Space"), OdDbSubDMesh.createObject());
             OdGePoint3dArray vertices = new OdGePoint3dArray();
-            OdInt32Array faceArray = new OdInt32Array(), edgeArray = new OdInt32Array();
+            OdInt32Array faceArray = new OdInt32Array();
             foreach (var (x, y) in new[] { (0, 0), (1, 0), (1, 1), (0, 1), (2, 0) })
                 EngineStandIn.GeValues.Items(OdGePoint3dArray.getCPtr(vertices)).Add(EngineStandIn.Dispatcher.RecordOf(OdGePoint3d.getCPtr(new OdGePoint3d(x, y, 0))));
             EngineStandIn.GeValues.Items(OdInt32Array.getCPtr(faceArray)).AddRange(faces.Cast<object>());
             var slots = EngineStandIn.Dispatcher.RecordOf(OdDbSubDMesh.getCPtr(mesh)).Values;
-            (slots["vertices"], slots["facearray"], slots["edgearray"]) = (EngineStandIn.Dispatcher.RecordOf(OdGePoint3dArray.getCPtr(vertices)), EngineStandIn.Dispatcher.RecordOf(OdInt32Array.getCPtr(faceArray)), EngineStandIn.Dispatcher.RecordOf(OdInt32Array.getCPtr(edgeArray)));
+            (slots["vertices"], slots["facearray"]) = (EngineStandIn.Dispatcher.RecordOf(OdGePoint3dArray.getCPtr(vertices)), EngineStandIn.Dispatcher.RecordOf(OdInt32Array.getCPtr(faceArray)));
             var triangles = ((Mesh)Read(db).Entities.Single()).Triangles.Select(t => (t.V1, t.V2, t.V3)).OrderBy(t => t);
             Assert.Equal(new[] { (0, 1, 2), (0, 2, 3), (1, 4, 2) }, triangles);
         }
